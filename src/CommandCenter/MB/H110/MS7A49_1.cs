@@ -1,0 +1,263 @@
+using System;
+using System.Linq;
+
+namespace CommandCenter.MB.H110
+{
+    /// <summary>
+    /// Board profile that builds the shared voltage and fan lists. It exposes more voltage labels
+    /// than MS7A48_1.
+    /// </summary>
+    class MS7A49_1 : Mainboard
+    {
+        public MS7A49_1()
+        {
+            // Tables are built only for items whose label is non-empty. The CPU core and GT ones
+            // need "Z1" in sMB, while DRAM voltage is always built.
+            if (SystemInfor((int)SysInfoType.insCPUCoreVol) != "") buildVolTable1();
+            if (SystemInfor((int)SysInfoType.insDRAM_VOL) != "") buildVolTable6();
+            if (SystemInfor((int)SysInfoType.insGTCoreVol) != "") buildRefVolTable5();
+
+        }
+        /// <summary>
+        /// Repeated values such as 0x26 for VOL5_SLV, VOL6_SLV and REFVOL7_SLV are legal in C#. Do
+        /// not map values back to names.
+        /// </summary>
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 0xD2,
+            VOL1_SLV = 0x80, // voltaget table positon 1
+            VOL1_PORT = 0, // voltaget table positon 1
+            VOL2_SLV = 0x20, // voltaget table positon 2
+            VOL2_PORT = 1, // voltaget table positon 2
+            VOL3_SLV = 0x20, // voltaget table positon 3
+            VOL3_PORT = 2, // voltaget table positon 3
+            VOL4_SLV = 0x2A, // voltaget table positon 4
+            VOL4_PORT = 2, // voltaget table positon 4
+            VOL5_SLV = 0x26, // voltaget table positon 5
+            VOL5_PORT = 3, // voltaget table positon 5
+            VOL6_SLV = 0x26, // voltaget table positon 6
+            VOL6_PORT = 1, // voltaget table positon 6
+            REFVOL1_SLV = 0x28, //referance voltaget table positon 1
+            REFVOL1_PORT = 3,
+            REFVOL2_SLV = 0x28, //referance voltaget table positon 2
+            REFVOL2_PORT = 1,
+            REFVOL3_SLV = 0x28, //referance voltaget table positon 3
+            REFVOL3_PORT = 2,
+            REFVOL4_SLV = 0x2A, //referance voltaget table positon 4
+            REFVOL4_PORT = 1,
+            REFVOL5_SLV = 0x80, //referance voltaget table positon 5
+            REFVOL5_PORT = 1,
+            REFVOL6_SLV = 0x2A, //referance voltaget table positon 6
+            REFVOL6_PORT = 3,
+            REFVOL7_SLV = 0x26, //referance voltaget table positon 7
+            REFVOL7_PORT = 2,
+            REFVOL8_SLV = 0x20, //referance voltaget table positon 8
+            REFVOL8_PORT = 3,
+            HW_MONITOR2 = 0x5C, // Hardware Monitor 2 - 5Ch
+
+            HW_MONITOR3 = 0x5A, // Hardware Monitor 3 - 5Ah
+
+        }
+        /// <summary>
+        /// Units match the tables, where 60000 stands for 0.6. Vol6_Upper 180000 reads as 1.8.
+        /// </summary>
+        private enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 103,
+            FSB_Lower = 97,
+
+            Vol1_Upper = 136000,
+            Vol1_Lower = 0,
+
+            Vol2_Upper = 121000,
+            Vol2_Lower = 0,
+
+            Vol3_Upper = 116000,
+            Vol3_Lower = 0,
+
+            Vol4_Upper = 131000,
+            Vol4_Lower = 0,
+
+            Vol5_Upper = 131000,
+            Vol5_Lower = 0,
+
+            Vol6_Upper = 180000,        //1.8v
+            Vol6_Lower = 0,
+
+            RefVol_Upper = 281000,
+            RefVol_Lower = 0,
+
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 0,
+
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 0,
+
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 0,
+
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 0,
+
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 0,
+
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 0,
+
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 0,
+
+            VolOffset1_Upper = 5000,
+            VolOffset1_Lower = 0,
+
+            VolOffset2_Upper = 5000,
+            VolOffset2_Lower = 0,
+
+            VolOffset3_Upper = 10000,
+            VolOffset3_Lower = 0,
+
+            VolOffset4_Upper = 20000,
+            VolOffset4_Lower = 0,
+
+            VolOffset5_Upper = 20000,
+            VolOffset5_Lower = 0,
+
+            VolOffset6_Upper = 20000,
+            VolOffset6_Lower = 0,
+
+        };
+        /// <summary>
+        /// The -1 sentinel sits at index 0 and the steps follow at index 1 onward: 60000 to 155000
+        /// by 500, 192 entries.
+        /// </summary>
+        private void buildVolTable1()
+        {
+            long Start = 60000; //歷史軟體起始 0.6
+            long End = 155000;  //歷史軟體結束 1.55
+            long ca = 0;
+            int cn = 0;
+
+
+            vt.Vol1.Add(-1);
+            // This is a do-while on ca != End, so a step that skips End never terminates.
+            do
+            {
+                ca = Start + 500 * cn;
+                vt.Vol1.Add(ca);
+                cn = cn + 1;
+            } while (ca != End);
+
+        }
+        /// <summary>
+        /// The two lists are parallel: the same index gives a voltage and its raw value.
+        /// </summary>
+        private void buildVolTable6()
+        {
+
+            // Raw 188 down to 129 gives 60 entries, 60000 to 119000 in exact 1000 steps, because
+            // the product is always a multiple of 59.
+            for (int CalVol6 = 188; CalVol6 >= 129; CalVol6--)
+            {
+                vt.Vol6ToSMBVal.Add(CalVol6);
+                vt.Vol6.Add(60000 + Math.Abs((CalVol6 - 188) * 59000 / -59));
+            }
+
+            // Raw 0 to 40 gives 120000 to 160000, 41 entries. The raw numbering restarts, so
+            // search by index, not by raw order.
+            for (int CalVol62 = 0; CalVol62 <= 40; CalVol62++)
+            {
+                vt.Vol6ToSMBVal.Add(CalVol62);
+                vt.Vol6.Add(120000 + (Math.Abs(CalVol62) * 40000 / 40));
+
+            }
+        }
+        /// <summary>
+        /// Every case appends without clearing, so call it once per item.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            string Hex_String; ;
+            switch ((SysInfoType)Vol)
+            {
+                case SysInfoType.insCPUCoreVol: if (SystemInfor((int)SysInfoType.insCPUCoreVol) != "") buildVolTable1();break;
+                // Produces "100 rpm" to "5000 rpm", 50 labels.
+                case SysInfoType.SMBRatio: for (int I = 1; I <= 50; I++) { Hex_String = I * 100 + " rpm"; csFanThreshold.Add(Hex_String); }; break;
+                case SysInfoType.insDRAM_VOL: if (SystemInfor((int)SysInfoType.insDRAM_VOL) != "") buildVolTable6(); break;
+                case SysInfoType.insGTCoreVol: if (SystemInfor((int)SysInfoType.insGTCoreVol) != "") buildRefVolTable5(); break;
+                // Four duty choices, highest first. The CFill case adds the same four to the same
+                // list.
+                case SysInfoType.insCPUFan: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
+                case SysInfoType.CFill: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
+            }
+        }
+        /// <summary>
+        /// The same step list as buildVolTable1, stored in DDRRef5 with -1 at index 0.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long Start = 60000; //歷史軟體起始 0.6
+            long End = 155000;  //歷史軟體結束 1.55
+            long ca = 0;
+            int cn = 0;
+
+
+            vt.DDRRef5.Add(-1);
+
+            do
+            {
+                ca = Start + 500 * cn;
+                vt.DDRRef5.Add(ca);
+                cn = cn + 1;
+            } while (ca != End);
+
+
+        }
+        /// <summary>
+        /// The default branch returns "", which marks an item unsupported. "1" is a presence flag.
+        /// ins_GTVol is always labelled, while insGTCoreVol needs "Z1". Several items share labels,
+        /// such as insIGPCore and insDRAM_VOL.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string out_info = "";
+            switch ((SysInfoType)info)
+            {
+                case SysInfoType.insVendor: out_info = "Intel"; break;
+                case SysInfoType.insProductName: out_info = this.sMB; break;
+                case SysInfoType.insVendor2: out_info = "Intel"; break;
+                case SysInfoType.insProductName2: out_info = this.sMB; break;
+                case SysInfoType.HW_Chip_Vendor: out_info = "Nuvoton"; break;
+                case SysInfoType.HW_SIO: out_info = "NCT6793D"; break;
+                case SysInfoType.insCPU_Ratio: out_info = "CPU Ratio"; break;
+                case SysInfoType.insRam: out_info = "1"; break;
+                case SysInfoType.insBus: out_info = "1"; break;
+                case SysInfoType.SMBGPU: out_info = "1"; break;
+                case SysInfoType.insBoostCPU: out_info = "1"; break;
+                case SysInfoType.insCPUCoreVol: out_info = this.sMB.Contains("Z1") ? "CPU Core voltage" : ""; break;
+                case SysInfoType.insDRAM_VOL: out_info = "DRAM voltage"; break;
+                case SysInfoType.insDRAM_DDR_VREF: out_info = "DDR VREF"; break;
+                case SysInfoType.insGTCoreVol: out_info = this.sMB.Contains("Z1") ? "GT voltage" : ""; break;
+                case SysInfoType.insPCH: out_info = "PCH voltage"; break;
+                case SysInfoType.ins_GTVol: out_info = "GT voltage"; break;
+                case SysInfoType.insIGPCore: out_info = "DRAM voltage"; break;
+                case SysInfoType.insCorePCoreV: out_info = "CPU IO voltage"; break;
+                case SysInfoType.insCoreECoreV: out_info = "CPU SA voltage"; break;
+                case SysInfoType.insCPUFan: out_info = "CPU fan 1"; break;
+                case SysInfoType.insSYSFan: out_info = "System fan 1"; break;
+                case SysInfoType.insSYSFan2: out_info = "System fan 2"; break;
+                case SysInfoType.insSMBRAM: out_info = "1"; break;
+                case SysInfoType.insSMBPower_Limit: out_info = this.sMB.Contains("Z1") ? "1" : ""; break;
+                case SysInfoType.insCPUFans: out_info = "1"; break;
+                case SysInfoType.CPU_Package: out_info = "CPU"; break;
+                case SysInfoType.SMBValVGACore: out_info = "System"; break;
+                case SysInfoType.SMBValGPUClock: out_info = ""; break;
+                case SysInfoType.NIC_1_Vendor: out_info = "Realtek"; break;
+                case SysInfoType.NIC_2_Vendor: out_info = "Realtek"; break;
+                default: break;
+            }
+            return out_info;
+        }
+
+    }
+}

@@ -1,0 +1,659 @@
+using System;
+using System.Linq;
+using CommandCenter.Command;
+using CommandCenter.BusInterface;
+
+
+namespace CommandCenter.MB.H310
+{
+    class MS7B83_1 : Mainboard
+    {
+        #region "Constructor"
+        public MS7B83_1()
+        {
+
+            if (SystemInfor(6, 0) != "")
+                buildVolTable1();
+
+            if (SystemInfor(11, 0) != "")
+                buildVolTable6();
+
+            if (SystemInfor(17, 0) != "")
+                buildRefVolTable5();
+		}
+        #endregion
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 0xD2,
+            // Voltage Control Register
+            VOL1_SLV = 0x80, VOL1_PORT = 0,      // nuvoton default
+            VOL2_SLV = 0x20, VOL2_PORT = 1,      // nuvoton default
+            VOL3_SLV = 0x20, VOL3_PORT = 2,      // nuvoton default
+            VOL4_SLV = 0x2a, VOL4_PORT = 2,      // 4 DDR 0x2c, 0x2e, 0x32
+            VOL5_SLV = 0x26, VOL5_PORT = 3,      // CPU IO, CPU SA, GT, PCH
+            VOL6_SLV = 0x26, VOL6_PORT = 1,      // Core/Ring/Cache
+            // VREF Control Register
+            REFVOL1_SLV = 0x28, REFVOL1_PORT = 3, // 4 DDR- DDR3 ~ DDR4_VREF_DQ
+            REFVOL2_SLV = 0x28, REFVOL2_PORT = 1,  // GTV_VREF
+            REFVOL3_SLV = 0x28, REFVOL3_PORT = 2, // CPU IO, CPU SA, GT, PCH
+            REFVOL4_SLV = 0x2a, REFVOL4_PORT = 1, // 4 DDR 0x2c, 0x2e, 0x32
+            REFVOL5_SLV = 0x80, REFVOL5_PORT = 1, // nuvoton
+            REFVOL6_SLV = 0x2a, REFVOL6_PORT = 3, // GTV VREF Level 
+            REFVOL7_SLV = 0x26, REFVOL7_PORT = 2, // Core/Ring/Cache 
+            REFVOL8_SLV = 0x20, REFVOL8_PORT = 3, // GTV 
+            REFVOL9_SLV = 0x2a, REFVOL9_PORT = 3, // SA CLK VREF 
+            REFVOL10_SLV = 0x26, REFVOL10_PORT = 1, // Core/Ring/Cache VREF 
+            // Pilot 998M 
+            HW_MONITOR2 = 0x5c, HW_MONITOR3 = 0x5a, 
+        }
+        private enum VOLTAGE_THRESHOLD
+        {
+            // base Clock frquency (MHz)
+            FSB_Upper = 103, FSB_Lower = 97,
+            // Voltage (uV)
+            Vol1_Upper = 136000,   Vol1_Lower = 0,
+            Vol2_Upper = 121000,  Vol2_Lower = 0,
+            Vol3_Upper = 116000,   Vol3_Lower = 0,
+            Vol4_Upper = 131000,  Vol4_Lower = 0,
+            Vol5_Upper = 131000,   Vol5_Lower = 0,
+            Vol6_Upper = 141000,  Vol6_Lower = 0,
+            RefVol_Upper = 281000,   RefVol_Lower = 0,
+            RefVol2_Upper = 81000,  RefVol2_Lower = 0,
+            RefVol3_Upper = 81000,   RefVol3_Lower = 0,
+            RefVol4_Upper = 131000,  RefVol4_Lower = 0,
+            RefVol5_Upper = 136000,   RefVol5_Lower = 0,
+            RefVol6_Upper = 131000,  RefVol6_Lower = 0,
+            RefVol7_Upper = 121000,   RefVol7_Lower = 0,
+            RefVol8_Upper = 131000,  RefVol8_Lower = 0,
+            RefVol9_Upper = 116000,   RefVol9_Lower = 0,
+            RefVol10_Upper = 350000, RefVol10_Lower = 0,
+            VolOffset1_Upper = 5000,   VolOffset1_Lower = 0,
+            VolOffset2_Upper = 5000,   VolOffset2_Lower = 0,
+            VolOffset3_Upper = 10000,  VolOffset3_Lower = 0,
+            VolOffset4_Upper = 20000,  VolOffset4_Lower = 0,
+            VolOffset5_Upper = 20000,  VolOffset5_Lower = 0,
+            VolOffset6_Upper = 20000,  VolOffset6_Lower = 0,
+    }
+    #region Voltage Table
+        /// <summary>
+        /// Appends a -1 placeholder first, then 60000 to 152000 in steps of 500, giving 186
+        /// entries. The placeholder shifts every real value up by one position in the list.
+        /// </summary>
+        private void buildVolTable1()
+        {
+            long sVal_uV = 60000, eVal_uV = 152000, tVal_uV = 0;
+            int i = 0;
+            vt.Vol1.Add(-1);      //0x80
+            // The loop ends only when tVal_uV equals eVal_uV exactly. The end value must be the
+            // start plus a whole number of 500 steps, or the loop never stops. Here (152000 -
+            // 60000) / 500 = 184, so i runs from 0 to 184.
+            do
+            {
+                tVal_uV = sVal_uV + 500 * i;
+                vt.Vol1.Add(tVal_uV);
+                ++i;
+            } while (tVal_uV != eVal_uV);
+        }
+        private void buildVolTable2()
+        {
+            // The same exact-match rule applies here. (200000 - 60000) / 1000 = 140, so 141
+            // entries are added.
+            long sVal_uV = 60000, eVal_uV = 200000, tVal_uV = 0;
+            int i = 0;
+            do
+            {
+                tVal_uV = sVal_uV + 1000 * i;
+                vt.Vol2.Add(tVal_uV);
+                ++i;
+            } while (tVal_uV != eVal_uV);
+        }
+        /// <summary>
+        /// Each register value is added to Vol3ToSMBVal at the same position as its voltage in
+        /// Vol3. The two lists must be extended together or they fall out of step.
+        /// </summary>
+        private void buildVolTable3()
+        {
+            // Codes run from 0xA3 down to 0x81, 35 entries. The span 34000 / 34 gives 1000 per
+            // code, so 0xA3 maps to 60000 and 0x81 to 94000. Integer division is exact only
+            // because the span divides evenly.
+            for (int i = 0xA3; i >= 0x81; --i)
+            {
+                vt.Vol3ToSMBVal.Add(i);
+                vt.Vol3.Add(60000 + Math.Abs((i - 0xA3) * (94000 - 60000) / (0x81 - 0xA3)));
+            }
+
+            // Codes 0x00 to 0x69 give 95000 + i * 1000, ending at 200000. Codes 0x6A to 0x80 never
+            // appear in the table.
+            for (int i = 0x00; i <= 0x69; ++i)
+            {
+                vt.Vol3ToSMBVal.Add(i);
+                vt.Vol3.Add(95000 + Math.Abs(i * (200000 - 95000) / 0x69));
+            }
+        }
+        private void buildVolTable4()
+        {
+            // Codes 0xA8 down to 0x81 give 40 entries at 1000 each, from 60000 to 99000.
+            for (int i = 0xA8; i >= 0x81; --i)
+            {
+
+                vt.Vol4ToSMBVal.Add(i);
+                vt.Vol4.Add(60000 + Math.Abs((i - 0xA8) * (99000 - 60000) / (0x81 - 0xA8)));
+            }
+
+            // Codes 0x00 to 0x64 map to 100000 to 200000, 1000 per code.
+            for (int i = 0x00; i <= 0x64; ++i)
+            {
+                vt.Vol4ToSMBVal.Add(i);
+                vt.Vol4.Add(100000 + Math.Abs(i * (200000 - 100000) / 0x64));
+            }
+        }
+        private void buildVolTable5()
+        {
+            // 59000 / 59 gives 1000 per code, so 0xBC maps to 60000 and 0x81 to 119000.
+            for (int i = 0xBC; i >= 0x81; --i)
+            {
+
+                vt.Vol5ToSMBVal.Add(i);
+                vt.Vol5.Add(60000 + Math.Abs((i - 0xBC) * (119000 - 60000) / (0x81 - 0xBC)));
+            }
+
+            // Only 31 positive codes are used here, 0x00 to 0x1E, mapping to 120000 to 150000.
+            for (int i = 0x00; i <= 0x1E; ++i)
+            {
+                vt.Vol5ToSMBVal.Add(i);
+                vt.Vol5.Add(120000 + Math.Abs(i * (150000 - 120000) / 0x1E));
+            }
+        }
+        private void buildVolTable6()
+        {
+            // The first entry, for 0xBC, is 60000. buildRefVolTable2 reads Vol6[0] as its starting
+            // point.
+            for (int i = 0xBC; i >= 0x81; --i)
+            {
+
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(60000 + Math.Abs((i - 0xBC) * (119000 - 60000) / (0x81 - 0xBC)));
+            }
+
+            // Codes 0x00 to 0x64 map to 120000 to 220000, 1000 per code.
+            for (int i = 0x00; i <= 0x64; ++i)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(120000 + Math.Abs(i * (220000 - 120000) / 0x64));
+            }
+        }
+        /// <summary>
+        /// This gives 991 entries, with code i mapping to i * 100. 0x3DE (990) maps to 99000. The
+        /// other five offset tables are built the same way.
+        /// </summary>
+        private void buildVolOffsetTable1()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset1ToSMBVal.Add(i);
+                vt.VolOffset1.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable2()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset2ToSMBVal.Add(i);
+                vt.VolOffset2.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable3()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset3ToSMBVal.Add(i);
+                vt.VolOffset3.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable4()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset4ToSMBVal.Add(i);
+                vt.VolOffset4.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable5()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset5ToSMBVal.Add(i);
+                vt.VolOffset5.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable6()
+        {
+            for (int i = 0x00; i <= 0x3de; ++i)
+            {
+                vt.VolOffset6ToSMBVal.Add(i);
+                vt.VolOffset6.Add(i * 100);
+            }
+        }
+        #endregion
+        /// <summary>
+        /// Each table is built only when SystemInfor returns a non-empty string for that table's
+        /// INFO value. SystemInfor returns "" for any value its switch does not list. The builders
+        /// only append, apart from buildRefVolTable2, so building a table twice duplicates its
+        /// entries.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            string sMB_Vol;
+            int i;
+            switch (Vol)
+            {
+                case (int)INFO.Vol1_Table:
+                    if (SystemInfor((int)INFO.Vol1_Table, (int)Display.value) != "")
+                        buildVolTable1();
+                       break;
+                case (int)INFO.Vol2_Table:
+                    if (SystemInfor((int)INFO.Vol2_Table, (int)Display.value) != "")
+                        buildVolTable2();
+                    break;
+                case (int)INFO.Vol3_Table:
+                    if (SystemInfor((int)INFO.Vol3_Table, (int)Display.value) != "")
+                        buildVolTable3();
+                    break;
+                case (int)INFO.Vol4_Table:
+                    if (SystemInfor((int)INFO.Vol4_Table, (int)Display.value) != "")
+                        buildVolTable4();
+                    break;
+                case (int)INFO.Vol5_Table:
+                    if (SystemInfor((int)INFO.Vol5_Table, (int)Display.value) != "")
+                        buildVolTable5();
+                    break;
+                case (int)INFO.Vol6_Table:
+                    if (SystemInfor((int)INFO.Vol6_Table, (int)Display.value) != "")
+                        buildVolTable6();
+                    break;
+                case (int)INFO.RefVol1_Table:
+                    if (SystemInfor((int)INFO.RefVol1_Table, (int)Display.value) != "")
+                        buildRefVolTable();
+                    break;
+                case (int)INFO.RefVol2_Table:
+                    if (SystemInfor((int)INFO.RefVol2_Table, (int)Display.value) != "")
+                        buildRefVolTable2();
+                    break;
+                case (int)INFO.RefVol3_Table:
+                    if (SystemInfor((int)INFO.RefVol3_Table, (int)Display.value) != "")
+                        buildRefVolTable3();
+                    break;
+                case (int)INFO.RefVol4_Table:
+                    if (SystemInfor((int)INFO.RefVol4_Table, (int)Display.value) != "")
+                        buildRefVolTable4();
+                    break;
+                case (int)INFO.RefVol5_Table:
+                    if (SystemInfor((int)INFO.RefVol5_Table, (int)Display.value) != "")
+                        buildRefVolTable5();
+                    break;
+                case (int)INFO.RefVol6_Table:
+                    if (SystemInfor((int)INFO.RefVol6_Table, (int)Display.value) != "")
+                        buildRefVolTable6();
+                    break;
+                case (int)INFO.RefVol7_Table:
+                    if (SystemInfor((int)INFO.RefVol7_Table, (int)Display.value) != "")
+                        buildRefVolTable7();
+                    break;
+                case (int)INFO.RefVol8_Table:
+                    if (SystemInfor((int)INFO.RefVol8_Table, (int)Display.value) != "")
+                        buildRefVolTable8();
+                    break;
+                case (int)INFO.RefVol9_Table:
+                    if (SystemInfor((int)INFO.RefVol9_Table, (int)Display.value) != "")
+                        buildRefVolTable9();
+                    break;
+                case (int)INFO.RefVol10_Table:
+                    if (SystemInfor((int)INFO.RefVol10_Table, (int)Display.value) != "")
+                        buildRefVolTable10();
+                    break;
+                
+                    case (int)INFO.VolOffset1_Table:
+                    if (SystemInfor((int)INFO.VolOffset1_Table, (int)Display.value) != "")
+                        buildVolOffsetTable1();
+                    break;
+
+                case (int)INFO.VolOffset2_Table:
+                    if (SystemInfor((int)INFO.VolOffset2_Table, (int)Display.value) != "")
+                        buildVolOffsetTable2();
+                    break;
+
+                case (int)INFO.VolOffset3_Table:
+                    if (SystemInfor((int)INFO.VolOffset3_Table, (int)Display.value) != "")
+                        buildVolOffsetTable3();
+                    break;
+
+                case (int)INFO.VolOffset4_Table:
+                    if (SystemInfor((int)INFO.VolOffset4_Table, (int)Display.value) != "")
+                        buildVolOffsetTable4();
+                    break;
+
+                case (int)INFO.VolOffset5_Table:
+                    if (SystemInfor((int)INFO.VolOffset5_Table, (int)Display.value) != "")
+                        buildVolOffsetTable5();
+                    break;
+
+                case (int)INFO.VolOffset6_Table:
+                    if (SystemInfor((int)INFO.VolOffset6_Table, (int)Display.value) != "")
+                        buildVolOffsetTable6();
+                    break;
+               
+                // This adds 50 labels, "100 rpm" to "5000 rpm", in steps of 100.
+                case (int)INFO.Thermal_Margin:
+                    for (i = 1; i <= 50; i++)
+                    {
+                        sMB_Vol = 100 * i + " rpm";
+                        csFanThreshold.Add(sMB_Vol);
+                    }
+                    break;
+                // Both fan modes share the same four duty choices. Their order, 100 down to 25, is
+                // the order the choices are listed in.
+                case (int)INFO.CPU_FAN_Mode:  //CPUFANMode
+                case (int)INFO.SYS_FAN_Mode:
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    break;
+            }
+        }
+        /// <summary>
+        /// Codes 0xFE down to 0x81 give 125 steps over a 125000 span, 1000 each. 0xFE maps to
+        /// 124000 and 0x81 to 249000.
+        /// </summary>
+        private void buildRefVolTable()
+        {
+            for (int i = 0xFE; i >= 0x81; --i)
+            {
+                vt.DDRRefToSMBVal.Add(i);
+                vt.DDRRef.Add(124000 + Math.Abs((i - 0xFE) * (249000 - 124000) / (0x81 - 0xFE)));
+            }
+
+            // Codes 0x00 to 0x7F map to 250000 to 377000, 1000 per code.
+            for (int i = 0x00; i <= 0x7F; ++i)
+            {
+                vt.DDRRefToSMBVal.Add(i);
+                vt.DDRRef.Add(250000 + Math.Abs(i * (377000 - 250000) / 0x7F));
+            }
+        }
+        /// <summary>
+        /// This table is derived from Vol6, so buildVolTable6 must have run first. With the table
+        /// built as above, Vol6[0] = 60000 and sVal = 30000.
+        /// </summary>
+        private void buildRefVolTable2()
+        {
+            int index = 0x0;
+            // index is fixed at 0, so the condition always picks Vol6[0] / 2. The 60000 branch is
+            // never taken.
+            long sVal = index >= 0x0 ? vt.Vol6[index] / 2 : 60000;
+
+            long tVal_mV = 0x01;
+            long tVal_mV1 = sVal - 500;
+            long sIndex_Val = 0x80;     // 128
+            long eVal_mV = sVal;
+            // Both lists are cleared first, so rebuilding this table replaces its contents rather
+            // than appending to them.
+            vt.DDRRef2ToSMBVal.Clear();
+            vt.DDRRef2.Clear();
+
+            // u = (29500 - 12000) / 500 + 1 = 36. Codes 36 down to 1 give 12000 + (36 - i) * 500,
+            // so code 1 maps to 29500. Any code above 0x7F is stored as 0x7F.
+            int u = (int)((tVal_mV1 - 12000) / 500) + 1;
+            for (int i = u; i >= tVal_mV; --i)
+            {
+                vt.DDRRef2ToSMBVal.Add(i > 0x7F ? 0x7F : i);
+                vt.DDRRef2.Add(12000 + Math.Abs((i - u) * (tVal_mV1 - 12000) / (tVal_mV - u)));
+            }
+
+            // u = (123500 - 30000) / 500 + 128 = 315. Codes 128 to 315 step 500 each, from 30000
+            // to 123500. Codes above 0xFE are stored as 0xFE, so several voltages share that
+            // stored value.
+            u = (int)((123500 - eVal_mV) / 500) + (int)sIndex_Val;
+            for (int i = (int)sIndex_Val; i <= u; ++i)
+            {
+                vt.DDRRef2ToSMBVal.Add((i) > 0xFE ? 0xFE : i);
+                vt.DDRRef2.Add(eVal_mV + Math.Abs((i - sIndex_Val) * (123500 - eVal_mV) / (u - sIndex_Val)));
+            }
+        }
+        private void buildRefVolTable3()
+        {
+            // Codes 0x60 down to 0x01 give 96 entries at 500 each, from 12000 to 59500. Code 0x00
+            // and codes 0x61 to 0x7F are not in the table.
+            for (int i = 0x60; i >= 0x1; --i)
+            {
+                vt.DDRRef3ToSMBVal.Add(i);
+                vt.DDRRef3.Add(12000 + Math.Abs((i - 0x60) * (59500 - 12000) / (0x1 - 0x60)));
+            }
+
+            // Codes 0x80 to 0xFF give 128 entries. 63500 / 127 = 500 per code, ending at 123500.
+            for (int i = 0x80; i <= 0xFF; ++i)
+            {
+                vt.DDRRef3ToSMBVal.Add(i);
+                vt.DDRRef3.Add(60000 + Math.Abs((i - 0x80) * (123500 - 60000) / (0xFF - 0x80)));
+            }
+        }
+        private void buildRefVolTable4()
+        {
+            // This uses the same mapping as buildVolTable4: 0xA8 to 0x81 for 60000 to 99000, then
+            // 0x00 to 0x64 for 100000 to 200000.
+            for (int i = 0xA8; i >= 0x81; --i)
+            {
+
+                vt.DDRRef4ToSMBVal.Add(i);
+                vt.DDRRef4.Add(60000 + Math.Abs((i - 0xA8) * (99000 - 60000) / (0x81 - 0xA8)));
+            }
+
+            for (int i = 0x00; i <= 0x64; ++i)
+            {
+                vt.DDRRef4ToSMBVal.Add(i);
+                vt.DDRRef4.Add(100000 + Math.Abs(i * (200000 - 100000) / 0x64));
+            }
+
+        }
+        /// <summary>
+        /// This mirrors buildVolTable1, with a -1 placeholder followed by 185 values from 60000 to
+        /// 152000. No register list is filled, so list position is the only link to a code.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long sVal_uV = 60000, eVal_uV = 152000, tVal_uV = 0;
+            int i = 0;
+            vt.DDRRef5.Add(-1);      //0x80
+            do
+            {
+                tVal_uV = sVal_uV + 500 * i;
+                vt.DDRRef5.Add(tVal_uV);
+                ++i;
+            } while (tVal_uV != eVal_uV);
+        }
+        private void buildRefVolTable6()
+        {
+            // This is the same two-part mapping as buildVolTable4, giving 140 entries in all.
+            for (int i = 0xA8; i >= 0x81; --i)
+            {
+                vt.DDRRef6ToSMBVal.Add(i);
+                vt.DDRRef6.Add(60000 + Math.Abs((i - 0xA8) * (99000 - 60000) / (0x81 - 0xA8)));
+            }
+
+            for (int i = 0x00; i <= 0x64; ++i)
+            {
+                vt.DDRRef6ToSMBVal.Add(i);
+                vt.DDRRef6.Add(100000 + Math.Abs(i * (200000 - 100000) / 0x64));
+            }
+        }
+        private void buildRefVolTable7()
+        {
+            // Codes 0x80 to 0xA3 give 36 entries. 35000 / 0x23 = 1000 per code, so 0x80 maps to
+            // 105000 and 0xA3 to 140000.
+            for (int i = 0x80; i <= 0xA3; ++i)
+            {
+                vt.DDRRef7ToSMBVal.Add(i);
+                vt.DDRRef7.Add(105000 + Math.Abs((i - 0x80) * (140000 - 105000) / 0x23));
+            }
+        }
+        private void buildRefVolTable8()
+        {
+            // This is the same mapping as buildVolTable4.
+            for (int i = 0xA8; i >= 0x81; --i)
+            {
+                vt.DDRRef8ToSMBVal.Add(i);
+                vt.DDRRef8.Add(60000 + Math.Abs((i - 0xA8) * (99000 - 60000) / (0x81 - 0xA8)));
+            }
+
+            for (int i = 0x00; i <= 0x64; ++i)
+            {
+                vt.DDRRef8ToSMBVal.Add(i);
+                vt.DDRRef8.Add(100000 + Math.Abs(i * (200000 - 100000) / 0x64));
+            }
+        }
+        private void buildRefVolTable9()
+        {
+            // This is the same mapping as buildVolTable3: 0xA3 to 0x81 for 60000 to 94000, then
+            // 0x00 to 0x69 for 95000 to 200000.
+            for (int i = 0xA3; i >= 0x81; --i)
+            {
+                vt.DDRRef9ToSMBVal.Add(i);
+                vt.DDRRef9.Add(60000 + Math.Abs((i - 0xA3) * (94000 - 60000) / (0x81 - 0xA3)));
+            }
+
+            for (int i = 0x00; i <= 0x69; ++i)
+            {
+                vt.DDRRef9ToSMBVal.Add(i);
+                vt.DDRRef9.Add(95000 + Math.Abs(i * (200000 - 95000) / 0x69));
+            }
+        }
+        private void buildRefVolTable10()
+        {
+            // Codes 0x8A down to 0x81 give 10 entries, from 320000 to 329000.
+            for (int i = 0x8A; i >= 0x81; --i)
+            {
+                vt.DDRRef10ToSMBVal.Add(i);
+                vt.DDRRef10.Add(320000 + Math.Abs((i - 0x8A) * (329000 - 320000) / (0x81 - 0x8A)));
+            }
+
+            // Codes 0x00 to 0x50 map to 330000 to 410000, 1000 per code.
+            for (int i = 0x00; i <= 0x50; ++i)
+            {
+                vt.DDRRef10ToSMBVal.Add(i);
+                vt.DDRRef10.Add(330000 + Math.Abs(i * (410000 - 330000) / 0x50));
+            }
+        }
+        #region "Mainboard Infor"
+        /// <summary>
+        /// This returns "" for any info value the switch does not list. Callers treat "" as "not
+        /// present on this board".
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string sMB_INFOR = "";
+            switch (info)
+            {
+                // Name of Mainboard for inquiry Version and SMBus address
+                case (int)INFO.Voltage_Version_Name:
+                    sMB_INFOR = "Intel";
+                    break;
+                case (int)INFO.Voltage_Mb_Name:
+                    sMB_INFOR = sMB;
+                    break;
+                case (int)INFO.Speed_Name:
+                    sMB_INFOR = "Intel";
+                    break;
+                case (int)INFO.Speed_Mb_Name:
+                    sMB_INFOR = sMB;
+                    break;
+                case (int)INFO.BusFreq_Thermal_Name:
+                    sMB_INFOR = "Nuvoton";
+                    break;
+                case (int)INFO.BusFreq_BIOS_Name:
+                    sMB_INFOR = "NCT6797D";
+                    break;
+                // Mapping Label.Content
+                case (int)INFO.Label_CPUFrequencyRatio:
+                    sMB_INFOR = "CPU Ratio";
+                    break;
+                case (int)INFO.Label_CPU_Turbo:
+                    sMB_INFOR = "1";
+                    break;
+                case (int)INFO.Label_CPURing_Turbo:
+                    sMB_INFOR = "1";
+                    break;
+                case (int)INFO.Label_Fsb:
+                    // The label is shown only when sMB contains "Z3". Otherwise "" hides it.
+                    sMB_INFOR = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
+                    break;
+                case (int)INFO.Label_MEM_OC_Tweaker:
+                    sMB_INFOR = "1";
+                    break;
+                case (int)INFO.Label_SA_TweakerForDDR4_2DPC:
+                    sMB_INFOR = "1";
+                    break;
+                case (int)INFO.Vol1_Voltage:   //CPU IA/CORE
+                    sMB_INFOR = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
+                    break;
+                case (int)INFO.Vol6_Voltage:   //DRAM
+                    sMB_INFOR = "DRAM voltage";
+                    break;
+                case (int)INFO.Vol3_Voltage:
+                    sMB_INFOR = "DDR VREF";
+                    break;
+
+                case (int)INFO.RefVol2_Voltage:
+                    sMB_INFOR = (sMB.Contains("Z3")) ? "GT voltage" : "";
+                    break;
+                case (int)INFO.Vol5_Voltage:
+                    sMB_INFOR = "PCH voltage";
+                    break;
+                case (int)INFO.RefVol6_Voltage:   //DRAM Voltage
+                    sMB_INFOR = "DRAM voltage";
+                    break;
+                case (int)INFO.RefVol9_Voltage:
+                    sMB_INFOR = "PCH voltage";
+                    break;
+                case (int)INFO.CPU_FAN:
+                    sMB_INFOR = "CPU fan 1";
+                    break;
+                case (int)INFO.SYS_FAN:
+                    sMB_INFOR = "SYS fan 1";
+                    break;
+                case (int)INFO.BClk_ThermalControl_FAN:
+                    sMB_INFOR = "1";
+                    break;
+                case (int)INFO.DTS_ThermalControl_FAN:
+                    sMB_INFOR = (sMB.Contains("Z3")) ? "1" : "";
+                    break;
+                case (int)INFO.CPU_Temp:
+                    sMB_INFOR = "";
+                    break;
+                case (int)INFO.Label_Temperature:
+                    sMB_INFOR = "CPU";
+                    break;
+                case (int)INFO.SYS_FAN_Temperature:
+                    sMB_INFOR = "System";
+                    break;
+                case (int)INFO.SYS_Temp:
+                    sMB_INFOR = "";
+                    break;
+                case (int)INFO.ValueMode:
+                    sMB_INFOR = "Intel";
+                    break;
+                case (int)INFO.InterfaceMode:
+                    sMB_INFOR = "Realtek";
+                    break;
+                case (int)INFO.TMO_Name:
+                    sMB_INFOR = "1";
+                    break;
+                // The two slot cases return "".
+                case (int)INFO.Slot_Bus_1_0_1:   //PCI_1_0_1
+                    break;
+                case (int)INFO.Slot_Bus_5_0_0:   //PCI_5_0_0
+                    break;
+            }
+            return sMB_INFOR;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,828 @@
+namespace CommandCenter.MB.H370
+{
+    using System;
+
+    /// <summary>
+    /// Each VolN, DDRRefN and VolOffsetN list is filled in step with its ToSMBVal list, so entry k
+    /// of the values pairs with entry k of the codes. Values are scaled integers, so 1000 units is
+    /// one step of each linear table.
+    /// </summary>
+    internal class MS7B22_2 : Mainboard
+    {
+        public MS7B22_2()
+        {
+            // Only tables whose label is non-empty are built here; the rest are built on demand
+            // through buildTable.
+            if (SystemInfor(6, 0) != "")
+            {
+                buildVolTable1();
+            }
+            if (SystemInfor(11, 0) != "")
+            {
+                // Vol6 is built unconditionally in practice, since label 11 is never empty, and
+                // buildRefVolTable2 reads Vol6[0].
+                buildVolTable6();
+            }
+            if (SystemInfor(17, 0) != "")
+            {
+                buildRefVolTable5();
+            }
+        }
+
+        private void buildVolTable1()
+        {
+            // The loop ends only on exact equality, so the end must be the start plus a whole
+            // multiple of the 500 step. Here that is 184 steps, giving 185 values.
+            long num2 = 60000L;
+            long num4 = 152000L;
+            long num = 0L;
+            int num3 = 0;
+            // The leading -1 sits at index 0, so real values start at index 1. This table has no
+            // code list alongside it.
+            vt.Vol1.Add(-1L);
+            do
+            {
+                num = num2 + (500L * num3);
+                vt.Vol1.Add(num);
+                num3++;
+            }
+            while (num != num4);
+        }
+
+        private void buildVolTable2()
+        {
+            // Codes run downward, so values rise. Code 45 gives 60000 + 0 and code 1 gives 60000 +
+            // 44 * 1000 = 104000.
+            for (int i = 0x2d; i >= 1L; i--)
+            {
+                vt.Vol2ToSMBVal.Add(i);
+                vt.Vol2.Add(60000L + Math.Abs((long)(((i - 45L) * 44000L) / -44L)));
+            }
+            // Codes 0x80 to 0xdf give 105000 to 200000 in steps of 1000, continuing just above the
+            // first part.
+            for (int j = 0x80; j <= 0xdfL; j++)
+            {
+                vt.Vol2ToSMBVal.Add(j);
+                vt.Vol2.Add(105000L + Math.Abs((long)(((j - 128L) * 95000L) / 95L)));
+            }
+        }
+
+        private void buildVolTable3()
+        {
+            // 0x84d0 is 34000, so each code is 1000. Code 0xa3 gives 60000 and code 0x81 gives
+            // 94000; the second part covers 95000 to 200000.
+            for (int i = 0xa3; i >= 0x81L; i--)
+            {
+                vt.Vol3ToSMBVal.Add(i);
+                vt.Vol3.Add(60000L + Math.Abs((long)(((i - 163L) * 0x84d0L) / -34L)));
+            }
+            for (int j = 0; j <= 0x69L; j++)
+            {
+                vt.Vol3ToSMBVal.Add(j);
+                vt.Vol3.Add(95000L + Math.Abs((long)((j * 105000L) / 105L)));
+            }
+        }
+
+        private void buildVolTable4()
+        {
+            // Code 0xa8 gives 60000 and code 0x81 gives 99000; codes 0 to 100 then give 100000 to
+            // 200000.
+            for (int i = 0xa8; i >= 0x81L; i--)
+            {
+                vt.Vol4ToSMBVal.Add(i);
+                vt.Vol4.Add(60000L + Math.Abs((long)(((i - 168L) * 39000L) / -39L)));
+            }
+            for (int j = 0; j <= 100L; j++)
+            {
+                vt.Vol4ToSMBVal.Add(j);
+                vt.Vol4.Add(100000L + Math.Abs((long)((j * 100000L) / 100L)));
+            }
+        }
+
+        private void buildVolTable5()
+        {
+            // Code 0xbc gives 60000 and code 0x81 gives 119000; 0x7530 is 30000, so codes 0 to 30
+            // give 120000 to 150000.
+            for (int i = 0xbc; i >= 0x81L; i--)
+            {
+                vt.Vol5ToSMBVal.Add(i);
+                vt.Vol5.Add(60000L + Math.Abs((long)(((i - 188L) * 59000L) / -59L)));
+            }
+            for (int j = 0; j <= 30L; j++)
+            {
+                vt.Vol5ToSMBVal.Add(j);
+                vt.Vol5.Add(120000L + Math.Abs((long)((j * 0x7530L) / 30L)));
+            }
+        }
+
+        private void buildVolTable6()
+        {
+            // The first part matches Vol5. 0x186a0 is 100000, so codes 0 to 100 give 120000 to
+            // 220000.
+            for (int i = 0xbc; i >= 0x81L; i--)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(60000L + Math.Abs((long)(((i - 188L) * 59000L) / -59L)));
+            }
+            for (int j = 0; j <= 100L; j++)
+            {
+                vt.Vol6ToSMBVal.Add(j);
+                vt.Vol6.Add(120000L + Math.Abs((long)((j * 0x186a0L) / 100L)));
+            }
+        }
+
+        private void buildVolOffsetTable1()
+        {
+            // This makes 991 entries, with code i mapping to i * 100, so 0 to 99000.
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset1ToSMBVal.Add(i);
+                vt.VolOffset1.Add(i * 100L);
+            }
+        }
+
+        private void buildVolOffsetTable2()
+        {
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset2ToSMBVal.Add(i);
+                vt.VolOffset2.Add(i * 100L);
+            }
+        }
+
+        private void buildVolOffsetTable3()
+        {
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset3ToSMBVal.Add(i);
+                vt.VolOffset3.Add(i * 100L);
+            }
+        }
+
+        private void buildVolOffsetTable4()
+        {
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset4ToSMBVal.Add(i);
+                vt.VolOffset4.Add(i * 100L);
+            }
+        }
+
+        private void buildVolOffsetTable5()
+        {
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset5ToSMBVal.Add(i);
+                vt.VolOffset5.Add(i * 100L);
+            }
+        }
+
+        private void buildVolOffsetTable6()
+        {
+            for (int i = 0; i <= 990L; i++)
+            {
+                vt.VolOffset6ToSMBVal.Add(i);
+                vt.VolOffset6.Add(i * 100L);
+            }
+        }
+
+        /// <summary>
+        /// Each case builds its table only when the matching label is non-empty, so the same id
+        /// gates both the label and the table.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            switch (Vol)
+            {
+                case 6:
+                    if (SystemInfor(6, 0) != "")
+                    {
+                        buildVolTable1();
+                        return;
+                    }
+                    return;
+
+                case 7:
+                    if (SystemInfor(7, 0) != "")
+                    {
+                        buildVolTable2();
+                        return;
+                    }
+                    return;
+
+                case 8:
+                    if (SystemInfor(8, 0) != "")
+                    {
+                        buildVolTable3();
+                        return;
+                    }
+                    return;
+
+                case 9:
+                    if (SystemInfor(9, 0) != "")
+                    {
+                        buildVolTable4();
+                        return;
+                    }
+                    return;
+
+                case 10:
+                    if (SystemInfor(10, 0) != "")
+                    {
+                        buildVolTable5();
+                        return;
+                    }
+                    return;
+
+                case 11:
+                    if (SystemInfor(11, 0) != "")
+                    {
+                        buildVolTable6();
+                        return;
+                    }
+                    return;
+
+                case 13:
+                    if (SystemInfor(13, 0) != "")
+                    {
+                        buildRefVolTable();
+                        return;
+                    }
+                    return;
+
+                case 14:
+                    if (SystemInfor(14, 0) != "")
+                    {
+                        buildRefVolTable2();
+                        return;
+                    }
+                    return;
+
+                case 15:
+                    if (SystemInfor(15, 0) != "")
+                    {
+                        buildRefVolTable3();
+                        return;
+                    }
+                    return;
+
+                case 0x10:
+                    if (SystemInfor(0x10, 0) != "")
+                    {
+                        buildRefVolTable4();
+                        return;
+                    }
+                    return;
+
+                case 0x11:
+                    if (SystemInfor(0x11, 0) != "")
+                    {
+                        buildRefVolTable5();
+                        return;
+                    }
+                    return;
+
+                case 0x12:
+                    if (SystemInfor(0x12, 0) != "")
+                    {
+                        buildRefVolTable6();
+                        return;
+                    }
+                    return;
+
+                case 0x13:
+                    if (SystemInfor(0x13, 0) != "")
+                    {
+                        buildRefVolTable7();
+                        return;
+                    }
+                    return;
+
+                case 20:
+                    if (SystemInfor(20, 0) != "")
+                    {
+                        buildRefVolTable8();
+                        return;
+                    }
+                    return;
+
+                case 0x15:
+                    if (SystemInfor(0x15, 0) != "")
+                    {
+                        buildRefVolTable9();
+                        return;
+                    }
+                    return;
+
+                case 0x16:
+                    if (SystemInfor(0x16, 0) != "")
+                    {
+                        buildRefVolTable10();
+                        return;
+                    }
+                    return;
+
+                case 0x17:
+                    if (SystemInfor(0x17, 0) != "")
+                    {
+                        buildVolOffsetTable1();
+                        return;
+                    }
+                    return;
+
+                case 0x18:
+                    if (SystemInfor(0x18, 0) != "")
+                    {
+                        buildVolOffsetTable2();
+                        return;
+                    }
+                    return;
+
+                case 0x19:
+                    if (SystemInfor(0x19, 0) != "")
+                    {
+                        buildVolOffsetTable3();
+                        return;
+                    }
+                    return;
+
+                case 0x1a:
+                    if (SystemInfor(0x1a, 0) != "")
+                    {
+                        buildVolOffsetTable4();
+                        return;
+                    }
+                    return;
+
+                case 0x1b:
+                    if (SystemInfor(0x1b, 0) != "")
+                    {
+                        buildVolOffsetTable5();
+                        return;
+                    }
+                    return;
+
+                case 0x1c:
+                    if (SystemInfor(0x1c, 0) != "")
+                    {
+                        buildVolOffsetTable6();
+                        return;
+                    }
+                    return;
+
+                case 0x1d:
+                    // This gives 50 threshold entries, from "100 rpm" to "5000 rpm" in steps of
+                    // 100.
+                    for (int i = 1; i <= 50; i += 1)
+                    {
+                        string item = (i * 100) + " rpm";
+                        csFanThreshold.Add(item);
+                    }
+                    return;
+
+                // Both fan ids get the same four percentage presets, listed from highest to
+                // lowest.
+                case 0x34:
+                case 0x35:
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    return;
+            }
+        }
+
+        private void buildRefVolTable()
+        {
+            // 0x1e848 is 125000, so each code is 1000. Code 0xfe gives 124000 and code 0x81 gives
+            // 249000; codes 0 to 0x7f then give 250000 to 377000.
+            for (int i = 0xfe; i >= 0x81L; i--)
+            {
+                vt.DDRRefToSMBVal.Add(i);
+                vt.DDRRef.Add(124000L + Math.Abs((long)(((i - 254L) * 0x1e848L) / -125L)));
+            }
+            for (int j = 0; j <= 0x7fL; j++)
+            {
+                vt.DDRRefToSMBVal.Add(j);
+                vt.DDRRef.Add(250000L + Math.Abs((long)((j * 127000L) / 0x7fL)));
+            }
+        }
+
+        private void buildRefVolTable2()
+        {
+            int index = 0;
+            // Index 0 is fixed, so the base is half of the first Vol6 entry; Vol6 must already
+            // hold its 60000 entry, as the constructor builds it, giving a base of 30000.
+            long num = (index >= 0) ? (vt.Vol6[index] / 2L) : 0xea60L;
+            long num2 = 1L;
+            long num3 = num - 500L;
+            long num4 = 0x80L;
+            long num5 = num;
+            // Both lists are cleared first, so calling this again rebuilds the table rather than
+            // appending a second copy.
+            vt.DDRRef2ToSMBVal.Clear();
+            vt.DDRRef2.Clear();
+            // With a base of 30000: (29500 - 12000) / 500 + 1 = 36 codes for the low part. If this
+            // count is 1, the divisor on the next lines is zero and the division throws.
+            int num7 = ((int)((num3 - 0x2ee0L) / 500L)) + 1;
+            for (int i = num7; i >= num2; i--)
+            {
+                // Codes above 0x7f are stored as 0x7f, so several entries can share one code while
+                // their values differ.
+                vt.DDRRef2ToSMBVal.Add((i > 0x7f) ? 0x7f : i);
+                // Steps 500 upward from 12000: code 36 gives 12000 and code 1 gives 29500.
+                vt.DDRRef2.Add(0x2ee0L + Math.Abs((long)(((i - num7) * (num3 - 0x2ee0L)) / (num2 - ((long)num7)))));
+            }
+            // The high part covers base to 123500 in steps of 500: (123500 - 30000) / 500 + 128 =
+            // 315. If the base reaches 123500, the divisor below is zero.
+            int num8 = (int)((123500L - num5) / 500L) + ((int)num4);
+            for (int j = (int)num4; j <= num8; j++)
+            {
+                // Codes above 0xfe are stored as 0xfe, so codes 255 to 315 all map to 0xfe.
+                vt.DDRRef2ToSMBVal.Add((j > 0xfe) ? 0xfe : j);
+                // Code 128 gives the base value of 30000 and code 315 gives 123500.
+                vt.DDRRef2.Add(num5 + Math.Abs((long)(((j - num4) * (123500L - num5)) / ((long)(num8 - num4)))));
+            }
+        }
+
+        private void buildRefVolTable3()
+        {
+            // Each code is 500 here. Code 0x60 gives 12000 and code 1 gives 59500; 0xea60 is
+            // 60000, so codes 0x80 to 0xff give 60000 to 123500.
+            for (int i = 0x60; i >= 1L; i--)
+            {
+                vt.DDRRef3ToSMBVal.Add(i);
+                vt.DDRRef3.Add(0x2ee0L + Math.Abs((long)(((i - 96L) * 47500L) / -95L)));
+            }
+            for (int j = 0x80; j <= 0xffL; j++)
+            {
+                vt.DDRRef3ToSMBVal.Add(j);
+                vt.DDRRef3.Add(0xea60L + Math.Abs((long)(((j - 128L) * 63500L) / 0x7fL)));
+            }
+        }
+
+        private void buildRefVolTable4()
+        {
+            for (int i = 0xa8; i >= 0x81L; i--)
+            {
+                vt.DDRRef4ToSMBVal.Add(i);
+                vt.DDRRef4.Add(60000L + Math.Abs((long)(((i - 168L) * 39000L) / -39L)));
+            }
+            for (int j = 0; j <= 100L; j++)
+            {
+                vt.DDRRef4ToSMBVal.Add(j);
+                vt.DDRRef4.Add(100000L + Math.Abs((long)((j * 100000L) / 100L)));
+            }
+        }
+
+        /// <summary>
+        /// This follows the same rule as buildVolTable1: it starts with -1, then runs from 60000 to
+        /// 152000 in steps of 500, and has no code list.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long num2 = 60000L;
+            long num4 = 152000L;
+            long num = 0L;
+            int num3 = 0;
+            vt.DDRRef5.Add(-1L);
+            do
+            {
+                num = num2 + (500L * num3);
+                vt.DDRRef5.Add(num);
+                num3++;
+            }
+            while (num != num4);
+        }
+
+        private void buildRefVolTable6()
+        {
+            for (int i = 0xa8; i >= 0x81L; i--)
+            {
+                vt.DDRRef6ToSMBVal.Add(i);
+                vt.DDRRef6.Add(60000L + Math.Abs((long)(((i - 168L) * 39000L) / -39L)));
+            }
+            for (int j = 0; j <= 100L; j++)
+            {
+                vt.DDRRef6ToSMBVal.Add(j);
+                vt.DDRRef6.Add(100000L + Math.Abs((long)((j * 100000L) / 100L)));
+            }
+        }
+
+        private void buildRefVolTable7()
+        {
+            // There is only a rising part here. 0x17318 is 95000, so codes 0x80 to 0xdf give
+            // 105000 to 200000.
+            for (int i = 0x80; i <= 0xdfL; i++)
+            {
+                vt.DDRRef7ToSMBVal.Add(i);
+                vt.DDRRef7.Add(105000L + Math.Abs((long)(((i - 128L) * 0x17318L) / 95L)));
+            }
+        }
+
+        private void buildRefVolTable8()
+        {
+            // Code 0xad gives 60000 and code 0x81 gives 104000; codes 0 to 0x5f give 105000 to
+            // 200000.
+            for (int i = 0xad; i >= 0x81L; i--)
+            {
+                vt.DDRRef8ToSMBVal.Add(i);
+                vt.DDRRef8.Add(60000L + Math.Abs((long)(((i - 173L) * 44000L) / -44L)));
+            }
+            for (int j = 0; j <= 0x5fL; j++)
+            {
+                vt.DDRRef8ToSMBVal.Add(j);
+                vt.DDRRef8.Add(105000L + Math.Abs((long)((j * 95000L) / 95L)));
+            }
+        }
+
+        private void buildRefVolTable9()
+        {
+            for (int i = 0xa3; i >= 0x81L; i--)
+            {
+                vt.DDRRef9ToSMBVal.Add(i);
+                vt.DDRRef9.Add(60000L + Math.Abs((long)(((i - 163L) * 0x84d0L) / -34L)));
+            }
+            for (int j = 0; j <= 0x69L; j++)
+            {
+                vt.DDRRef9ToSMBVal.Add(j);
+                vt.DDRRef9.Add(95000L + Math.Abs((long)((j * 105000L) / 105L)));
+            }
+        }
+
+        private void buildRefVolTable10()
+        {
+            // 0x2328 is 9000, so each code is 1000. Code 0x8a gives 320000 and code 0x81 gives
+            // 329000; codes 0 to 80 then give 330000 to 410000.
+            for (int i = 0x8a; i >= 0x81L; i--)
+            {
+                vt.DDRRef10ToSMBVal.Add(i);
+                vt.DDRRef10.Add(320000L + Math.Abs((long)(((i - 138L) * 0x2328L) / -9L)));
+            }
+            for (int j = 0; j <= 80L; j++)
+            {
+                vt.DDRRef10ToSMBVal.Add(j);
+                vt.DDRRef10.Add(330000L + Math.Abs((long)((j * 80000L) / 80L)));
+            }
+        }
+
+        /// <summary>
+        /// An empty string means the board does not offer that item, and callers test for it to
+        /// skip building tables. "1" marks a feature as present.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string str = "";
+            switch (info)
+            {
+                case 0x49:
+                    return "Intel";
+
+                case 0x4a:
+                    return sMB;
+
+                case 0x4b:
+                    return "Intel";
+
+                case 0x4c:
+                    return sMB;
+
+                case 0x4d:
+                    return "Nuvoton";
+
+                case 0x4e:
+                    return "NCT6797D";
+
+                case 4:
+                    return "CPU Ratio";
+
+                case 1:
+                    return "1";
+
+                case 2:
+                    return "1";
+
+                case 5:
+                    // Base clock, core voltage, GT voltage and item 0x3d are offered only when the
+                    // board name contains "Z3". Other boards get "" and their tables are skipped.
+                    if (sMB.Contains("Z3"))
+                    {
+                        return "Base Clock (MHz)";
+                    }
+                    return "";
+
+                case 0x20:
+                    return "1";
+
+                case 0x23:
+                    return "1";
+
+                case 6:
+                    if (sMB.Contains("Z3"))
+                    {
+                        return "CPU Core voltage";
+                    }
+                    return "";
+
+                case 7:
+                    return "SA voltage";
+
+                case 8:
+                    return "IO voltage";
+
+                case 10:
+                    return "PLL OC voltage";
+
+                case 11:
+                    return "DRAM voltage";
+
+                case 12:
+                    return "DDR VREF";
+
+                case 0x11:
+                    if (sMB.Contains("Z3"))
+                    {
+                        return "GT voltage";
+                    }
+                    return "";
+
+                case 0x13:
+                    return "PCH voltage";
+
+                case 20:
+                    return "ST PLL voltage";
+
+                case 0x27:
+                    return "DRAM voltage";
+
+                case 40:
+                    return "CPU IO voltage";
+
+                case 0x29:
+                    return "CPU SA voltage";
+
+                case 0x2a:
+                    return "PCH voltage";
+
+                case 0x34:
+                    return "CPU fan 1";
+
+                case 0x35:
+                    return "PUMP fan 1";
+
+                case 0x36:
+                    return "SYS fan 1";
+
+                case 0x37:
+                    return "SYS fan 2";
+
+                case 0x38:
+                    return "SYS fan 3";
+
+                case 0x39:
+                    return "SYS fan 4";
+
+                case 0x3a:
+                    return "SYS fan 5";
+
+                case 0x3b:
+                    return "1";
+
+                case 60:
+                    return "1";
+
+                case 0x3d:
+                    if (sMB.Contains("Z3"))
+                    {
+                        return "1";
+                    }
+                    return "";
+
+                case 0x3f:
+                    return "";
+
+                case 0x41:
+                    return "CPU";
+
+                case 0x42:
+                    return "System";
+
+                case 0x43:
+                    return "";
+
+                case 70:
+                    return "Intel";
+
+                case 0x48:
+                    return "Realtek";
+
+                case 0x52:
+                    return "1";
+
+                case 0x53:
+                    return str;
+
+                case 0x54:
+                    return str;
+            }
+            return str;
+        }
+
+        /// <summary>
+        /// Several names share one value, such as the 0x20 and 0x26 addresses and the repeated port
+        /// numbers, so these members cannot be told apart by value when read back.
+        /// </summary>
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 210,
+            VOL1_SLV = 0x80,
+            VOL1_PORT = 0,
+            VOL2_SLV = 0x20,
+            VOL2_PORT = 1,
+            VOL3_SLV = 0x20,
+            VOL3_PORT = 2,
+            VOL4_SLV = 0x2a,
+            VOL4_PORT = 2,
+            VOL5_SLV = 0x26,
+            VOL5_PORT = 3,
+            VOL6_SLV = 0x26,
+            VOL6_PORT = 1,
+            REFVOL1_SLV = 40,
+            REFVOL1_PORT = 3,
+            REFVOL2_SLV = 40,
+            REFVOL2_PORT = 1,
+            REFVOL3_SLV = 40,
+            REFVOL3_PORT = 2,
+            REFVOL4_SLV = 0x2a,
+            REFVOL4_PORT = 1,
+            REFVOL5_SLV = 0x80,
+            REFVOL5_PORT = 1,
+            REFVOL6_SLV = 0x2a,
+            REFVOL6_PORT = 3,
+            REFVOL7_SLV = 0x26,
+            REFVOL7_PORT = 2,
+            REFVOL8_SLV = 0x20,
+            REFVOL8_PORT = 3,
+            REFVOL9_SLV = 0x2a,
+            REFVOL9_PORT = 3,
+            REFVOL10_SLV = 0x26,
+            REFVOL10_PORT = 1,
+            HW_MONITOR2 = 0x5c,
+            HW_MONITOR3 = 90
+        }
+
+        /// <summary>
+        /// The upper limits use the same scaled units as the tables. For example, Vol1_Upper of
+        /// 136000 lies inside the 60000 to 152000 range of the Vol1 table.
+        /// </summary>
+        private enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 0x67,
+            FSB_Lower = 0x61,
+            Vol1_Upper = 136000,
+            Vol1_Lower = 0,
+            Vol2_Upper = 121000,
+            Vol2_Lower = 0,
+            Vol3_Upper = 116000,
+            Vol3_Lower = 0,
+            Vol4_Upper = 131000,
+            Vol4_Lower = 0,
+            Vol5_Upper = 131000,
+            Vol5_Lower = 0,
+            Vol6_Upper = 141000,
+            Vol6_Lower = 0,
+            RefVol_Upper = 281000,
+            RefVol_Lower = 0,
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 0,
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 0,
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 0,
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 0,
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 0,
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 0,
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 0,
+            RefVol9_Upper = 116000,
+            RefVol9_Lower = 0,
+            RefVol10_Upper = 0x55730,
+            RefVol10_Lower = 0,
+            VolOffset1_Upper = 0x1388,
+            VolOffset1_Lower = 0,
+            VolOffset2_Upper = 0x1388,
+            VolOffset2_Lower = 0,
+            VolOffset3_Upper = 0x2710,
+            VolOffset3_Lower = 0,
+            VolOffset4_Upper = 0x4e20,
+            VolOffset4_Lower = 0,
+            VolOffset5_Upper = 0x4e20,
+            VolOffset5_Lower = 0,
+            VolOffset6_Upper = 0x4e20,
+            VolOffset6_Lower = 0
+        }
+    }
+}

@@ -1,0 +1,344 @@
+using System;
+using System.Linq;
+
+namespace CommandCenter.MB.Z170
+{
+    /// <summary>
+    /// Profile for this board model. The constructor fills the Vol1, Vol6 and DDRRef5 step tables,
+    /// and SystemInfor supplies the labels and flags shown for each reading.
+    /// </summary>
+    class MS7968_3 : Mainboard
+    {
+        /// <summary>
+        /// Per-reading upper and lower pairs. The voltage entries share one integer scale with the
+        /// step tables built below.
+        /// </summary>
+        enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 103,
+            FSB_Lower = 97,
+            Vol1_Upper = 136000,
+            Vol1_Lower = 0,
+
+            Vol2_Upper = 121000,
+            Vol2_Lower = 0,
+
+            Vol3_Upper = 116000,
+            Vol3_Lower = 0,
+
+            Vol4_Upper = 131000,
+            Vol4_Lower = 0,
+
+            Vol5_Upper = 131000,
+            Vol5_Lower = 0,
+
+            Vol6_Upper = 141000,
+            Vol6_Lower = 0,
+
+            RefVol_Upper = 281000,
+            RefVol_Lower = 0,
+
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 0,
+
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 0,
+
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 0,
+
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 0,
+
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 0,
+
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 0,
+
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 0,
+
+            VolOffset1_Upper = 5000,
+            VolOffset1_Lower = 0,
+
+            VolOffset2_Upper = 5000,
+            VolOffset2_Lower = 0,
+
+            VolOffset3_Upper = 10000,
+            VolOffset3_Lower = 0,
+
+            VolOffset4_Upper = 20000,
+            VolOffset4_Lower = 0,
+
+            VolOffset5_Upper = 20000,
+            VolOffset5_Lower = 0,
+
+            VolOffset6_Upper = 20000,
+            VolOffset6_Lower = 0,
+
+
+        };
+       
+        /// <summary>
+        /// Bus address and port number for each regulator and monitor chip on this board model.
+        /// Entries sharing an address differ only by port.
+        /// </summary>
+        enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 210,
+            VOL1_SLV = 224,
+            VOL1_PORT = 227,
+            VOL2_SLV = 68,
+            VOL2_PORT = 1,
+            VOL3_SLV = 32,
+            VOL3_PORT = 2,
+            VOL4_SLV = 42,
+            VOL4_PORT = 2,
+            VOL5_SLV = 38,
+            VOL5_PORT = 3,
+            VOL6_SLV = 66,
+            VOL6_PORT = 1,
+            REFVOL1_SLV = 40,
+            REFVOL1_PORT = 3,
+            REFVOL2_SLV = 40,
+            REFVOL2_PORT = 1,
+            REFVOL3_SLV = 40,
+            REFVOL3_PORT = 2,
+            REFVOL4_SLV = 42,
+            REFVOL4_PORT = 1,
+            REFVOL5_SLV = 224,
+            REFVOL5_PORT = 228,
+            REFVOL6_SLV = 42,
+            REFVOL6_PORT = 3,
+            REFVOL7_SLV = 38,
+            REFVOL7_PORT = 2,
+            REFVOL8_SLV = 32,
+            REFVOL8_PORT = 3,
+            HW_MONITOR2 = 92,
+            HW_MONITOR3 = 90
+        };
+
+        /// <summary>
+        /// Each table is built only when SystemInfor returns a non-empty string for its gate code.
+        /// An empty string means the reading is hidden on this board, so its table stays empty.
+        /// </summary>
+        public MS7968_3()
+        {
+            if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false)
+                buildVolTable1();
+            if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false)
+                buildVolTable6();
+            if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false)
+                buildRefVolTable5();
+
+        }
+
+        /// <summary>
+        /// The table is 0 for the placeholder, then 60000 to 230000 in steps of 500. That gives 340
+        /// steps, so 341 values plus the placeholder makes 342 entries.
+        /// </summary>
+        private void buildVolTable1()
+        {
+            long lowerBound = 60000;
+            long upperBound = 230000;
+            long cal = 0;
+
+            int i = 0;
+            //--------------------Append empty value to be index=1------------//
+            vt.Vol1.Add(-1);
+            // The loop stops only when cal hits upperBound exactly. The gap from lowerBound must
+            // stay a multiple of 500, or the loop never ends.
+            do
+            {
+                cal = lowerBound + (500 * i);
+                vt.Vol1.Add(cal);
+                i++;
+
+            } while (cal != upperBound);
+        }
+
+        /// <summary>
+        /// This table has no placeholder, so index 0 is 60000. It runs to 220000 in steps of 1000,
+        /// giving 161 entries.
+        /// </summary>
+        private void buildVolTable6()
+        {
+            long lowerBound = 60000;
+            long upperBound = 220000;
+            long cal = 0;
+
+            int i = 0;
+            // The loop stops only on an exact match, so the gap between the bounds must stay a
+            // multiple of 1000.
+            do
+            {
+                cal = lowerBound + (1000 * i);
+                vt.Vol6.Add(cal);
+                i++;
+            } while (cal != upperBound);
+        }
+
+        /// <summary>
+        /// Tables only ever grow here. Calling this for a code whose table the constructor already
+        /// built appends a second copy of every step.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            int check = (int)Vol;
+
+            switch (check)
+            {
+                // These gate codes must match the ones the constructor checks, or the two paths
+                // build different tables.
+                case (int)VallyCtlCode.VOL_CTRL1: if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false) buildVolTable1(); break;
+                case (int)VallyCtlCode.VOL_CTRL6: if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false) buildVolTable6(); break;
+                case (int)VallyCtlCode.VOL_CTRL12: if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false) buildRefVolTable5(); break;
+
+                //---------- Build Fan Threshold Table (Align with Stage 3 MB)
+                case (int)VallyCtlCode.FAN_BASIC_THRESHOLD:
+                    // This gives 50 entries, from "100 rpm" to "5000 rpm" in steps of 100.
+                    for (int i = 1; i <= 50; i++)
+                    {
+                        string value = (i * 100) + " rpm";
+                        csFanThreshold.Add(value);
+                    }
+                    break;
+
+                //------------------------ Pre-Define fan control
+                case (int)VallyCtlCode.FAN_MANUAL_SPEED1:
+                // Both manual fan codes share the same four choices, in descending order from 100
+                // to 25.
+                case (int)VallyCtlCode.FAN_MANUAL_SPEED2:
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// This has the same layout as Vol1 on this board. The placeholder comes first, then 60000
+        /// to 230000 in steps of 500, for 342 entries in all.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long lowerBound = 60000;
+            long upperBound = 230000;
+            long cal = 0;
+
+            int i = 0;
+
+            //--------------------Append empty value to be index=1------------//
+            vt.DDRRef5.Add(-1);
+            do
+            {
+                cal = lowerBound + (500 * i);
+                vt.DDRRef5.Add(cal);
+                i++;
+
+            } while (cal != upperBound);
+        }
+
+
+        /// <summary>
+        /// Any code not listed returns "". Callers use an empty result to hide the reading or skip
+        /// building its table.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string infor = "";
+
+            switch (info)
+            {
+                case 73: infor = "Intel"; break;
+                case 74: infor = sMB; break;
+                case 75: infor = "Intel"; break;
+                case 76: infor = sMB; break;
+                case 77: infor = "Nuvoton"; break;
+                case 78: infor = "NCT6793D"; break;
+
+                //----------------------------------- CPU clock --------------------------------
+                case (int)VallyCtlCode.CPU_Ratio_curr: infor = "CPU Ratio"; break;
+                case (int)VallyCtlCode.CPU_Ratio_stat_index + 0: infor = "1"; break;
+                case (int)VallyCtlCode.CPU_Ratio_stat_index + 1: infor = "1"; break;
+
+
+                // The base clock label appears only when the board name contains "Z1". The match
+                // is case-sensitive.
+                case (int)VallyCtlCode.FSB_curr: infor = sMB.Contains("Z1") ? "Base Clock (MHz)" : ""; break;
+                case 32: infor = "1"; break;
+                case 35: infor = "1"; break;
+                //--------------------------------------------------------------------------------
+
+                case (int)VallyCtlCode.VOL_CTRL1: infor = "CPU Core voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL2: infor = "SA voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL3: infor = "IO voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL4: infor = "PLL voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL5: infor = "PLL OC voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL6: infor = "DRAM voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL7: infor = "DDR VREF";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL8: infor = "DRAM VPP voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL9: infor = "DRAM CH__A VREF (V)";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL10:
+                    infor = "DRAM CH__B VREF (V)";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL11: infor = "ST voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL12: infor = "GT voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL13: infor = "ST V6 voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL14: infor = "PCH voltage";
+                    break;
+                case (int)VallyCtlCode.VOL_CTRL15: infor = "PCH CLK voltage";
+                    break;
+			    case(int)VallyCtlCode.VolRef5_1:infor="GT voltage";break;
+			    case(int)VallyCtlCode.VolRef5_2:infor="DRAM voltage";break;
+			    case(int)VallyCtlCode.VolRef5_3:infor="CPU IO voltage";break;
+			    case(int)VallyCtlCode.VolRef5_4:infor="CPU SA voltage";break;
+                case (int)VallyCtlCode.FAN1_curr: infor = "CPU fan 1";
+                    break;
+                case (int)VallyCtlCode.FAN2_curr: infor = "CPU fan 2";
+                    break;
+                case (int)VallyCtlCode.FAN3_curr: infor = "System fan 1";
+                    break;
+                case (int)VallyCtlCode.FAN4_curr: infor = "System fan 2";
+                    break;
+                case (int)VallyCtlCode.FAN5_curr: infor = "System fan 3";
+                    break;
+                case (int)VallyCtlCode.FAN_ACC_STATE + 1: infor = "1";
+                    break;
+                // The second fan flag is set only on boards whose name contains "Z1".
+                case (int)VallyCtlCode.FAN_ACC_STATE + 2: infor = sMB.Contains("Z1") ? "1" : "";
+                    break;
+                case 82: infor = "1";
+                    break;
+                case (int)VallyCtlCode.CPU_TEMP_curr: infor = "CPU";
+                    break;
+                case (int)VallyCtlCode.SYS_TEMP_curr: infor = "System";
+                    break;
+                case (int)VallyCtlCode.FAN1_TEMPSRC: infor = "";
+                    break;
+                case (int)VallyCtlCode.CPU_PCH_TEMPSRC: infor = "Intel";
+                    break;
+                case (int)VallyCtlCode.MB_SYS_TEMPSRC: infor = "Realtek";
+                    break;
+            }
+            return infor;
+        }
+
+
+    }
+
+}

@@ -1,0 +1,449 @@
+using CommandCenter.II;
+using System;
+using System.Linq;
+using System.Management;
+
+
+namespace CommandCenter.MB.Z270
+{
+    /// <summary>
+    /// Board description for MS7A66_1. It has fewer sensors than MS7A63_1, with no
+    /// reference-voltage labels 1 to 4, no pump fan and no system fans 3 or 4.
+    /// </summary>
+    internal class MS7A66_1 : Mainboard
+    {
+
+
+        #region Constructor/Destructor
+
+        /// <summary>
+        /// A table is built only when its gating label is non-empty. For all three keys that
+        /// requires sMB to contain "Z2". The virtual SystemInfor runs during construction.
+        /// </summary>
+        public MS7A66_1()
+        {
+            if(this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1, 0) != "")
+            {
+                this.buildVolTable1();
+            }
+            if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2, 0) != "")
+            {
+                this.buildVolTable6();
+            }
+            if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4, 0) != "")
+            {
+                this.buildRefVolTable5();
+            }
+        }
+
+
+        #endregion
+        #region Hide Methods
+
+        #region initialization
+
+        /// <summary>
+        /// Fills Vol1 with -1 followed by 60000 to 152000 in steps of 500, which makes 186 entries
+        /// in all. The loop ends only on an exact match with the upper bound, so that bound must
+        /// stay on the 500 grid.
+        /// </summary>
+        private void buildVolTable1()
+        {
+            long VolRangeLower = 60000;
+            long VolRangeUpper = 152000;
+            long volt = 0;
+            int setVolt = 0;
+
+            vt.Vol1.Add(-1);
+
+            do
+            {
+                volt = VolRangeLower + (long)(500 * setVolt);
+                vt.Vol1.Add(volt);
+                setVolt++;
+            } while (volt != VolRangeUpper);
+
+        }
+
+        /// <summary>
+        /// The voltages are the same as on the sibling boards, but the codes differ. Vol6ToSMBVal
+        /// holds the code for the Vol6 entry at the same index, so both lists must be appended
+        /// together.
+        /// </summary>
+        private void buildVolTable6()
+        {
+            // Codes 188 down to 129 give (188 - i) * 1000 above 60000, running from 60000 to
+            // 119000 across 60 entries. For example, i = 150 gives 98000.
+            for (int i = 188; i >= 129; i--)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(60000 + (long)(System.Math.Abs(((i - 188) * 59000L / -59))));
+            }
+
+            // Codes 0 to 100 give 120000 + i * 1000, running from 120000 to 220000 across 101
+            // entries. Unlike the sibling boards, this range does not use VolOffset6_Upper.
+            for (int i = 0; i <= 100; i++)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(120000 + (long)(System.Math.Abs((i * 100000L / 100))));
+            }
+        }
+
+
+        /// <summary>
+        /// Appends to the table for the given key without clearing it, so a repeated call
+        /// duplicates entries.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            switch (Vol)
+            {
+                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1:
+                    //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
+                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1, 0) != "")
+                    {
+                        this.buildVolTable1();
+                    }
+                    break;
+                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2:
+                    //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
+                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2, 0) != "")
+                    {
+                        this.buildVolTable6();
+                    }
+                    break;
+                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4:
+                    //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
+                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4, 0) != "")
+                    {
+                        this.buildRefVolTable5();
+                    }
+                    break;
+                // Fan threshold choices from 100 rpm to 5000 rpm in steps of 100, which makes 50
+                // entries.
+                case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr10ID7:
+                    for (int i = 1; i <= 50; i++)
+                    {
+                        var tmpstring = (i * 100).ToString() + " rpm";
+                        this.csFanThreshold.Add(tmpstring);
+                    }
+                    break;
+                case (int)SYSTEM_INFOR.Fan_CPU_Use1:
+                // The pump fan gets duty choices even though this board returns no pump fan label.
+                case (int)SYSTEM_INFOR.Fan_HwPump_Use1:
+                    this.csFanCtl.Add("100");
+                    this.csFanCtl.Add("75");
+                    this.csFanCtl.Add("50");
+                    this.csFanCtl.Add("25");
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Fills DDRRef5 with -1 followed by 60000 to 215500 in steps of 500, which makes 313
+        /// entries. Like buildVolTable1, the loop needs an exact match with the upper bound to
+        /// stop.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long VolRangeLower = 60000;
+            long VolRangeUpper = 215500;
+            long volt = 0;
+            int setVolt = 0;
+
+
+            vt.DDRRef5.Add(-1);
+
+            do
+            {
+                volt = VolRangeLower + (long)(500 * setVolt);
+                vt.DDRRef5.Add(volt);
+                setVolt++;
+            } while (volt != VolRangeUpper);
+        }
+
+
+
+
+        #endregion
+
+        #region get information
+
+
+        /// <summary>
+        /// Returns the label or vendor string for a key, and "" for any key not listed. Keys that
+        /// are missing here are read as absent on this board.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string returnString = "";
+            switch (info)
+            {
+            
+                case (int)SYSTEM_INFOR.SPD_DIMM1_Brand_Name1:
+                    returnString = "Intel";
+                    break;
+                case (int)SYSTEM_INFOR.SPD_DIMM1_Module_Part_Number:
+                    returnString = sMB;
+                    break;
+                case (int)SYSTEM_INFOR.SPD_DIMM3_Brand_Name1:
+                    returnString = "Intel";
+                    break;
+                case (int)SYSTEM_INFOR.SPD_DIMM3_Module_Part_Number:
+                    returnString = sMB;
+                    break;
+
+                case (int)SYSTEM_INFOR.CPU_Clock_Generator:
+                    returnString = "Nuvoton";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_Clock_Generator_Cchip_Version_String:
+                    returnString = "NCT6795D";
+                    break;
+
+
+                case (int)SYSTEM_INFOR.CPU_BaseClock_SpinBtnInWord:
+                    returnString = "CPU Ratio";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_Clock:
+                    returnString = "1";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_BaseClock:
+                    returnString = "1";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_BaseClock_ColymnInWord:
+                    // An empty result hides the base-clock column when sMB lacks "Z2".
+                    returnString = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_BaseClock_Real_Value:
+                    returnString = "1";
+                    break;
+                case (int)SYSTEM_INFOR.CPU_BaseClock_Vdd_Vdda_VID:
+                    returnString = "1";
+                    break;
+                // This label gates buildVolTable1.
+                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1:
+                    returnString = sMB.Contains("Z2") ? "CPU Core voltage" : "";
+                    break;
+                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr4ID14:
+						returnString = "SA voltage";
+						break;
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr5ID15:
+						returnString = "IO voltage";
+						break;
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr7ID6:
+						returnString = "PLL OC voltage";
+						break;
+					// This label gates buildVolTable6.
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2:
+						returnString = "DRAM voltage";
+						break;
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr8ID8:
+						returnString = "DDR VREF";
+						break;
+					
+					// This label gates buildRefVolTable5.
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4:
+						returnString = sMB.Contains("Z2") ? "GT voltage" : "";
+						break;
+					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr12ID12:
+						returnString = "PCH voltage";
+						break;
+					case (int)SYSTEM_INFOR.VOL_TB_ST_PLL_Voltage_5V:
+						returnString = "ST PLL voltage";
+						break;
+					
+					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr6ID16:
+						returnString = "PCH voltage";
+						break;
+					case (int)SYSTEM_INFOR.Fan_CPU_Use1:
+						returnString = "CPU fan 1";
+						break;
+					
+					case (int)SYSTEM_INFOR.Fan_System_Use1:
+						returnString = "System fan 1";
+						break;
+					case (int)SYSTEM_INFOR.Fan_System_Use2:
+						returnString = "System fan 2";
+						break;
+					
+					// Only the system-fan monitor flag is set here. The CPU-fan monitor key falls
+					// through to "".
+					case (int)SYSTEM_INFOR.Fan_System_Hardware_Monitor_Supported:
+						returnString = "1";
+						break;
+					case (int)SYSTEM_INFOR.Temp_CPU_Hardware_Monitor_Supported:
+						returnString = sMB.Contains("Z2") ? "1" : "";
+						break;
+					case (int)SYSTEM_INFOR.Temp_CPU_Temperature_Name_In_Word:
+						returnString = "";
+						break;
+					case (int)SYSTEM_INFOR.Temp_CPU_Temperature_Using:
+						returnString = "CPU";
+						break;
+					case (int)SYSTEM_INFOR.Temp_System_Temperature_Using:
+						returnString = "System";
+						break;
+					case (int)SYSTEM_INFOR.Temp_System_Temperature_Name_In_Word:
+						returnString = "";
+						break;
+
+					case (int)SYSTEM_INFOR.Hardware_Monitor_Providor:
+						returnString = "Intel";
+						break;
+					case (int)SYSTEM_INFOR.Gen2MMIO_ACPI_Providor:
+						returnString = "Realtek";
+						break;
+					case (int)SYSTEM_INFOR.KILLER_NIC_E2500_EXIST:
+						returnString = "1";
+						break;
+					default:
+						break;
+				}
+
+			return returnString;
+		}
+
+		#endregion
+
+        #endregion
+        #region Hide DeviceSlaveAddress/Data/Port
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 0xD2,
+            VOL1_SLV = 0x8A,
+            VOL1_PORT = 0xFF,
+
+            VOL2_SLV = 0x20,
+            VOL2_PORT = 0x01,
+
+            VOL3_SLV = 0x20,
+            VOL3_PORT = 0x02,
+
+            VOL4_SLV = 0x2A,
+            VOL4_PORT = 0x02,
+
+            VOL5_SLV = 0x26,
+            VOL5_PORT = 0x03,
+
+            VOL6_SLV = 0x26,
+            VOL6_PORT = 0x01,
+
+            REFVOL1_SLV = 0x28,
+            REFVOL1_PORT = 0x03,
+
+            REFVOL2_SLV = 0x28,
+            REFVOL2_PORT = 0x01,
+
+            REFVOL3_SLV = 0x28,
+            REFVOL3_PORT = 0x02,
+
+            REFVOL4_SLV = 0x2A,
+            REFVOL4_PORT = 0x01,
+
+            REFVOL5_SLV = 0x8A,
+            REFVOL5_PORT = 0xFF,
+
+            REFVOL6_SLV = 0x2A,
+            REFVOL6_PORT = 0x03,
+
+            REFVOL7_SLV = 0x26,
+            REFVOL7_PORT = 0x02,
+
+            REFVOL8_SLV = 0x20,
+            REFVOL8_PORT = 0x03,
+
+            REFVOL9_SLV = 0x2A,
+            REFVOL9_PORT = 0x03,
+
+            REFVOL10_SLV = 0x26,
+            REFVOL10_PORT = 0x01,
+
+            HW_MONITOR2 = 0x5C,
+            HW_MONITOR3 = 0x5A,
+
+        }
+
+        /// <summary>
+        /// Raw numbers. VolOffset6_Upper is not read by this board's buildVolTable6.
+        /// </summary>
+        private enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 103,
+            FSB_Lower = 97,
+
+            Vol1_Upper = 136000,
+            Vol1_Lower = 0,
+
+            Vol2_Upper = 121000,
+            Vol2_Lower = 0,
+
+            Vol3_Upper = 116000,
+            Vol3_Lower = 0,
+
+            Vol4_Upper = 131000,
+            Vol4_Lower = 0,
+
+        Vol5_Upper = 131000,
+            Vol5_Lower = 0,
+
+            Vol6_Upper = 141000,
+            Vol6_Lower = 0,
+
+            RefVol_Upper = 281000,
+            RefVol_Lower = 0,
+
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 0,
+
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 0,
+
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 0,
+
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 0,
+
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 0,
+
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 0,
+
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 0,
+
+            RefVol9_Upper = 116000,
+            RefVol9_Lower = 0,
+
+            RefVol10_Upper = 350000,
+            RefVol10_Lower = 0,
+
+
+            VolOffset1_Upper = 5000,
+            VolOffset1_Lower = 0,
+
+            VolOffset2_Upper = 5000,
+            VolOffset2_Lower = 0,
+
+            VolOffset3_Upper = 10000,
+            VolOffset3_Lower = 0,
+
+            VolOffset4_Upper = 20000,
+            VolOffset4_Lower = 0,
+
+            VolOffset5_Upper = 20000,
+            VolOffset5_Lower = 0,
+
+            VolOffset6_Upper = 20000,
+            VolOffset6_Lower = 0,
+        }
+
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,408 @@
+using System;
+using System.Windows;
+using System.Windows.Media.Effects;
+
+namespace CommandCenter.MB.Z270
+{
+    /// <summary>
+    /// Profile whose voltage and fan tables match MS7A59_2. Only some captions differ, such as the
+    /// Ethernet vendor.
+    /// </summary>
+    class MS7A62_1 : Mainboard
+    {
+        public MS7A62_1()
+        {
+            if (SystemInfor((int)INFORMATION.LBL_VOL1, 0) != "")
+            {
+                // Build a OS_Voltage table
+                buildVolTable1();
+            }
+
+            if (SystemInfor((int)INFORMATION.LBL_VOLREF1, 0) != "")
+            {
+                // Build a OS_Voltage table
+                buildVolTable6();
+            }
+
+
+            if (SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0) != "")
+            {
+                // Build a OS_Voltage table
+                buildRefVolTable5();
+            }
+        }
+
+        enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 0xD2,
+            VOL1_SLV = 0x8A,
+            VOL1_PORT = 0xFF,
+            VOL2_SLV = 0x20,
+            VOL2_PORT = 0x1,
+            VOL3_SLV = 0x20,
+            VOL3_PORT = 0x2,
+            VOL4_SLV = 0x2a,
+            VOL4_PORT = 0x2,
+            VOL5_SLV = 0x26,
+            VOL5_PORT = 0x3,
+            VOL6_SLV = 0x26,
+            VOL6_PORT = 0x1,
+            REFVOL1_SLV = 0x28,
+            REFVOL1_PORT = 0x3,
+            REFVOL2_SLV = 0x28,
+            REFVOL2_PORT = 0x1,
+            REFVOL3_SLV = 0x28,
+            REFVOL3_PORT = 0x2,
+            REFVOL4_SLV = 0x2a,
+            REFVOL4_PORT = 0x1,
+            REFVOL5_SLV = 0x8A,
+            REFVOL5_PORT = 0xff,
+            REFVOL6_SLV = 0x2a,
+            REFVOL6_PORT = 0x3,
+            REFVOL7_SLV = 0x26,
+            REFVOL7_PORT = 0x2,
+            REFVOL8_SLV = 0x20,
+            REFVOL8_PORT = 0x3,
+            REFVOL9_SLV = 0x2a,
+            REFVOL9_PORT = 0x3,
+            REFVOL10_SLV = 0x26,
+            REFVOL10_PORT = 0x1,
+            HW_MONITOR2 = 0x5C,
+            HW_MONITOR3 = 0x5A
+        }
+
+        enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 103,
+            FSB_Lower = 97,
+
+            Vol1_Upper = 136000,
+            Vol1_Lower = 000000,
+
+            Vol2_Upper = 121000,
+            Vol2_Lower = 000000,
+
+            Vol3_Upper = 116000,
+            Vol3_Lower = 000000,
+
+            Vol4_Upper = 131000,
+            Vol4_Lower = 000000,
+
+            Vol5_Upper = 131000,
+            Vol5_Lower = 000000,
+
+            Vol6_Upper = 141000,
+            Vol6_Lower = 000000,
+
+            RefVol_Upper = 281000,
+            RefVol_Lower = 000000,
+
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 000000,
+
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 000000,
+
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 000000,
+
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 000000,
+
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 000000,
+
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 000000,
+
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 000000,
+
+            RefVol9_Upper = 116000,
+            RefVol9_Lower = 000000,
+
+            RefVol10_Upper = 350000,
+            RefVol10_Lower = 000000,
+
+            VolOffset1_Upper = 5000,
+            VolOffset1_Lower = 000,
+
+            VolOffset2_Upper = 5000,
+            VolOffset2_Lower = 000,
+
+            VolOffset3_Upper = 10000,
+            VolOffset3_Lower = 000,
+
+            VolOffset4_Upper = 20000,
+            VolOffset4_Lower = 000,
+
+            VolOffset5_Upper = 20000,
+            VolOffset5_Lower = 000,
+
+            VolOffset6_Upper = 20000,
+            VolOffset6_Lower = 000
+        }
+
+        /// <summary>
+        /// Marker first, then 60000 to 152000 in steps of 500, for 185 entries. The difference must
+        /// stay a multiple of 500 for the loop to end.
+        /// </summary>
+        private void buildVolTable1()
+        {
+            long lStart = 60000;
+            long lArrive = 152000;
+            long lValue = 0;
+            int i = 0;
+            // The first value represents a DEFAULT for Offset Mode
+            vt.Vol1.Add(-1);
+
+            do
+            {
+                lValue = lStart + (500 * i);
+                vt.Vol1.Add(lValue);
+                i++;
+            }
+            while (lValue != lArrive);
+
+        }
+
+        /// <summary>
+        /// Parallel lists: codes 60 down to 1 give 60000 to 119000, and codes 128 to 228 give
+        /// 120000 to 220000. A value and its code share the same index.
+        /// </summary>
+        private void buildVolTable6()
+        {
+            for (int i = 60; i >= 1; i--)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(60000 + Math.Abs((i - 60) * 59000 / -59));
+            }
+
+            for (int i = 128; i <= 228; i++)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(120000 + (Math.Abs(i - 128) * 100000) / (100));
+            }
+        }
+
+        /// <summary>
+        /// Appends to the lists without clearing them, so a repeated call for the same item
+        /// duplicates entries.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            switch (Vol)
+            {
+                case (int)INFORMATION.LBL_VOL1:
+                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL1, 0))
+                        buildVolTable1();
+                    break;
+                case (int)INFORMATION.LBL_VOLREF1:
+                    if ("" != SystemInfor((int)INFORMATION.LBL_VOLREF1, 0))
+                        buildVolTable6();
+                    break;
+                case (int)INFORMATION.LBL_VOL_REF5:
+                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0))
+                        buildRefVolTable5();
+                    break;
+
+                // FanControl    
+                case (int)INFORMATION.LBL_FANCTRL1_THRESHOLD:
+                    // Builds 50 entries from "100 rpm" to "5000 rpm".
+                    for (int i = 1; i <= 50; i++)
+                    {
+                        string tmp = (i * 100).ToString() + " rpm";
+                        csFanThreshold.Add(tmp);
+                    }
+                    break;
+
+                // Both headers share the descending choices, starting with "100" at index 0.
+                case (int)INFORMATION.LBL_FANCTRL1:
+                case (int)INFORMATION.LBL_FANCTRL3:
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    break;
+
+            }
+        }
+
+        /// <summary>
+        /// Marker first, then 60000 to 215500 in steps of 500, for 313 entries.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long lStart     = 60000;
+            long lArrive    = 215500;
+            long lValue     = 0;
+            int i           = 0;
+
+            // The first value represents a DEFAULT for Offset Mode
+            vt.DDRRef5.Add(-1);
+
+            do
+            {
+                lValue = lStart + (500 * i);
+                vt.DDRRef5.Add(lValue);
+                i++;
+            }
+            while (lValue != lArrive);
+        }
+
+        /// <summary>
+        /// An item that is not listed returns an empty string and is treated as unsupported. "1"
+        /// marks a flag as present.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string str = "";
+
+            switch (info)
+            {
+                case (int)INFORMATION.LBL_CPU_VENDOR:
+                    str = "Intel";
+                    break;
+                case (int)INFORMATION.LBL_CPU:
+                    str = sMB;
+                    break;
+                case (int)INFORMATION.LBL_MB_VENDOR:
+                    str = "Intel";
+                    break;
+                case (int)INFORMATION.LBL_MB_NAME:
+                    str = sMB;
+                    break;
+                case (int)INFORMATION.LBL_HWMONITOR_VENDOR:
+                    str = "Nuvoton";
+                    break;
+                case (int)INFORMATION.LBL_HWMONITOR_NAME:
+                    str = "NCT6795D";
+                    break;
+
+                case (int)INFORMATION.LBL_RATIO:
+                    str = "CPU Ratio";
+                    break;
+                case (int)INFORMATION.TB_RATIO_ST:
+                    str = "1";
+                    break;
+                case (int)INFORMATION.TB_RATIO_GT:
+                    str = "1";
+                    break;
+                case (int)INFORMATION.TB_FSB:
+                    str = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
+                    break;
+
+                case (int)INFORMATION.TB_RATIO_ST_AVAILABLE:
+                    str = "1";
+                    break;
+                case (int)INFORMATION.TB_RATIO_GT_AVAILABLE:
+                    str = "1";
+                    break;
+
+                case (int)INFORMATION.LBL_VOL1:
+                    str = sMB.Contains("Z2") ? "CPU Core voltage" : "";
+                    break;
+                case (int)INFORMATION.LBL_VOL2:
+                    str = "SA voltage";
+                    break;
+                case (int)INFORMATION.LBL_VOL3:
+                    str = "IO voltage";
+                    break;
+                case (int)INFORMATION.LBL_VOL4:
+                    str = "PLL OC voltage";
+                    break;
+                case (int)INFORMATION.LBL_VOLREF1:
+                    str = "DRAM voltage";
+                    break;
+                case (int)INFORMATION.LBL_VOLREF2:
+                    str = "DDR VREF";
+                    break;
+                case (int)INFORMATION.LBL_VOL7:
+                    str = sMB.Contains("Z2") ? "GT voltage" : "";
+                    break;
+                case (int)INFORMATION.LBL_VOL9:
+                    str = "PCH voltage";
+                    break;
+                case (int)INFORMATION.LBL_VOL10:
+                    str = "ST PLL voltage";
+                    break;
+
+                case (int)INFORMATION.LBL_GTVOL_DUPLI:
+                    str = "GT voltage";
+                    break;
+                case (int)INFORMATION.LBL_DRAMVOL_DUPLI:
+                    str = "DRAM voltage";
+                    break;
+                case (int)INFORMATION.LBL_CPUIOVOL_DUPLI:
+                    str = "CPU IO voltage";
+                    break;
+                case (int)INFORMATION.LBL_CPUSAVOL_DUPLI:
+                    str = "CPU SA voltage";
+                    break;
+                case (int)INFORMATION.LBL_PCHVOL_DUPLI:
+                    str = "PCH voltage";
+                    break;
+
+                case (int)INFORMATION.LBL_FANCTRL1:
+                    str = "CPU fan 1";
+                    break;
+                case (int)INFORMATION.LBL_FANCTRL3:
+                    str = "PUMP fan 1";
+                    break;
+                case (int)INFORMATION.LBL_FANCTRL4:
+                    str = "System fan 1";
+                    break;
+                case (int)INFORMATION.LBL_FANCTRL5:
+                    str = "System fan 2";
+                    break;
+                case (int)INFORMATION.LBL_FANCTRL6:
+                    str = "System fan 3";
+                    break;
+                case (int)INFORMATION.LBL_FANCTRL7:
+                    str = "System fan 4";
+                    break;
+
+                case (int)INFORMATION.LBL_SA_VS_GT:
+                    str = "1";
+                    break;
+                case (int)INFORMATION.LBL_SA_VS_ST:
+                    str = "1";
+                    break;
+                case (int)INFORMATION.LBL_GT_VS_ST:
+                    str = sMB.Contains("Z2") ? "1" : "";
+                    break;
+
+                case (int)INFORMATION.LBL_HDA_VERB_LIST:
+                    str = "";
+                    break;
+
+                case (int)INFORMATION.LBL_PWM_VENDOR:
+                    str = "CPU";
+                    break;
+                case (int)INFORMATION.LBL_PWM_NAME:
+                    str = "System";
+                    break;
+
+                case (int)INFORMATION.LBL_EFANCTRL_LIST:
+                    str = "";
+                    break;
+
+                case (int)INFORMATION.LBL_ETHERNET_VENDOR:
+                    str = "Killer";
+                    break;
+                case (int)INFORMATION.LBL_AUDIO_NAME_ALC_VERSION:
+                    str = "Realtek";
+                    break;
+
+                case (int)INFORMATION.TB_RATIO_CORE_AVAILABLE:
+                    str = "1";
+                    break;
+
+                default:
+                    break;
+
+            }
+            return str;
+        }
+    }
+}

@@ -1,0 +1,266 @@
+using System;
+
+namespace CommandCenter.MB.Z270
+{
+    /// <summary>
+    /// Board description for this model. Compared with its siblings it also names VOL5 and adds a
+    /// pump fan and system fans 3 and 4.
+    /// </summary>
+    class MS7A72_1 : Mainboard
+    {
+        /// <summary>
+        /// Shared address map. REFVOL2_SLV = 40 is 0x28, and VOL1 and REFVOL5 share 0x8a with port
+        /// 0xff.
+        /// </summary>
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN       = 0xd2,
+            VOL1_SLV        = 0x8a,
+            VOL1_PORT       = 0xff,
+            VOL2_SLV        = 0x20,
+            VOL2_PORT       = 0x01,
+            VOL3_SLV        = 0x20,
+            VOL3_PORT       = 2,
+            VOL4_SLV        = 0x2a,
+            VOL4_PORT       = 2,
+            VOL5_SLV        = 0x26,
+            VOL5_PORT       = 3,
+            VOL6_SLV        = 0x26,
+            VOL6_PORT       = 1,
+            REFVOL1_SLV     = 0x28,
+            REFVOL1_PORT    = 3,
+            REFVOL2_SLV     = 40,
+            REFVOL2_PORT    = 1,
+            REFVOL3_SLV     = 0x28,
+            REFVOL3_PORT    = 2,
+            REFVOL4_SLV     = 0x2a,
+            REFVOL4_PORT    = 1,
+            REFVOL5_SLV     = 0x8a,
+            REFVOL5_PORT    = 0xff,
+            REFVOL6_SLV     = 0x2a,
+            REFVOL6_PORT    = 3,
+            REFVOL7_SLV     = 0x26,
+            REFVOL7_PORT    = 2,
+            REFVOL8_SLV     = 0x20,
+            REFVOL8_PORT    = 3,
+            REFVOL9_SLV     = 0x2a,
+            REFVOL9_PORT    = 3,
+            REFVOL10_SLV    = 0x26,
+            REFVOL10_PORT   = 1,
+            HW_MONITOR2     = 0x5c,
+            HW_MONITOR3     = 0x5A,
+        }
+        /// <summary>
+        /// Limits on the same integer scale as the step tables.
+        /// </summary>
+        private enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper               =   103,
+            FSB_Lower               =   97,
+            Vol1_Upper              =   136000,
+            Vol1_Lower              =   0,
+            Vol2_Upper              =   121000,
+            Vol2_Lower              =   0,
+            Vol3_Upper              =   116000,
+            Vol3_Lower              =   0,
+            Vol4_Upper              =   131000,
+            Vol4_Lower              =   0,
+            Vol5_Upper              =   131000,
+            Vol5_Lower              =   0,
+            Vol6_Upper              =   141000,
+            Vol6_Lower              =   0,
+            RefVol_Upper            =   281000,
+            RefVol_Lower            =   0,
+            RefVol2_Upper           =   81000,
+            RefVol2_Lower           =   0,
+            RefVol3_Upper           =   81000,
+            RefVol3_Lower           =   0,
+            RefVol4_Upper           =   131000,
+            RefVol4_Lower           =   0,
+            RefVol5_Upper           =   136000,
+            RefVol5_Lower           =   0,
+            RefVol6_Upper           =   131000,
+            RefVol6_Lower           =   0,
+            RefVol7_Upper           =   121000,
+            RefVol7_Lower           =   0,
+            RefVol8_Upper           =   131000,
+            RefVol8_Lower           =   0,
+            RefVol9_Upper           =   116000,
+            RefVol9_Lower           =   0,
+            RefVol10_Upper          =   350000,
+            RefVol10_Lower          =   0,
+            VolOffset1_Upper        =   5000,
+            VolOffset1_Lower        =   0,
+            VolOffset2_Upper        =   5000,
+            VolOffset2_Lower        =   0,
+            VolOffset3_Upper        =   10000,
+            VolOffset3_Lower        =   0,
+            VolOffset4_Upper        =   20000,
+            VolOffset4_Lower        =   0,
+            VolOffset5_Upper        =   20000,
+            VolOffset5_Lower        =   0,
+            VolOffset6_Upper        =   20000,
+            VolOffset6_Lower        =   0,
+        }
+        /// <summary>
+        /// Vol6 is always named here, so its table is always built. Vol1 and REF5 need "Z2" in sMB
+        /// when this runs.
+        /// </summary>
+        public MS7A72_1()
+        {
+            if (SystemInfor((int)MB_INFO.VOLT_VOL1_NAME , 0) != "") buildVolTable1();
+            if (SystemInfor((int)MB_INFO.VOLT_VOL6_NAME , 0) != "") buildVolTable6();
+            if (SystemInfor((int)MB_INFO.VOLT_REF5_NAME , 0) != "") buildRefVolTable5();
+        }
+        private void buildVolTable1()
+        {
+            long BIOS_VOL1_MIN = 60000;
+            long BIOS_VOL1_MAX = 152000;
+            long volTemp = 0;
+            int j = 0;
+
+            // The -1 entry comes first, so real steps start at index 1.
+            vt.Vol1.Add(-1);
+            do
+            {
+                volTemp = BIOS_VOL1_MIN + (500 * j);
+                vt.Vol1.Add(volTemp);
+                ++j;
+            } while (volTemp != BIOS_VOL1_MAX);
+        }
+        /// <summary>
+        /// Builds parallel lists. Vol6ToSMBVal[k] holds the code for Vol6[k], so entries must be
+        /// added in pairs.
+        /// </summary>
+        private void buildVolTable6()
+        {
+            for (int i = 60; i >= 1; --i)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                // Equals 60000 + (60 - i) * 1000. For example, code 30 gives 90000.
+                vt.Vol6.Add(60000 + Math.Abs((i - 60L) * (60000 - 1000) / (1 - 60)));
+            }
+
+            for (int i = 128; i <= 228; ++i)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                // Equals 120000 + (i - 128) * 1000. For example, code 178 gives 170000.
+                vt.Vol6.Add(120000 + Math.Abs((i - 128L) * (220000 - 120000) / (228 - 128)));
+            }
+        }
+        /// <summary>
+        /// Only appends. Calling a voltage case again repeats that table's entries.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            switch (Vol)
+            {
+                case (int)MB_INFO.VOLT_VOL1_NAME:
+           
+                   if (SystemInfor((int)MB_INFO.VOLT_VOL1_NAME, 0) != "") buildVolTable1();
+                    break;
+                case (int)MB_INFO.VOLT_VOL6_NAME:
+                    if (SystemInfor((int)MB_INFO.VOLT_VOL6_NAME, 0) != "") buildVolTable6();
+                    break;
+                case (int)MB_INFO.VOLT_REF5_NAME:
+                     if (SystemInfor((int)MB_INFO.VOLT_REF5_NAME, 0) != "") buildRefVolTable5();
+                    break;
+                case (int)MB_INFO.FAN_CPUFAN1_THRESHOLD:
+                    // Threshold choices from "100 rpm" to "5000 rpm".
+                    for(var i = 1 ; i <=50; i ++){
+                        var value = i * 100 + " " + "rpm";
+                        csFanThreshold.Add(value);
+                    }
+                    break;
+                case (int)MB_INFO.FAN_CPUFAN1: case (int)MB_INFO.FAN_PUMPFAN1:
+                {
+                    // Duty percentages, in the order they are offered.
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    break;
+                }
+            }
+        }
+        /// <summary>
+        /// Adds -1, then 60000..215500 in steps of 500, for 313 entries in total.
+        /// </summary>
+        private void buildRefVolTable5()
+        {
+            long BIOS_DDRREF5_STEP_SIZE = 500;
+            long BIOS_DDRREF5_DEFAULT = 60000;
+            long BIOS_DDRREF5_MAX = 215500;
+
+            long volTemp = 0;
+            int j = 0;
+
+            vt.DDRRef5.Add(-1);
+
+            do
+            {
+                volTemp = BIOS_DDRREF5_DEFAULT + (BIOS_DDRREF5_STEP_SIZE * j);
+                vt.DDRRef5.Add(volTemp);
+                ++j;
+            } while (volTemp != BIOS_DDRREF5_MAX);
+        }
+      
+        /// <summary>
+        /// index is ignored. Unlisted keys, and Z2-gated keys without "Z2" in sMB, return "".
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string sResult = "";
+            switch (info)
+            {
+                case (int)CommandCenter.MB_INFO.CPU_VENDOR: return ("Intel");
+                case (int)CommandCenter.MB_INFO.MB_VENDOR: return (sMB);
+                case (int)CommandCenter.MB_INFO.CHIPSET_VENDOR: return ("Intel");
+                case (int)CommandCenter.MB_INFO.CHIPSET_MODEL: return (sMB);
+                case (int)CommandCenter.MB_INFO.SUPERIO_VENDOR: return ("Nuvoton");
+                case (int)CommandCenter.MB_INFO.SUPERIO_MODEL: return ("NCT6795D");
+                case (int)CommandCenter.MB_INFO.CPU_MULTIPLIER: return ("CPU Ratio");
+                case (int)CommandCenter.MB_INFO.CPU_NAME: return ("1");
+                case (int)CommandCenter.MB_INFO.CPU_MIN: return ("1");
+                case (int)CommandCenter.MB_INFO.CPU_FSB: return (sMB.Contains("Z2") ? "Base Clock (MHz)" : "");
+                case (int)MB_INFO.CPU_MAX: return ("1");
+                case (int)MB_INFO.CPU_DEFAULT: return ("1");
+                case (int)CommandCenter.MB_INFO.VOLT_VOL1_NAME: return sMB.Contains("Z2") ? "CPU Core voltage" : "";
+                case (int)CommandCenter.MB_INFO.VOLT_VOL2_NAME: return ("SA voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_VOL3_NAME: return ("IO voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_VOL5_NAME: return ("PLL OC voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_VOL6_NAME: return ("DRAM voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_REF1_NAME: return "DDR VREF";
+                case (int)CommandCenter.MB_INFO.VOLT_REF5_NAME: return sMB.Contains("Z2") ? "GT voltage" : "";
+                case (int)CommandCenter.MB_INFO.VOLT_REF6_NAME: return ("PCH voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_REF7_NAME: return ("ST PLL voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_IV1_UPPER: return ("GT voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_IV2_UPPER: return ("DRAM voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_IV3_UPPER: return ("CPU IO voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_IV4_UPPER: return ("CPU SA voltage");
+                case (int)CommandCenter.MB_INFO.VOLT_IV5_UPPER: return ("PCH voltage");
+                case (int)CommandCenter.MB_INFO.FAN_CPUFAN1: return ("CPU fan 1");
+                case (int)CommandCenter.MB_INFO.FAN_PUMPFAN1: return ("PUMP fan 1");
+                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN1: return ("System fan 1");
+                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN2: return ("System fan 2");
+                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN3: return ("System fan 3");
+                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN4: return ("System fan 4");
+                case (int)CommandCenter.MB_INFO.THERMAL_IN1: return ("1");
+                case (int)CommandCenter.MB_INFO.THERMAL_IN2: return ("1");
+                case (int)CommandCenter.MB_INFO.THERMAL_IN3: return sMB.Contains("Z2") ? "1" : "";
+                // Two spaces, so the entry counts as present under a != "" check but has a blank
+                // label.
+                case (int)CommandCenter.MB_INFO.THERMAL_IN5: return ("  ");
+                case (int)CommandCenter.MB_INFO.THERMAL_NAME: return ("CPU");
+                case (int)CommandCenter.MB_INFO.THERMAL_TEMP1: return ("System");
+                case (int)CommandCenter.MB_INFO.THERMAL_TEMP2: return ("  ");
+                case (int)CommandCenter.MB_INFO.AUDIO_CHIP3: return ("Intel");
+                case (int)CommandCenter.MB_INFO.AUDIO_CHIP4: return ("Realtek");
+                case (int)CommandCenter.MB_INFO.NETWORK4: return ("1");
+
+            }
+
+            return (sResult);
+        }
+    }
+}

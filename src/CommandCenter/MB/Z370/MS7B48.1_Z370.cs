@@ -1,0 +1,780 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using UtilityCenter;
+
+namespace CommandCenter.MB.Z370
+{
+    /// <summary>
+    /// Per-board settings for this model: builds register-step-to-voltage tables and fan choices,
+    /// and returns the labels and chip names for each setting. A table is only built when
+    /// SystemInfor returns a non-empty label for its setting.
+    /// </summary>
+    class MS7B48_1 : Mainboard
+    {
+        /// <summary>
+        /// Several entries share a value, for example 0x20, 0x26, 0x28, 0x2a and 0x8a each occur
+        /// more than once, so casting a number back to this enum names only one of the matching
+        /// entries.
+        /// </summary>
+        private enum DEVICE_SLAVE_ADDRESS
+        {
+            CLOCK_GEN = 0xD2,
+
+            VOL1_SLV = 0x8a,    // Vcore
+            VOL1_PORT = 0xff,
+
+            VOL2_SLV = 0x20,    // SA
+            VOL2_PORT = 0x01,
+
+            VOL3_SLV = 0x20,    // IO
+            VOL3_PORT = 0x02,
+
+            VOL4_SLV = 0x2a,    // ST PLL OC
+            VOL4_PORT = 0x02,
+
+            VOL5_SLV = 0x26,    // DRAM
+            VOL5_PORT = 0x03,
+
+            VOL6_SLV = 0x26,    // GT
+            VOL6_PORT = 0x01,
+
+            REFVOL1_SLV = 0x28, // DDR ref
+            REFVOL1_PORT = 0x03,
+
+            REFVOL2_SLV = 0x28, // CPU Vcore Offset mode
+            REFVOL2_PORT = 0x01,
+
+            REFVOL3_SLV = 0x28, // CPU SA Offset mode
+            REFVOL3_PORT = 0x02,
+
+            REFVOL4_SLV = 0x2a, // CPU IO Offset mode
+            REFVOL4_PORT = 0x01,
+
+            REFVOL5_SLV = 0x8a, // CPU PLL Offset mode
+            REFVOL5_PORT = 0xff,
+
+            REFVOL6_SLV = 0x2a, // ST PLL
+            REFVOL6_PORT = 0x03,
+
+            REFVOL7_SLV = 0x26, // DRAM
+            REFVOL7_PORT = 0x02,
+
+            REFVOL8_SLV = 0x20, // GT Offset
+            REFVOL8_PORT = 0x03,
+
+            REFVOL9_SLV = 0x2A, // GT 60~228
+            REFVOL9_PORT = 0x03,
+
+            REFVOL10_SLV = 0x26,// DRAM 12~232
+            REFVOL10_PORT = 0x01,
+
+            HW_MONITOR2 = 0x5C,
+            HW_MONITOR3 = 0x5A,
+        }
+        /// <summary>
+        /// Voltage bounds are in the same units as the tables, where 100000 is 1 V, so Vol1_Upper
+        /// of 136000 is 1.36 V.
+        /// </summary>
+        private enum VOLTAGE_THRESHOLD
+        {
+            FSB_Upper = 103,
+            FSB_Lower = 97,
+
+            Vol1_Upper = 136000,
+            Vol1_Lower = 0,
+            Vol2_Upper = 121000,
+            Vol2_Lower = 0,
+            Vol3_Upper = 116000,
+            Vol3_Lower = 0,
+            Vol4_Upper = 131000,
+            Vol4_Lower = 0,
+            Vol5_Upper = 131000,
+            Vol5_Lower = 0,
+            Vol6_Upper = 141000,
+            Vol6_Lower = 0,
+
+            RefVol_Upper = 281000,
+            RefVol_Lower = 0,
+
+            RefVol2_Upper = 81000,
+            RefVol2_Lower = 0,
+
+            RefVol3_Upper = 81000,
+            RefVol3_Lower = 0,
+
+            RefVol4_Upper = 131000,
+            RefVol4_Lower = 0,
+
+            RefVol5_Upper = 136000,
+            RefVol5_Lower = 0,
+
+            RefVol6_Upper = 131000,
+            RefVol6_Lower = 0,
+
+            RefVol7_Upper = 121000,
+            RefVol7_Lower = 0,
+
+            RefVol8_Upper = 131000,
+            RefVol8_Lower = 0,
+
+            RefVol9_Upper = 116000,
+            RefVol9_Lower = 0,
+
+            RefVol10_Upper = 350000,
+            RefVol10_Lower = 0,
+
+            VolOffset1_Upper = 5000,
+            VolOffset1_Lower = 0,
+
+            VolOffset2_Upper = 5000,
+            VolOffset2_Lower = 0,
+
+            VolOffset3_Upper = 10000,
+            VolOffset3_Lower = 0,
+
+            VolOffset4_Upper = 20000,
+            VolOffset4_Lower = 0,
+
+            VolOffset5_Upper = 20000,
+            VolOffset5_Lower = 0,
+
+            VolOffset6_Upper = 20000,
+            VolOffset6_Lower = 0,
+        }
+
+        /// <summary>
+        /// Only the Vcore, GT and PLL OC tables are built here; every other table is built only
+        /// when buildTable is called with its Info value.
+        /// </summary>
+        public MS7B48_1()
+        {
+            if (SystemInfor((int)Info.Bios_Vcore) != "")
+            {
+                buildVolTable1();
+            }
+
+            if (SystemInfor((int)Info.Bios_GTxt) != "")
+            {
+                buildVolTable6();
+            }
+
+            if (SystemInfor((int)Info.Bios_CPU_PLL_OC_Voltage) != "")
+            {
+                buildRefVolTable5();
+            }
+        }
+        private void buildVolTable1()
+        {
+            // Steps of 500 from 60000 up to 152000 give 185 entries after the leading -1, for
+            // example index 1 is 60000 and index 185 is 152000.
+            long maxVol, minVol = 60000;
+            long vol;
+            int i = 0;
+
+            maxVol = 152000;
+
+            // The -1 at index 0 shifts every voltage up by one, so voltage index k is step k-1 of
+            // the 500 grid.
+            vt.Vol1.Add(-1);
+            // Vin 
+            do
+            {
+                vol = minVol + 500 * i;
+                vt.Vol1.Add(vol);
+
+                i++;
+            } while (vol != maxVol);
+        }
+        private void buildVolTable2()
+        {
+            // Each table pairs an SMB register value with a voltage at the same index, so the two
+            // lists must always be added in step.
+            for (int i = 45; i >= 1; i--)
+            {
+                vt.Vol2ToSMBVal.Add(i);
+                // Steps 45 down to 1 map onto 60000 to 104000 in integer steps of 1000, for
+                // example step 44 gives 61000.
+                vt.Vol2.Add(60000 + Math.Abs((i - 45) * (104000 - 60000) / (1 - 45)));
+            }
+
+
+            for (int i = 128; i <= 223; i++)
+            {
+                vt.Vol2ToSMBVal.Add(i);
+                // Steps 128 to 223 map onto 105000 to 200000, exactly 1000 per step, so step 129
+                // gives 106000.
+                vt.Vol2.Add(105000 + Math.Abs((i - 128) * (200000 - 105000) / (223 - 128)));
+            }
+        }
+        private void buildVolTable3()
+        {
+            for (int i = 163; i >= 129; i--)
+            {
+                vt.Vol3ToSMBVal.Add(i);
+                // Register values 163 down to 129 give 60000 to 94000 at 1000 per step; the 0 to
+                // 105 range then continues from 95000.
+                vt.Vol3.Add(60000 + Math.Abs((i - 163) * (94000 - 60000) / (129 - 163)));
+            }
+
+
+            for (int i = 0; i <= 105; i++)
+            {
+                vt.Vol3ToSMBVal.Add(i);
+                // Step i maps to 95000 + 1000*i, so step 105 gives 200000.
+                vt.Vol3.Add(95000 + Math.Abs(i * (200000 - 95000) / (105 - 0)));
+            }
+        }
+        private void buildVolTable4()
+        {
+            for (int i = 168; i >= 129; i--)
+            {
+                vt.Vol4ToSMBVal.Add(i);
+                // 168 down to 129 gives 60000 to 99000, then 0 to 100 continues from 100000 at
+                // 1000 per step.
+                vt.Vol4.Add(60000 + Math.Abs((i - 168) * (99000 - 60000) / (129 - 168)));
+            }
+
+
+            for (int i = 0; i <= 100; i++)
+            {
+                vt.Vol4ToSMBVal.Add(i);
+                vt.Vol4.Add(100000 + Math.Abs(i * (200000 - 100000) / (100 - 0)));
+            }
+        }
+        private void buildVolTable5()
+        {
+            for (int i = 188; i >= 129; i--)
+            {
+                vt.Vol5ToSMBVal.Add(i);
+                // 188 down to 129 gives 60000 to 119000, then 0 to 80 continues from 120000 at
+                // 1000 per step, ending at 200000.
+                vt.Vol5.Add(60000 + Math.Abs((i - 188) * (119000 - 60000) / (129 - 188)));
+            }
+
+
+            for (int i = 0; i <= 80; i++)
+            {
+                vt.Vol5ToSMBVal.Add(i);
+                vt.Vol5.Add(120000 + Math.Abs(i * (200000 - 120000) / (80 - 0)));
+            }
+        }
+        private void buildVolTable6()
+        {
+            for (int i = 60; i >= 1; i--)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                // Register 60 down to 1 gives 60000 to 119000; 128 to 228 gives 120000 to 220000.
+                vt.Vol6.Add(60000 + Math.Abs((i - 60) * (119000 - 60000) / (1 - 60)));
+            }
+
+
+            for (int i = 128; i <= 228; i++)
+            {
+                vt.Vol6ToSMBVal.Add(i);
+                vt.Vol6.Add(120000 + Math.Abs((i - 128) * (220000 - 120000) / (228 - 128)));
+            }
+        }
+        private void buildVolOffsetTable1()
+        {
+            // 991 entries, where register value i maps to i*100, so 990 gives 99000.
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset1ToSMBVal.Add(i);
+                vt.VolOffset1.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable2()
+        {
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset2ToSMBVal.Add(i);
+                vt.VolOffset2.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable3()
+        {
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset3ToSMBVal.Add(i);
+                vt.VolOffset3.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable4()
+        {
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset4ToSMBVal.Add(i);
+                vt.VolOffset4.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable5()
+        {
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset5ToSMBVal.Add(i);
+                vt.VolOffset5.Add(i * 100);
+            }
+        }
+        private void buildVolOffsetTable6()
+        {
+            for (int i = 0; i <= 990; i++)
+            {
+                vt.VolOffset6ToSMBVal.Add(i);
+                vt.VolOffset6.Add(i * 100);
+            }
+        }
+        /// <summary>
+        /// Builds the table or choice list for one Info value; unknown values return without doing
+        /// anything. The volt tables are not cleared first, so a second call for the same value
+        /// appends duplicate entries.
+        /// </summary>
+        private void buildTable(int Vol)
+        {
+            string Fanspeed;
+
+            switch (Vol)
+            {
+                case (int)Info.Bios_Vcore:
+                    if (SystemInfor((int)Info.Bios_Vcore) != "")
+                    {
+                        buildVolTable1();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccSA:
+                    if (SystemInfor((int)Info.Bios_VccSA) != "")
+                    {
+                        buildVolTable2();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccIO:
+                    if (SystemInfor((int)Info.Bios_VccIO) != "")
+                    {
+                        buildVolTable3();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccSTG:
+                    if (SystemInfor((int)Info.Bios_VccSTG) != "")
+                    {
+                        buildVolTable4();
+                    }
+                    break;
+
+                case (int)Info.Bios_DRAMVolt:
+                    if (SystemInfor((int)Info.Bios_DRAMVolt) != "")
+                    {
+                        buildVolTable5();
+                    }
+                    break;
+
+                case (int)Info.Bios_GTxt:
+                    if (SystemInfor((int)Info.Bios_GTxt) != "")
+                    {
+                        buildVolTable6();
+                    }
+                    break;
+
+                case (int)Info.Bios_DDR_Ref:
+                    if (SystemInfor((int)Info.Bios_DDR_Ref) != "")
+                    {
+                        buildRefVolTable();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_Vcore:
+                    if (SystemInfor((int)Info.Bios_CPU_Vcore) != "")
+                    {
+                        buildRefVolTable2();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_VccSA:
+                    if (SystemInfor((int)Info.Bios_CPU_VccSA) != "")
+                    {
+                        buildRefVolTable3();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_VccIO:
+                    if (SystemInfor((int)Info.Bios_CPU_VccIO) != "")
+                    {
+                        buildRefVolTable4();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_PLL_OC_Voltage:
+                    if (SystemInfor((int)Info.Bios_CPU_PLL_OC_Voltage) != "")
+                    {
+                        buildRefVolTable5();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_VccSTG:
+                    if (SystemInfor((int)Info.Bios_CPU_VccSTG) != "")
+                    {
+                        buildRefVolTable6();
+                    }
+                    break;
+
+                case (int)Info.Bios_PCH_Vcore:
+                    if (SystemInfor((int)Info.Bios_PCH_Vcore) != "")
+                    {
+                        buildRefVolTable7();
+                    }
+                    break;
+
+                case (int)Info.Bios_GTxt_Offset:
+                    if (SystemInfor((int)Info.Bios_GTxt_Offset) != "")
+                    {
+                        buildRefVolTable8();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_GTxt:
+                    if (SystemInfor((int)Info.Bios_CPU_GTxt) != "")
+                    {
+                        buildRefVolTable9();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_DRAM_Vref:
+                    if (SystemInfor((int)Info.Bios_CPU_DRAM_Vref) != "")
+                    {
+                        buildRefVolTable10();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccSA_Offset:
+                    if (SystemInfor((int)Info.Bios_VccSA_Offset) != "")
+                    {
+                        buildVolOffsetTable1();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccIO_Offset:
+                    if (SystemInfor((int)Info.Bios_VccIO_Offset) != "")
+                    {
+                        buildVolOffsetTable2();
+                    }
+                    break;
+
+                case (int)Info.Bios_VccSTG_Offset:
+                    if (SystemInfor((int)Info.Bios_VccSTG_Offset) != "")
+                    {
+                        buildVolOffsetTable3();
+                    }
+                    break;
+
+                case (int)Info.Bios_DDR_Vref_Offset:
+                    if (SystemInfor((int)Info.Bios_DDR_Vref_Offset) != "")
+                    {
+                        buildVolOffsetTable4();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_PLL_Offset:
+                    if (SystemInfor((int)Info.Bios_CPU_PLL_Offset) != "")
+                    {
+                        buildVolOffsetTable5();
+                    }
+                    break;
+
+                case (int)Info.Bios_DRAMVolt_Offset:
+                    if ((SystemInfor((int)Info.Bios_DRAMVolt_Offset) != ""))
+                    {
+                        buildVolOffsetTable6();
+                    }
+                    break;
+
+                case (int)Info.Bios_CPU_FAN_SPEED:
+                    for (int i = 1; i <= 50; i++)
+                    {
+                        // Offers 100 to 5000 rpm in steps of 100, as text such as "100 rpm".
+                        Fanspeed = (i * 100) + " " + "rpm";
+                        csFanThreshold.Add(Fanspeed);
+                    }
+                    break;
+
+                // Both fan settings share one duty list, 100 down to 25 percent.
+                case (int)Info.Bios_CPU_FAN_MODE:
+                case (int)Info.Bios_CPU_FAN_Ctl:
+                    csFanCtl.Add("100");
+                    csFanCtl.Add("75");
+                    csFanCtl.Add("50");
+                    csFanCtl.Add("25");
+                    break;
+
+                default:
+                    return;
+            }
+
+        }
+        private void buildRefVolTable()
+        {
+            // 254 down to 129 gives 124000 to 249000 at 1000 per step, then 0 to 127 continues
+            // from 250000 to 377000.
+            for (int i = 254; i >= 129; i--)
+            {
+                vt.DDRRefToSMBVal.Add(i);
+                vt.DDRRef.Add(124000 + Math.Abs((i - 254) * (249000 - 124000) / (129 - 254)));
+            }
+
+            for (int i = 0; i <= 127; i++)
+            {
+                vt.DDRRefToSMBVal.Add(i);
+                vt.DDRRef.Add(250000 + Math.Abs(i * (377000 - 250000) / (127 - 0)));
+            }
+
+            return;
+        }
+        private void buildRefVolTable2()
+        {
+            int VccSA_index;
+            long Cend;  // Vcc offset ends at this voltage
+            long Dstart;// DRAM offset starts at this voltage
+            long stepLower = 1, stepUpper = 128;    // DDR Ref step
+            long VccSA;
+
+            // This table is cleared first, unlike the others, so rebuilding it replaces the old
+            // entries instead of appending to them.
+            vt.DDRRef2ToSMBVal.Clear();
+            vt.DDRRef2.Clear();
+
+            VccSA_index = 0;
+            // The index is fixed at 0, so VccSA is always Vol6[0] / 2, 30000 when Vol6 starts at
+            // 60000; Vol6 must already be built, or the lookup throws.
+            VccSA = (VccSA_index >= 0) ? vt.Vol6[VccSA_index] / 2 : 60000;
+
+            Cend = VccSA - 500;
+            Dstart = VccSA;
+
+            // Vin Voltage Step : 12000 ~ Cend mV
+            int m = (int)(((Cend - 12000) / 500) + 1);
+
+            for (int i = m; i >= stepLower; i--)
+            {
+                // Register values are capped at 127 in the low half and at 254 in the high half,
+                // so a large m repeats the capped value instead of spilling into the other range.
+                vt.DDRRef2ToSMBVal.Add((i > 127) ? 127 : i);
+                vt.DDRRef2.Add(12000 + Math.Abs((i - m) * (Cend - 12000) / (stepLower - m)));
+            }
+            // DRAM Ref Voltage Step Start
+            int n = (int)stepUpper;
+            // With Dstart at 30000, ii is 128 + 187 = 315, so steps past 254 are all written as
+            // 254 while the voltages keep rising.
+            int ii = (int)(((123500 - Dstart) / 500) + n);
+
+            for (int i = n; i <= ii; i++)
+            {
+                vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
+                // ii equals n only when Dstart is 123500, and that case divides by zero.
+                vt.DDRRef2.Add(Dstart + Math.Abs((i - n) * (123500 - Dstart) / (ii - n)));
+            }
+            return;
+        }
+        private void buildRefVolTable3()
+        {
+            for (int i = 96; i >= 1; i--)
+            {
+                vt.DDRRef3ToSMBVal.Add(i);
+                // Register 96 down to 1 gives 12000 to 59500 at 500 each; 128 to 255 gives 60000
+                // to 123500.
+                vt.DDRRef3.Add(12000 + Math.Abs((i - 96) * (59500 - 12000) / (1 - 96)));
+            }
+
+            for (int i = 128; i <= 255; i++)
+            {
+                vt.DDRRef3ToSMBVal.Add(i);
+                vt.DDRRef3.Add(60000 + Math.Abs((i - 128) * (123500 - 60000) / (255 - 128)));
+            }
+
+        }
+        private void buildRefVolTable4()
+        {
+            for (int i = 168; i >= 129; i--)
+            {
+                vt.DDRRef4ToSMBVal.Add(i);
+                vt.DDRRef4.Add(60000 + Math.Abs((i - 168) * (99000 - 60000) / (129 - 168)));
+            }
+
+
+            for (int i = 0; i <= 100; i++)
+            {
+                vt.DDRRef4ToSMBVal.Add(i);
+                vt.DDRRef4.Add(100000 + Math.Abs(i * (200000 - 100000) / (100 - 0)));
+            }
+        }
+        private void buildRefVolTable5()
+        {
+            long maxVol, minVol = 60000;
+            long vol;
+            int i = 0;
+
+            // Same -1 offset layout as buildVolTable1, with 60000 to 215500 at 500 each giving 312
+            // voltages.
+            maxVol = 215500;
+
+            vt.DDRRef5.Add(-1);
+            // Vin 
+            do
+            {
+                vol = minVol + 500 * i;
+                vt.DDRRef5.Add(vol);
+
+                i++;
+            } while (vol != maxVol);
+        }
+        private void buildRefVolTable6()
+        {
+            for (int i = 168; i >= 129; i--)
+            {
+                vt.DDRRef6ToSMBVal.Add(i);
+                vt.DDRRef6.Add(60000 + Math.Abs((i - 168) * (99000 - 60000) / (129 - 168)));
+            }
+
+
+            for (int i = 0; i <= 100; i++)
+            {
+                vt.DDRRef6ToSMBVal.Add(i);
+                vt.DDRRef6.Add(100000 + Math.Abs(i * (200000 - 100000) / (100 - 0)));
+            }
+        }
+        private void buildRefVolTable7()
+        {
+            for (int i = 40; i >= 1; i--)
+            {
+                vt.DDRRef7ToSMBVal.Add(i);
+                // Register 40 down to 1 gives 60000 to 99000; 128 to 228 gives 100000 to 200000.
+                vt.DDRRef7.Add(60000 + Math.Abs((i - 40) * (99000 - 60000) / (1 - 40)));
+            }
+
+
+            for (int i = 128; i <= 228; i++)
+            {
+                vt.DDRRef7ToSMBVal.Add(i);
+                vt.DDRRef7.Add(100000 + Math.Abs((i - 128) * (200000 - 100000) / (228 - 128)));
+            }
+        }
+        private void buildRefVolTable8()
+        {
+            for (int i = 168; i >= 129; i--)
+            {
+                vt.DDRRef8ToSMBVal.Add(i);
+                vt.DDRRef8.Add(60000 + Math.Abs((i - 168) * (99000 - 60000) / (129 - 168)));
+            }
+
+
+            for (int i = 0; i <= 100; i++)
+            {
+                vt.DDRRef8ToSMBVal.Add(i);
+                vt.DDRRef8.Add(100000 + Math.Abs(i * (200000 - 100000) / (100 - 0)));
+            }
+        }
+        private void buildRefVolTable9()
+        {
+            for (int i = 163; i >= 129; i--)
+            {
+                vt.DDRRef9ToSMBVal.Add(i);
+                vt.DDRRef9.Add(60000 + Math.Abs((i - 163) * (94000 - 60000) / (129 - 163)));
+            }
+
+
+            for (int i = 0; i <= 105; i++)
+            {
+                vt.DDRRef9ToSMBVal.Add(i);
+                vt.DDRRef9.Add(95000 + Math.Abs(i * (200000 - 95000) / (105 - 0)));
+            }
+        }
+        private void buildRefVolTable10()
+        {
+            for (int i = 138; i >= 129; i--)
+            {
+                vt.DDRRef10ToSMBVal.Add(i);
+                // Register 138 down to 129 gives 320000 to 329000; 0 to 80 gives 330000 to 410000.
+                vt.DDRRef10.Add(320000 + Math.Abs((i - 138) * (329000 - 320000) / (129 - 138)));
+            }
+
+
+            for (int i = 0; i <= 80; i++)
+            {
+                vt.DDRRef10ToSMBVal.Add(i);
+                vt.DDRRef10.Add(330000 + Math.Abs(i * (410000 - 330000) / (80 - 0)));
+            }
+        }
+
+        /// <summary>
+        /// Returns the label or chip name for a setting. An empty string means the setting is not
+        /// offered, and the table builders test for exactly that.
+        /// </summary>
+        public override string SystemInfor(int info, int index = 0)
+        {
+            string osInfor = "";
+            switch (info)
+            {
+                case (int)Info.Bios_CPU_SerPort: osInfor = "Intel"; break;
+                case (int)Info.Bios_CPU_SerPortBaud: osInfor = sMB; break;
+                case (int)Info.Bios_COM1_Mode: osInfor = "Intel"; break;
+                case (int)Info.Bios_COM1_SerPortBaud: osInfor = sMB; break;
+                case (int)Info.Bios_Chipset: osInfor = "Nuvoton"; break;
+                case (int)Info.Bios_System: osInfor = "NCT6795D"; break;
+
+                case (int)Info.Bios_Ratio: osInfor = "CPU Ratio"; break;                        // CPU Ratio
+                case (int)Info.Bios_MCU_X64_Ratio: osInfor = "1"; break;
+                case (int)Info.Bios_MCU_X32_Ratio: osInfor = "1"; break;
+                // These entries are empty unless the board string in sMB contains "Z3", which
+                // turns the related settings off.
+                case (int)Info.Bios_FSB_Frequeny: osInfor = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
+                case (int)Info.Bios_PCH_Straps: osInfor = "1"; break;
+                case (int)Info.Bios_C1AutoRate: osInfor = "1"; break;
+                case (int)Info.Bios_Vcore: osInfor = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;            // CPU Core voltage
+                case (int)Info.Bios_VccSA: osInfor = "SA voltage"; break;
+                case (int)Info.Bios_VccIO: osInfor = "IO voltage"; break;
+                // These label texts do not follow the Info names, for example Bios_DRAMVolt
+                // returns the PLL OC label, so each table must be matched to the label text and
+                // not to the enum name.
+                case (int)Info.Bios_DRAMVolt: osInfor = "PLL OC voltage"; break;
+                case (int)Info.Bios_GTxt: osInfor = "DRAM voltage"; break;
+                case (int)Info.Bios_DDR_Vref: osInfor = "DDR VREF"; break;
+                case (int)Info.Bios_CPU_PLL_OC_Voltage: osInfor = sMB.Contains("Z3") ? "GT voltage" : ""; break;
+                case (int)Info.Bios_PCH_Vcore: osInfor = "PCH voltage"; break;                      // PCH voltage
+                case (int)Info.Bios_GTxt_Offset: osInfor = "ST PLL voltage"; break;
+
+                case (int)Info.Bios_System_Vcore: osInfor = "GT voltage"; break;
+                case (int)Info.Bios_CPU_DRAMVolt: osInfor = "DRAM voltage"; break;
+                case (int)Info.Bios_CPU_VccST: osInfor = "CPU IO voltage"; break;
+                case (int)Info.Bios_CPU_SA_Voltage: osInfor = "CPU SA voltage"; break;
+                case (int)Info.Bios_CPU_PLL_Voltage: osInfor = "PCH voltage"; break;
+
+                case (int)Info.Bios_CPU_FAN_MODE: osInfor = "CPU fan 1"; break;
+                case (int)Info.Bios_CPU_FAN_Ctl: osInfor = "PUMP fan 1"; break;
+                case (int)Info.Bios_SYS_FAN1: osInfor = "SYS fan 1"; break;
+                case (int)Info.Bios_SYS_FAN2: osInfor = "SYS fan 2"; break;
+                case (int)Info.Bios_SYS_FAN3: osInfor = "SYS fan 3"; break;
+                case (int)Info.Bios_SYS_FAN4: osInfor = "SYS fan 4"; break;
+
+                case (int)Info.Bios_CPU_Duty: osInfor = "1"; break;
+                case (int)Info.Bios_TDC_Vcc_Current_Limit: osInfor = "1"; break;
+                case (int)Info.Bios_TDC_VccSTG_Current_Limit: osInfor = sMB.Contains("Z3") ? "1" : ""; break;
+                case (int)Info.Bios_TurboVoltMode: osInfor = ""; break;
+                case (int)Info.Bios_SAOCMode: osInfor = "CPU"; break;
+                case (int)Info.Bios_IOOCMode: osInfor = "System"; break;
+                case (int)Info.Bios_VccSTGOCMode: osInfor = ""; break;
+                case (int)Info.Bios_Chipset_DRAM_op: osInfor = "Intel"; break;
+                case (int)Info.Bios_CPU_DRAM_op: osInfor = "Realtek"; break;
+
+                // These return the empty string, so the matching settings count as unavailable.
+                case (int)Info.Bios_Vccclk3: break;
+                case (int)Info.Bios_Ram_Ref_Offset: break;
+                case (int)Info.Bios_Vccclk4: break;
+                case (int)Info.Bios_Vccclk5: break;
+                case (int)Info.Bios_DDR_Ctrl: break;
+                case (int)Info.Bios_SYS_FAN_MODE: break;
+            }
+            return osInfor;
+        }
+    }
+}
