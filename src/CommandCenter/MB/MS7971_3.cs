@@ -6,7 +6,6 @@ namespace CommandCenter.MB
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Forms;
-    using DataType;
     using System.Windows.Markup;
     using Microsoft.Win32;
     using System.ServiceProcess;

@@ -285,6 +285,14 @@ namespace CommandCenter.MB
 			Record,
         };
 
+        /// <summary>
+        /// The SYSTEMINFOR index of a value list that the panels ask for.
+        /// </summary>
+        public enum GET_VAL
+        {
+            MEM_VOLT = (int)SYSTEMINFOR.Vol6,
+        };
+
         public enum CMOSFUNC
         {
             OC_Genie = 0,

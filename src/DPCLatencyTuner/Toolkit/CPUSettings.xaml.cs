@@ -5,7 +5,6 @@ using System.Management;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using CommandCenter.Config;
 using CommandCenter.MB;
 
 namespace DPCLatencyTuner.Toolkit

@@ -1,6 +1,5 @@
 namespace DPCLatencyTuner.Toolkit
 {
-    using DPCLatencyTuner.Core;
     using System;
     using System.Collections.Generic;
     using System.Windows;

@@ -1,5 +1,4 @@
 using System;
-using CommandCenter.BC;
 using System.Windows;
 
 namespace CommandCenter.MB.B150

@@ -1,5 +1,4 @@
 using System;
-using CommandCenter.Include;
 
 namespace CommandCenter.MB.B250
 {

@@ -720,7 +720,7 @@ namespace CommandCenter.MB.B360
                 case (int)Informations.BCLK:
                     // Base clock, core voltage, GT voltage and the SYSFAN3 target speed are
                     // offered only when sMB contains "Z3". Otherwise they stay hidden.
-                    str = Mainboard.sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
+                    str = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
                 case (int)Informations.DRAMFREQ:
                     str = "1";
@@ -729,7 +729,7 @@ namespace CommandCenter.MB.B360
                     str = "1";
                     break;
                 case (int)Informations.VCORE:
-                    str = Mainboard.sMB.Contains("Z3") ? "CPU Core voltage" : "";
+                    str = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
                 case (int)Informations.SA:
                     str = "SA voltage";
@@ -747,7 +747,7 @@ namespace CommandCenter.MB.B360
                     str = "DDR VREF";
                     break;
                 case (int)Informations.VGT:
-                    str = Mainboard.sMB.Contains("Z3") ? "GT voltage" : "";
+                    str = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
                 case (int)Informations.VPCH:
                     str = "PCH voltage";
@@ -796,7 +796,7 @@ namespace CommandCenter.MB.B360
                     str = "1";
                     break;
                 case (int)Informations.FAN_TARGET_SPEED_SYSFAN3:
-                    str = Mainboard.sMB.Contains("Z3") ? "1" : "";
+                    str = sMB.Contains("Z3") ? "1" : "";
                     break;
                 case (int)Informations.FAN_HourMeter:
                     str = "";

@@ -1,5 +1,4 @@
 using System;
-using OLSOC;
 
 namespace CommandCenter.MB.B360
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MATH;
 
 namespace CommandCenter.MB.B360
 {

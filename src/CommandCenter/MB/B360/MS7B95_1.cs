@@ -1,5 +1,3 @@
-using Axiom.AxiomLib;
-using CommandCenter.Controls;
 using System;
 
 namespace CommandCenter.MB.B360 {

@@ -6,7 +6,6 @@ using System.Security.Principal;
 using System.Management;
 using System.Resources;
 
-using CommandCenter.Windows;
 
 namespace CommandCenter.MB.B360
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ToolBase;
-using WinIo;
 
 namespace CommandCenter.MB.H310
 {

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Windows.Media.Effects;
 namespace CommandCenter.MB.H310
 {
-    class MS7B80_1 : CommandCenter.MB.H310.Mainboard
+    class MS7B80_1 : Mainboard
     {
         #region enum
         /// <summary>
@@ -565,11 +565,11 @@ namespace CommandCenter.MB.H310
                 case 0x49:  // 晶片組 供應商
                     temp = "Intel"; break;
                 case 0x4A:  // 晶片組  
-                    temp = Mainboard.sMB; break;
+                    temp = sMB; break;
                 case 0x4B:  // CPU modle                    
                     temp = "Intel"; ; break;
                 case 0x4C:  // CPU Name
-                    temp = Mainboard.sMB; ; break;
+                    temp = sMB; ; break;
                 case 0x4D:  // HW供應商                    
                     temp = "Nuvoton"; ; break;
                 case 0x4E:  // HW modle                    
@@ -583,19 +583,19 @@ namespace CommandCenter.MB.H310
                 case 0x05:  // 4.Base Clock
                     // Settings gated on "Z3" are reported only when the board name contains that
                     // text. Otherwise they read as absent.
-                    temp = Mainboard.sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break; // 4.Base Clock 1: Can Set /0: Fixed            
+                    temp = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break; // 4.Base Clock 1: Can Set /0: Fixed            
                 case 0x20:  // 0.Instant GT On
                     temp = "1"; break; // 0.該CPU是否允許Instant GT on  bios 才有  1:True /0: False
                 case 0x23:  // 0.Turbo Max (有才有):
                     temp = "1"; break; // 0.Turbo Max (有才有):  1: Exist /0: No 
                 case 0x06:  // 5.CPU Core voltage
-                    temp = Mainboard.sMB.Contains("Z3") ? "CPU Core voltage" : ""; break; // 5.CPU Core voltage           
+                    temp = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break; // 5.CPU Core voltage           
                 case 0x0B:  // 6.DRAM voltage
                     temp = "DRAM voltage"; break; // 6.DRAM voltage            
                 case 0x0C:  // 7.DDR VREF
                     temp = "DDR VREF"; break; // 7.DDR VREF            
                 case 0x11:  // 8.GT voltage
-                    temp = Mainboard.sMB.Contains("Z3") ? "GT voltage" : ""; break; // 8.GT voltage            
+                    temp = sMB.Contains("Z3") ? "GT voltage" : ""; break; // 8.GT voltage            
                 case 0x13:  // 9.PCH voltage
                     temp = "PCH voltage"; break; // 9.PCH voltage             
                 case 0x27:  // 側移 DRAM
@@ -609,7 +609,7 @@ namespace CommandCenter.MB.H310
                 case 0x3C:  // SMBus support
                     temp = "1"; break; // SMBus support  1: Exist /0: No          
                 case 0x3D:  // DIMMx2 mode support
-                    temp = Mainboard.sMB.Contains("Z3") ? "1" : ""; break; // DIMMx2 mode support  1: Exist /0: No  
+                    temp = sMB.Contains("Z3") ? "1" : ""; break; // DIMMx2 mode support  1: Exist /0: No  
                 case 0x3F:  // 主板VID:
                     temp = ""; break; // 主板VID: 
                 case 0x41:  // CPU頻率實時監控 ch1/3

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using CommandCenter.Command;
-using CommandCenter.BusInterface;
 
 
 namespace CommandCenter.MB.H310

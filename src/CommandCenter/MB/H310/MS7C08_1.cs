@@ -1,7 +1,5 @@
 using System;
 
-using CommandCenter.PInvoke;
-using CommandCenter.SIODEV.WinRing0;
 
 namespace CommandCenter.MB.H310
 {

@@ -1,12 +1,9 @@
 using System;
-using CommandCenter.TW;
 using System.ServiceProcess;
-using CommandCenter.Driver;
 using System.Management;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using Microsoft.Win32;
-using CommandCenter.Draw;
 
 namespace CommandCenter.MB.H310
 {

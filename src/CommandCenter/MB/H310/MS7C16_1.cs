@@ -701,13 +701,13 @@ namespace CommandCenter.MB.H310
                     sInfor = "Intel";
                     break;
                 case 74:
-                    sInfor = Mainboard.sMB;
+                    sInfor = sMB;
                     break;
                 case 75:
                     sInfor = "Intel";
                     break;
                 case 76:
-                    sInfor = Mainboard.sMB;
+                    sInfor = sMB;
                     break;
                 case 77:
                     sInfor = "Nuvoton";
@@ -724,7 +724,7 @@ namespace CommandCenter.MB.H310
                 case 5:
                     // Items 5, 6, 17 and 61 appear only when the board name contains "Z3".
                     // Otherwise their empty labels hide them and keep their tables unbuilt.
-                    sInfor = Mainboard.sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
+                    sInfor = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
                 case 32:
                     sInfor = "1";
@@ -733,7 +733,7 @@ namespace CommandCenter.MB.H310
                     sInfor = "1";
                     break;
                 case 6:
-                    sInfor = Mainboard.sMB.Contains("Z3") ? "CPU Core voltage" : "";
+                    sInfor = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
                 case 11:
                     sInfor = "DRAM voltage";
@@ -742,7 +742,7 @@ namespace CommandCenter.MB.H310
                     sInfor = "DDR VREF";
                     break;
                 case 17:
-                    sInfor = Mainboard.sMB.Contains("Z3") ?"GT voltage" :"";
+                    sInfor = sMB.Contains("Z3") ?"GT voltage" :"";
                     break;
                 case 19:
                     sInfor = "PCH voltage";
@@ -772,7 +772,7 @@ namespace CommandCenter.MB.H310
                     sInfor = "1";
                     break;
                 case 61:
-                    sInfor = Mainboard.sMB.Contains("Z3") ? "1" : "";
+                    sInfor = sMB.Contains("Z3") ? "1" : "";
                     break;
                 case 63:
                     // Item 63 is listed explicitly but returns an empty label, so callers treat it

@@ -1,5 +1,4 @@
 using CommandCenter.MB.X99;
-using CommandCenter.W6C;
 using System;
 using System.Collections.Generic;
 using System.Linq;

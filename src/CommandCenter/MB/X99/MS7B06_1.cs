@@ -1,6 +1,3 @@
-using CommandCenter.BIOSPublic;
-using CommandCenter.PowerUtilityPublic;
-using CommandCenter.X99;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,8 +1,6 @@
 using System;
 using System.Management;
 using System.Windows.Forms;
-using CommandCenter.MSIOC;
-using CommandCenter.BClock;
 
 namespace CommandCenter.MB.Z170
 {

@@ -1,4 +1,3 @@
-using CommandCenter.II;
 using System;
 using System.Linq;
 using System.Management;

@@ -1,11 +1,9 @@
 using System;
-using CommandCenter.Properties;
 using System.Windows;
 using System.Threading;
 using System.ServiceProcess;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using CommandCenter.Common.Uitility;
 using System.Security.Principal;
 using System.Security;
 

@@ -1,6 +1,3 @@
-using CommandCenter.Controls;
-using LatencyTuner;
-using LatencyTuner.Infrastructure;
 using System;
 
 namespace CommandCenter.MB.Z370 {

@@ -1,12 +1,6 @@
 using System;
 using System.Linq;
 
-using CommandCenter.Processors.Intel228;
-using CommandCenter.Manage_Interface.OverClock_Intel228_7th;
-using CommandCenter.Manage_Interface.HardwareAccess;
-using CommandCenter.Manage_Interface.OverClock_Intel228;
-using CommandCenter.UserSettings;
-using CMFAN;
 
 namespace CommandCenter.MB.Z370
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CommandCenter.PELRAVEL;
 
 namespace CommandCenter.MB.Z390
 {

@@ -1,5 +1,4 @@
 using System;
-using Win32Exports;
 using System.Linq;
 
 namespace CommandCenter.MB.Z390
