@@ -50,5 +50,59 @@ namespace DPCLatencyTuner.Tests
                     Assert.NotEmpty(list);
             }
         }
+
+        [Fact]
+        public void BoardGivesItsCoreVoltages()
+        {
+            Mainboard mb = Build("Z370.MS7B45_1", "");
+            var list = new List<string>();
+
+            mb.getVolCount(6, ref list);
+
+            Assert.Equal("CPU Core voltage", mb.SystemInfor(6));
+            Assert.Equal(192, list.Count);
+            Assert.Equal(new[] { "Auto", "0.600", "0.605" }, list.GetRange(0, 3));
+            Assert.Equal("1.550", list[191]);
+        }
+
+        [Fact]
+        public void ProductPicksItsBoardClass()
+        {
+            Settings.Write("H370");
+            Mainboard mb = BoardProfile.Create("H370 GAMING PLUS (MS-7B22)", "2.1", "H370");
+            Assert.Equal("CommandCenter.MB.H370.MS7B22_2", mb.GetType().FullName);
+            Assert.Equal("DRAM voltage", mb.SystemInfor((int)Mainboard.GET_VAL.MEM_VOLT));
+            Assert.Equal("CommandCenter.MB.Z370.MS7B45_1", BoardProfile.Create("Z370 GAMING PLUS (MS-7B45)", "1.0", "Z370").GetType().FullName);
+            Assert.Equal(typeof(Mainboard), BoardProfile.Create("X570 BOARD (MS-7C37)", "1.0", "X570").GetType());
+            Assert.Equal(typeof(Mainboard), BoardProfile.Create("", "", "").GetType());
+        }
+
+        [Fact]
+        public void MainboardListsItsTables()
+        {
+            Settings.Write("");
+            var mb = new Mainboard();
+            mb.vt.Vol1.AddRange(new long[] { -1, 120000 });
+            mb.vt.Vol6.AddRange(new long[] { 135000 });
+            mb.csFanThreshold.AddRange(new[] { "50", "60" });
+            var list = new List<string> { "old" };
+
+            Assert.Equal(2, mb.getVolCount(6, ref list));
+            Assert.Equal(new[] { "Auto", "1.200" }, list);
+            Assert.Equal(1, mb.getVolCount((int)Mainboard.GET_VAL.MEM_VOLT, ref list));
+            Assert.Equal(new[] { "1.350" }, list);
+            Assert.Equal(0, mb.getVolCount((int)Mainboard.SYSTEMINFOR.CPUFanThreshold, ref list));
+            Assert.Equal(new[] { "50", "60" }, list);
+            Assert.Equal(0, mb.getVolCount((int)Mainboard.SYSTEMINFOR.Ratio, ref list));
+            Assert.Empty(list);
+        }
+
+        [Fact]
+        public void VoltageDiscountIsTheDistance()
+        {
+            var mb = new Mainboard();
+            Assert.Equal(30000, mb.GetVoltageDiscount(150000, 120000));
+            Assert.Equal(30000, mb.GetVoltageDiscount(120000, 150000));
+        }
     }
 }
