@@ -14,19 +14,19 @@ namespace CommandCenter.MB.B250
         {
             // The tables depend on sMB at construction time. VOL1_LBL and VOL5_LBL are non-empty
             // only when sMB contains "Z2", so without "Z2" only the table for VOL4_LBL is built.
-            if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
             
-            if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 // VOL4_LBL ("DRAM voltage") fills the Vol6 and Vol6ToSMBVal tables, not a Vol4
                 // table.
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 // VOL5_LBL fills DDRRef5, not a Vol5 table.
                 buildRefVolTable5();
@@ -100,30 +100,30 @@ namespace CommandCenter.MB.B250
         {
             switch (Vol)
             {
-                case (int)INFOR_SYSTEM.VOL1_LBL:
+                case (int)SYSTEMINFOR.Vol1:
                     // Same gate as the constructor. When both run for a visible control, the table
                     // is filled twice.
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL4_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL5_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.CPUFAN_THRESHOLD_LBL:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     string fantemp;
 
                     // 50 choices, "100 rpm" to "5000 rpm" in steps of 100.
@@ -135,8 +135,8 @@ namespace CommandCenter.MB.B250
 
                     break;
 
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
-                case (int)INFOR_SYSTEM.PUMP_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     // Fan choices are listed from highest to lowest, and both fan controls share
                     // this one list.
                     csFanCtl.Add("100");
@@ -247,91 +247,91 @@ namespace CommandCenter.MB.B250
             String value = "";
             switch (info)
             {
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_CHIP:
+                case (int)SYSTEMINFOR.NBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_BOARD:
+                case (int)SYSTEMINFOR.NBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_CHIP:
+                case (int)SYSTEMINFOR.SBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_BOARD:
+                case (int)SYSTEMINFOR.SBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_CHIP:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     value = "Nuvoton"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_BOARD:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     value = "NCT6795D"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL:
+                case (int)SYSTEMINFOR.Ratio:
                     value = "CPU Ratio"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL_7:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_7:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.BASE_CLOCK_LBL:
+                case (int)SYSTEMINFOR.BaseClock:
                     // String.Contains is ordinal and case-sensitive, so only an sMB containing
                     // exactly "Z2" enables these items.
                     value = this.sMB.Contains("Z2")?"Base Clock (MHz)":""; break;
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MAX_7:
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MIN_7:
+                case (int)SYSTEMINFOR.ShowHWVol1:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.VOL1_LBL:
+                case (int)SYSTEMINFOR.Vol1:
                     value = this.sMB.Contains("Z2") ? "CPU Core voltage" : ""; break;
-                case (int)INFOR_SYSTEM.VOL2_LBL:
+                case (int)SYSTEMINFOR.Vol2:
                     value = "SA voltage"; break;
-                case (int)INFOR_SYSTEM.VOL3_LBL:
+                case (int)SYSTEMINFOR.Vol3:
                     value = "IO voltage"; break;
-                case (int)INFOR_SYSTEM.VOL4_LBL:
+                case (int)SYSTEMINFOR.Vol6:
                     value = "DRAM voltage"; break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     value = "DDR VREF"; break;
-                case (int)INFOR_SYSTEM.VOL5_LBL:
+                case (int)SYSTEMINFOR.RefVol5:
                     value = this.sMB.Contains("Z2") ? "GT voltage" : ""; break;
-                case (int)INFOR_SYSTEM.VOL6_LBL:
+                case (int)SYSTEMINFOR.RefVol7:
                     value = "PCH voltage"; break;
-                case (int)INFOR_SYSTEM.VOL7_LBL:
+                case (int)SYSTEMINFOR.RefVol8:
                     value = "ST PLL voltage"; break;
-                case (int)INFOR_SYSTEM.VOL6_LBL_7:
+                case (int)SYSTEMINFOR.HMVol2:
                     value = "DRAM voltage"; break;
-                case (int)INFOR_SYSTEM.VOL4_LBL_7:
+                case (int)SYSTEMINFOR.HMVol3:
                     value = "CPU IO voltage"; break;
-                case (int)INFOR_SYSTEM.VOL2_LBL_7:
+                case (int)SYSTEMINFOR.HMVol4:
                     value = "CPU SA voltage"; break;
-                case (int)INFOR_SYSTEM.VOL7_LBL_7:
+                case (int)SYSTEMINFOR.HMVol5:
                     value = "PCH voltage"; break;
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
                     value = "CPU fan 1"; break;
-                case (int)INFOR_SYSTEM.PUMP_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan2:
                     value = "PUMP fan 1"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.SysFan1:
                     value = "System fan 1"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_2:
+                case (int)SYSTEMINFOR.SysFan2:
                     value = "System fan 2"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_3:
+                case (int)SYSTEMINFOR.SysFan3:
                     value = "System fan 3"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_4:
+                case (int)SYSTEMINFOR.SysFan4:
                     value = "System fan 4"; break;
-                case (int)INFOR_SYSTEM.FSB_VALUE_7:
+                case (int)SYSTEMINFOR.OverClockPage:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_VALUE_7:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     value = this.sMB.Contains("Z2") ? "1" : ""; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_CPU_CORE_VOL_7:
+                case (int)SYSTEMINFOR.LEDPage:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     value = "CPU"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     value = "System"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_3:
+                case (int)SYSTEMINFOR.NBTemp:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_6:
+                case (int)SYSTEMINFOR.EtherNetID:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_8:
+                case (int)SYSTEMINFOR.SoundID:
                     value = "Realtek"; break;
                 // These cases leave value as "", so the REFVOL captions stay hidden on this board.
-                case (int)INFOR_SYSTEM.REFVOL_LBL:
+                case (int)SYSTEMINFOR.PWMSVID:
                     break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_2_2:
+                case (int)SYSTEMINFOR.DIMMNum:
                     break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_3:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
                     break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_4:
+                case (int)SYSTEMINFOR.SensorPage:
                     break;
             }
             return value;

@@ -12,18 +12,18 @@ namespace CommandCenter.MB.B250
         {
             // VOL1_LBL and VOL5_LBL depend on sMB containing "Z2", so these tables exist only on
             // such boards.
-            if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 // VOL4_LBL builds the Vol6/Vol6ToSMBVal pair.
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -89,29 +89,29 @@ namespace CommandCenter.MB.B250
         {
             switch (Vol)
             {
-                case (int)INFOR_SYSTEM.VOL1_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL4_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL5_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
                 // 50 entries, from "100 rpm" to "5000 rpm".
-                case (int)INFOR_SYSTEM.CPUFAN_THRESHOLD_LBL:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     string fantemp;
 
                     for (int i = 1; i <= 50; i++)
@@ -123,8 +123,8 @@ namespace CommandCenter.MB.B250
 
                 // PUMP_FAN_CTL_LBL_7 has no caption on this board, but it still gets the shared
                 // 100/75/50/25 list if asked for.
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
-                case (int)INFOR_SYSTEM.PUMP_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -230,80 +230,80 @@ namespace CommandCenter.MB.B250
             String value = "";
             switch (info)
             {
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_CHIP:
+                case (int)SYSTEMINFOR.NBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_BOARD:
+                case (int)SYSTEMINFOR.NBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_CHIP:
+                case (int)SYSTEMINFOR.SBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_BOARD:
+                case (int)SYSTEMINFOR.SBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_CHIP:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     value = "Nuvoton"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_BOARD:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     value = "NCT6795D"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL:
+                case (int)SYSTEMINFOR.Ratio:
                     value = "CPU Ratio"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL_7:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_7:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.BASE_CLOCK_LBL:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Ordinal, case-sensitive match on "Z2".
                     value = this.sMB.Contains("Z2")?"Base Clock (MHz)":""; break;
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MAX_7:
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MIN_7:
+                case (int)SYSTEMINFOR.ShowHWVol1:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.VOL1_LBL:
+                case (int)SYSTEMINFOR.Vol1:
                     value = this.sMB.Contains("Z2") ? "CPU Core voltage" : ""; break;
-                case (int)INFOR_SYSTEM.VOL2_LBL:
+                case (int)SYSTEMINFOR.Vol2:
                     value = "SA voltage"; break;
-                case (int)INFOR_SYSTEM.VOL3_LBL:
+                case (int)SYSTEMINFOR.Vol3:
                     value = "IO voltage"; break;
-                case (int)INFOR_SYSTEM.VOL4_LBL:
+                case (int)SYSTEMINFOR.Vol6:
                     value = "DRAM voltage"; break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     value = "DDR VREF"; break;
-                case (int)INFOR_SYSTEM.VOL5_LBL:
+                case (int)SYSTEMINFOR.RefVol5:
                     value = this.sMB.Contains("Z2") ? "GT voltage" : ""; break;
-                case (int)INFOR_SYSTEM.VOL6_LBL:
+                case (int)SYSTEMINFOR.RefVol7:
                     value = "PCH voltage"; break;
-                case (int)INFOR_SYSTEM.VOL7_LBL:
+                case (int)SYSTEMINFOR.RefVol8:
                     value = "ST PLL voltage"; break;
-                case (int)INFOR_SYSTEM.VOL5_LBL_7:
+                case (int)SYSTEMINFOR.HMVol1:
                     value = "GT voltage"; break;
-                case (int)INFOR_SYSTEM.VOL6_LBL_7:
+                case (int)SYSTEMINFOR.HMVol2:
                     value = "DRAM voltage"; break;
-                case (int)INFOR_SYSTEM.VOL4_LBL_7:
+                case (int)SYSTEMINFOR.HMVol3:
                     value = "CPU IO voltage"; break;
-                case (int)INFOR_SYSTEM.VOL2_LBL_7:
+                case (int)SYSTEMINFOR.HMVol4:
                     value = "CPU SA voltage"; break;
-                case (int)INFOR_SYSTEM.VOL7_LBL_7:
+                case (int)SYSTEMINFOR.HMVol5:
                     value = "PCH voltage"; break;
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
                     value = "CPU fan 1"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.SysFan1:
                     value = "System fan 1"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_2:
+                case (int)SYSTEMINFOR.SysFan2:
                     value = "System fan 2"; break;
-                case (int)INFOR_SYSTEM.FSB_VALUE_7:
+                case (int)SYSTEMINFOR.OverClockPage:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_VALUE_7:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     value = this.sMB.Contains("Z2") ? "1" : ""; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_CPU_CORE_VOL_7:
+                case (int)SYSTEMINFOR.LEDPage:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     value = "CPU"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     value = "System"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_3:
+                case (int)SYSTEMINFOR.NBTemp:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_6:
+                case (int)SYSTEMINFOR.EtherNetID:
                     value = "Realtek"; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_8:
+                case (int)SYSTEMINFOR.SoundID:
                     value = "Realtek"; break;
                 // Non-empty, so this REFVOL item is shown on this board.
-                case (int)INFOR_SYSTEM.REFVOL_LBL_4:
+                case (int)SYSTEMINFOR.SensorPage:
                     value = "1"; break;
             }
             return value;

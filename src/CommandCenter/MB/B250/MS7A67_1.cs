@@ -12,17 +12,17 @@ namespace CommandCenter.MB.B250
         {
             // The VOL1 and VOL5 tables exist only when sMB contains "Z2", while the VOL4 table is
             // always built.
-            if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -87,28 +87,28 @@ namespace CommandCenter.MB.B250
         {
             switch (Vol)
             {
-                case (int)INFOR_SYSTEM.VOL1_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL1_LBL) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL4_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL4_LBL) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.VOL5_LBL:
-                    if (SystemInfor((int)INFOR_SYSTEM.VOL5_LBL) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)INFOR_SYSTEM.CPUFAN_THRESHOLD_LBL:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     string fantemp;
 
                     // 50 threshold choices in steps of 100 rpm.
@@ -120,8 +120,8 @@ namespace CommandCenter.MB.B250
 
                     break;
 
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
-                case (int)INFOR_SYSTEM.PUMP_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     // Descending list shared by the CPU and pump fan controls.
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
@@ -223,61 +223,61 @@ namespace CommandCenter.MB.B250
             String value = "";
             switch (info)
             {
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_CHIP:
+                case (int)SYSTEMINFOR.NBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_FSB_BOARD:
+                case (int)SYSTEMINFOR.NBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_CHIP:
+                case (int)SYSTEMINFOR.SBVender:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_OVER_CLOCK_BOARD:
+                case (int)SYSTEMINFOR.SBChip:
                     value = this.sMB; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_CHIP:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     value = "Nuvoton"; break;
-                case (int)INFOR_SYSTEM.CPU_PERFORMANCE_HW_BOARD:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     value = "NCT5565D"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL:
+                case (int)SYSTEMINFOR.Ratio:
                     value = "CPU Ratio"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_LBL_7:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.CPU_RATIO_7:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.BASE_CLOCK_LBL:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Ordinal, case-sensitive "Z2" test.
                     value = this.sMB.Contains("Z2")?"Base Clock (MHz)":""; break;
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MAX_7:
-                case (int)INFOR_SYSTEM.DRAM_FREQUENCY_MIN_7:
+                case (int)SYSTEMINFOR.ShowHWVol1:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.VOL1_LBL:
+                case (int)SYSTEMINFOR.Vol1:
                     value = this.sMB.Contains("Z2") ? "CPU Core voltage" : ""; break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     value = "DDR VREF"; break;
-                case (int)INFOR_SYSTEM.VOL5_LBL:
+                case (int)SYSTEMINFOR.RefVol5:
                     value = this.sMB.Contains("Z2") ? "GT voltage" : ""; break;
-                case (int)INFOR_SYSTEM.VOL6_LBL:
+                case (int)SYSTEMINFOR.RefVol7:
                     value = "PCH voltage"; break;
-                case (int)INFOR_SYSTEM.VOL4_LBL:
+                case (int)SYSTEMINFOR.Vol6:
                     value = "DRAM voltage"; break;
-                case (int)INFOR_SYSTEM.CPU_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.CPUFan:
                     value = "CPU fan 1"; break;
-                case (int)INFOR_SYSTEM.SYS_FAN_CTL_LBL_7:
+                case (int)SYSTEMINFOR.SysFan1:
                     value = "System fan 1"; break;
-                case (int)INFOR_SYSTEM.FSB_VALUE_7:
+                case (int)SYSTEMINFOR.OverClockPage:
                     value = "1"; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_VALUE_7:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     value = this.sMB.Contains("Z2") ? "1" : ""; break;
-                case (int)INFOR_SYSTEM.OVER_CLOCK_CPU_CORE_VOL_7:
+                case (int)SYSTEMINFOR.LEDPage:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     value = "CPU"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     value = "System"; break;
-                case (int)INFOR_SYSTEM.SYS_TEMPERATURE_3:
+                case (int)SYSTEMINFOR.NBTemp:
                     value = ""; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_6:
+                case (int)SYSTEMINFOR.EtherNetID:
                     value = "Intel"; break;
-                case (int)INFOR_SYSTEM.SYS_LED_CTL_8:
+                case (int)SYSTEMINFOR.SoundID:
                     value = "Realtek"; break;
-                case (int)INFOR_SYSTEM.REFVOL_LBL_4:
+                case (int)SYSTEMINFOR.SensorPage:
                     value = "1"; break;
             }
             return value;

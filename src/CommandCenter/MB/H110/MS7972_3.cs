@@ -99,11 +99,11 @@ namespace CommandCenter.MB.H110
         /// </summary>
         public MS7972_3()
         {
-            if (SystemInfor((int)eInformationIndex.Voltage1Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
-            if (SystemInfor((int)eInformationIndex.Voltage6Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
-            if (SystemInfor((int)eInformationIndex.VoltageRef5Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -156,19 +156,19 @@ namespace CommandCenter.MB.H110
         {
             switch (Vol)
             {
-                case (int)eCmdCtrl.Voltage1:
-                    if (SystemInfor((int)eInformationIndex.Voltage1Name) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)eCmdCtrl.Voltage6:
-                    if (SystemInfor((int)eInformationIndex.Voltage6Name) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)eCmdCtrl.VoltageRef5:
-                    if (SystemInfor((int)eInformationIndex.VoltageRef5Name) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)eCmdCtrl.FanTemperature:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     string strVal;
                     // Offers 50 entries, "100 rpm" through "5000 rpm".
                     for (int i = 1; i <= 50; i++)
@@ -178,8 +178,8 @@ namespace CommandCenter.MB.H110
                     }
                     break;
                 // Both PWM controls get the same four choices, from 100 down to 25.
-                case (int)eCmdCtrl.CPUPWM:
-                case (int)eCmdCtrl.SYPWM:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -214,125 +214,125 @@ namespace CommandCenter.MB.H110
             string sfn = "";
             switch (info)
             {
-                case (int)eInformationIndex.DIMM1VendorSPD:
+                case (int)SYSTEMINFOR.NBVender:
                     sfn = "Intel";
                     break;
-                case (int)eInformationIndex.DIMM1PartNumberSPD:
+                case (int)SYSTEMINFOR.NBChip:
                     sfn = sMB;
                     break;
-                case (int)eInformationIndex.SuperIO1VendorID:
+                case (int)SYSTEMINFOR.SBVender:
                     sfn = "Intel";
                     break;
-                case (int)eInformationIndex.SuperIO1ChipID:
+                case (int)SYSTEMINFOR.SBChip:
                     sfn = sMB;
                     break;
-                case (int)eInformationIndex.SuperIO2VendorID:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sfn = "Nuvoton";
                     break;
-                case (int)eInformationIndex.SuperIO2ChipID:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sfn = "NCT6793D";
                     break;
 
-                case (int)eInformationIndex.OverclockGUI:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sfn = "1";
                     break;
 
-                case (int)eInformationIndex.BCLKOverclockGUI:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock control is shown only when sMB contains "Z1".
                     sfn = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)eInformationIndex.CPUTurboRatioOverclockGUI:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sfn = "1";
                     break;
-                case (int)eInformationIndex.CPURatioOverclockGUI:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sfn = "1";
                     break;
-                case (int)eInformationIndex.VoltageOverclockGUI:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sfn = "1";
                     break;
 
-                case (int)eInformationIndex.Voltage1Name:
+                case (int)SYSTEMINFOR.Vol1:
                     // A non-empty label here is what makes the constructor build vt.Vol1.
                     sfn = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
-                case (int)eInformationIndex.Voltage2Name:
+                case (int)SYSTEMINFOR.Vol2:
                     sfn = "SA voltage";
                     break;
-                case (int)eInformationIndex.Voltage3Name:
+                case (int)SYSTEMINFOR.Vol3:
                     sfn = "IO voltage";
                     break;
-                case (int)eInformationIndex.Voltage5Name:
+                case (int)SYSTEMINFOR.Vol5:
                     sfn = "PLL OC voltage";
                     break;
-                case (int)eInformationIndex.Voltage6Name:
+                case (int)SYSTEMINFOR.Vol6:
                     sfn = "DRAM voltage";
                     break;
-                case (int)eInformationIndex.VoltageRefName:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sfn = "DDR VREF";
                     break;
-                case (int)eInformationIndex.VoltageRef5Name:
+                case (int)SYSTEMINFOR.RefVol5:
                     // A non-empty label here is what makes the constructor build vt.DDRRef5.
                     sfn = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
-                case (int)eInformationIndex.VoltageRef7Name:
+                case (int)SYSTEMINFOR.RefVol7:
                     sfn = "PCH voltage";
                     break;
-                case (int)eInformationIndex.VoltageRef8Name:
+                case (int)SYSTEMINFOR.RefVol8:
                     sfn = "ST PLL Voltage";
                     break;
 
                 // The SMBNAME labels are a separate set from the Name labels above.
                 // Voltage2SMBNAME reads "GT voltage", while Voltage2Name reads "SA voltage".
-                case (int)eInformationIndex.Voltage2SMBNAME:
+                case (int)SYSTEMINFOR.HMVol1:
                     sfn = "GT voltage";
                     break;
-                case (int)eInformationIndex.Voltage4SMBNAME:
+                case (int)SYSTEMINFOR.HMVol2:
                     sfn = "DRAM voltage";
                     break;
-                case (int)eInformationIndex.VoltageRef4SMBNAME:
+                case (int)SYSTEMINFOR.HMVol3:
                     sfn = "CPU IO voltage";
                     break;
-                case (int)eInformationIndex.VoltageRef5SMBNAME:
+                case (int)SYSTEMINFOR.HMVol4:
                     sfn = "CPU SA voltage";
                     break;
 
-                case (int)eInformationIndex.FanCPU1Name:
+                case (int)SYSTEMINFOR.CPUFan:
                     sfn = "CPU fan 1";
                     break;
-                case (int)eInformationIndex.FanSystem1Name:
+                case (int)SYSTEMINFOR.SysFan1:
                     sfn = "System fan 1";
                     break;
-                case (int)eInformationIndex.FanSystem2Name:
+                case (int)SYSTEMINFOR.SysFan2:
                     sfn = "System fan 2";
                     break;
-                case (int)eInformationIndex.FanCPU1GUI:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sfn = "1";
                     break;
-                case (int)eInformationIndex.FanSystem1GUI:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // The system fan 1 control depends on "Z1" in sMB. System fan 2 has a name
                     // label but no GUI flag in this switch.
                     sfn = sMB.Contains("Z1") ? "1" : "";
                     break;
-                case (int)eInformationIndex.BIOS:
+                case (int)SYSTEMINFOR.SensorPage:
                     sfn = "1";
                     break;
 
-                case (int)eInformationIndex.TemperatureCPUGUI:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sfn = "CPU";
                     break;
 
-                case (int)eInformationIndex.TemperatureSystemGUI:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sfn = "System";
                     break;
 
                 //GFX
-                case (int)eInformationIndex.GFXReadDeviceID:
+                case (int)SYSTEMINFOR.NBTemp:
                     sfn = "";
                     break;
 
                 //LAN plugin
-                case (int)eInformationIndex.LANPlugin1Name:
-                case (int)eInformationIndex.LANPlugin2Name:
+                case (int)SYSTEMINFOR.EtherNetID:
+                case (int)SYSTEMINFOR.SoundID:
                     sfn = "Realtek";
                     break;
 

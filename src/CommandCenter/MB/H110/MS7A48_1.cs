@@ -13,9 +13,9 @@ namespace CommandCenter.MB.H110
         {
             // An item with an empty label gets no table. The CPU core and GT tables depend on sMB
             // containing "Z1". The DRAM label is unconditional, so its table is always built.
-            if (SystemInfor((int)SysInfoType.insCPUCoreVol) != "") buildVolTable1();
-            if (SystemInfor((int)SysInfoType.insDRAM_VOL) != "") buildVolTable6();
-            if (SystemInfor((int)SysInfoType.insGTCoreVol) != "") buildRefVolTable5();
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") buildVolTable1();
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6();
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5();
 
         }
         /// <summary>
@@ -182,16 +182,16 @@ namespace CommandCenter.MB.H110
         private void buildTable(int Vol)
         {
             string Hex_String; ;
-            switch ((SysInfoType)Vol)
+            switch ((SYSTEMINFOR)Vol)
             {
-                case SysInfoType.insCPUCoreVol: if (SystemInfor((int)SysInfoType.insCPUCoreVol) != "") buildVolTable1();break;
+                case SYSTEMINFOR.Vol1: if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") buildVolTable1();break;
                 // 50 threshold labels from "100 rpm" to "5000 rpm".
-                case SysInfoType.SMBRatio: for (int I = 1; I <= 50; I++) { Hex_String = I * 100 + " rpm"; csFanThreshold.Add(Hex_String); }; break;
-                case SysInfoType.insDRAM_VOL: if (SystemInfor((int)SysInfoType.insDRAM_VOL) != "") buildVolTable6(); break;
-                case SysInfoType.insGTCoreVol: if (SystemInfor((int)SysInfoType.insGTCoreVol) != "") buildRefVolTable5(); break;
+                case SYSTEMINFOR.CPUFanThreshold: for (int I = 1; I <= 50; I++) { Hex_String = I * 100 + " rpm"; csFanThreshold.Add(Hex_String); }; break;
+                case SYSTEMINFOR.Vol6: if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6(); break;
+                case SYSTEMINFOR.RefVol5: if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5(); break;
                 // Both fan cases add the same four duty steps to csFanCtl, highest first.
-                case SysInfoType.insCPUFan: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
-                case SysInfoType.CFill: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
+                case SYSTEMINFOR.CPUFan: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
+                case SYSTEMINFOR.CPUFan2: { csFanCtl.Add("100"); csFanCtl.Add("75"); csFanCtl.Add("50"); csFanCtl.Add("25"); break; }
             }
         }
         /// <summary>
@@ -224,37 +224,37 @@ namespace CommandCenter.MB.H110
         public override string SystemInfor(int info, int index = 0)
         {
             string out_info = "";
-            switch ((SysInfoType)info)
+            switch ((SYSTEMINFOR)info)
             {
-                case SysInfoType.insVendor: out_info = "Intel"; break;
-                case SysInfoType.insProductName: out_info = this.sMB; break;
-                case SysInfoType.insVendor2: out_info = "Intel"; break;
-                case SysInfoType.insProductName2: out_info = this.sMB; break;
-                case SysInfoType.HW_Chip_Vendor: out_info = "Nuvoton"; break;
-                case SysInfoType.HW_SIO: out_info = "NCT6793D"; break;
-                case SysInfoType.insCPU_Ratio: out_info = "CPU Ratio"; break;
-                case SysInfoType.insRam: out_info = "1"; break;
-                case SysInfoType.insBus: out_info = "1"; break;
-                case SysInfoType.SMBGPU: out_info = "1"; break;
-                case SysInfoType.insBoostCPU: out_info = "1"; break;
-                case SysInfoType.insCPUCoreVol: out_info = this.sMB.Contains("Z1") ? "CPU Core voltage" : ""; break;
-                case SysInfoType.insDRAM_VOL: out_info = "DRAM voltage"; break;
-                case SysInfoType.insDRAM_DDR_VREF: out_info = "DDR VREF"; break;
-                case SysInfoType.insGTCoreVol: out_info = this.sMB.Contains("Z1") ? "GT voltage" : ""; break;
-                case SysInfoType.insPCH: out_info = "PCH voltage"; break;
-                case SysInfoType.insIGPCore: out_info = "DRAM voltage"; break;
-                case SysInfoType.insCPUFan: out_info = "CPU fan 1"; break;
-                case SysInfoType.insSYSFan: out_info = "System fan 1"; break;
-                case SysInfoType.insSYSFan2: out_info = "System fan 2"; break;
-                case SysInfoType.insSMBRAM: out_info = "1"; break;
-                case SysInfoType.insSMBPower_Limit: out_info = this.sMB.Contains("Z1") ? "1" : ""; break;
-                case SysInfoType.insCPUFans: out_info = "1"; break;
-                case SysInfoType.CPU_Package: out_info = "CPU"; break;
-                case SysInfoType.SMBValVGACore: out_info = "System"; break;
-                case SysInfoType.SMBValGPUClock: out_info = ""; break;
+                case SYSTEMINFOR.NBVender: out_info = "Intel"; break;
+                case SYSTEMINFOR.NBChip: out_info = this.sMB; break;
+                case SYSTEMINFOR.SBVender: out_info = "Intel"; break;
+                case SYSTEMINFOR.SBChip: out_info = this.sMB; break;
+                case SYSTEMINFOR.SUPERIOVender: out_info = "Nuvoton"; break;
+                case SYSTEMINFOR.SUPERIOChip: out_info = "NCT6793D"; break;
+                case SYSTEMINFOR.Ratio: out_info = "CPU Ratio"; break;
+                case SYSTEMINFOR.GPUFrequency: out_info = "1"; break;
+                case SYSTEMINFOR.GPUFrequencyMAX: out_info = "1"; break;
+                case SYSTEMINFOR.ShowHWVol1: out_info = "1"; break;
+                case SYSTEMINFOR.ShowHWGPU: out_info = "1"; break;
+                case SYSTEMINFOR.Vol1: out_info = this.sMB.Contains("Z1") ? "CPU Core voltage" : ""; break;
+                case SYSTEMINFOR.Vol6: out_info = "DRAM voltage"; break;
+                case SYSTEMINFOR.DDRVREF: out_info = "DDR VREF"; break;
+                case SYSTEMINFOR.RefVol5: out_info = this.sMB.Contains("Z1") ? "GT voltage" : ""; break;
+                case SYSTEMINFOR.RefVol7: out_info = "PCH voltage"; break;
+                case SYSTEMINFOR.HMVol2: out_info = "DRAM voltage"; break;
+                case SYSTEMINFOR.CPUFan: out_info = "CPU fan 1"; break;
+                case SYSTEMINFOR.SysFan1: out_info = "System fan 1"; break;
+                case SYSTEMINFOR.SysFan2: out_info = "System fan 2"; break;
+                case SYSTEMINFOR.OverClockPage: out_info = "1"; break;
+                case SYSTEMINFOR.OCGeniePage: out_info = this.sMB.Contains("Z1") ? "1" : ""; break;
+                case SYSTEMINFOR.SensorPage: out_info = "1"; break;
+                case SYSTEMINFOR.CPUTemp: out_info = "CPU"; break;
+                case SYSTEMINFOR.SYSTemp: out_info = "System"; break;
+                case SYSTEMINFOR.NBTemp: out_info = ""; break;
 
-                case SysInfoType.NIC_1_Vendor: out_info = "Realtek"; break;
-                case SysInfoType.NIC_2_Vendor: out_info = "Realtek"; break;
+                case SYSTEMINFOR.EtherNetID: out_info = "Realtek"; break;
+                case SYSTEMINFOR.SoundID: out_info = "Realtek"; break;
             }
             return out_info;
         }

@@ -18,16 +18,16 @@ namespace CommandCenter.MB.H110
         {
 
             //新增1的內容到表格內
-            if (SystemInfor((int)PrintVar.Vol1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 buildVolTable1();
 
             //新增6的內容到表格內
-            if (SystemInfor((int)PrintVar.Vol6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 buildVolTable6();
 
             // The GT voltage table is built only for models whose sMB contains "Z1". Other models
             // get an empty DDRRef5 list.
-            if (SystemInfor((int)PrintVar.VolRef5, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 buildRefVolTable5();
         }
 
@@ -90,17 +90,17 @@ namespace CommandCenter.MB.H110
         {
             switch (Vol)
             {
-                case (int)PrintVar.Vol1:
-                    if (SystemInfor((int)PrintVar.Vol1, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                         buildVolTable1();
                     break;
 
-                case (int)PrintVar.Vol6:
-                    if (SystemInfor((int)PrintVar.Vol6, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                         buildVolTable6();
                     break;
 
-                case (int)PrintVar.FanFixSpeed:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 fixed-speed choices: "100 rpm" to "5000 rpm" in steps of 100.
                     for (int i = 1; i <= 50; i++)
                     {
@@ -110,16 +110,16 @@ namespace CommandCenter.MB.H110
 
                     break;
                 // CPU fan and pump share one list of duty choices, from highest to lowest.
-                case (int)PrintVar.CPUFanSpeed:
-                case (int)PrintVar.Pump_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
 
-                case (int)PrintVar.VolRef5:
-                    if (SystemInfor((int)PrintVar.VolRef5, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                         buildRefVolTable5();
                     break;
 
@@ -158,86 +158,86 @@ namespace CommandCenter.MB.H110
             string ret = "";
             switch (info)
             {
-                case (int)PrintVar.ManufactureName:
+                case (int)SYSTEMINFOR.NBVender:
                     ret = "Intel";
                     break; // 品牌
-                case (int)PrintVar.GenericVendor:
+                case (int)SYSTEMINFOR.NBChip:
                     ret = sMB;
                     break; // 型號
-                case (int)PrintVar.BIOSManufacturer:
+                case (int)SYSTEMINFOR.SBVender:
                     ret = "Intel";
                     break; // BIOS Brand Name
-                case (int)PrintVar.BIOSVendor:
+                case (int)SYSTEMINFOR.SBChip:
                     ret = sMB;
                     break; // BIOS Name
-                case (int)PrintVar.Nuvoton:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     ret = "Nuvoton";
                     break;
-                case (int)PrintVar.NCTModel:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     ret = "NCT6793D";
                     break; // 型號
-                case (int)PrintVar.CPURatio:
+                case (int)SYSTEMINFOR.Ratio:
                     ret = "CPU Ratio";
                     break;
-                case (int)PrintVar.CPUBase:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     ret = "1";
                     break;
-                case (int)PrintVar.CPUCached:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     ret = "1";
                     break;
-                case (int)PrintVar.DMIOverClockingControl:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     ret = "1";
                     break;
-                case (int)PrintVar.DMIStrapping:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     ret = "1";
                     break;
                 // Core voltage is offered only when sMB contains "Z1". The constructor then skips
                 // buildVolTable1 for the other models.
-                case (int)PrintVar.Vol1:
+                case (int)SYSTEMINFOR.Vol1:
                     ret = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
-                case (int)PrintVar.Vol6:
+                case (int)SYSTEMINFOR.Vol6:
                     ret = "DRAM voltage";
                     break;
-                case (int)PrintVar.VolRef1:
+                case (int)SYSTEMINFOR.DDRVREF:
                     ret = "DDR VREF";
                     break;
-                case (int)PrintVar.VolRef5:
+                case (int)SYSTEMINFOR.RefVol5:
                     ret = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
-                case (int)PrintVar.PCHVoltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     ret = "PCH voltage";
                     break;
-                case (int)PrintVar.CPUFanSpeed:
+                case (int)SYSTEMINFOR.CPUFan:
                     ret = "CPU fan 1";
                     break;
-                case (int)PrintVar.SystemFanSpeed:
+                case (int)SYSTEMINFOR.SysFan1:
                     ret = "System fan 1";
                     break;
-                case (int)PrintVar.FanLineAControl:
+                case (int)SYSTEMINFOR.OverClockPage:
                     ret = "1";
                     break;
-                case (int)PrintVar.FanLineBControl:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // Fan line B is enabled only on "Z1" models. Line A and auto control are
                     // always "1".
                     ret = sMB.Contains("Z1") ? "1" : "";
                     break;
-                case (int)PrintVar.FanAutoControl:
+                case (int)SYSTEMINFOR.SensorPage:
                     ret = "1";
                     break;
-                case (int)PrintVar.CPUTemperature:
+                case (int)SYSTEMINFOR.CPUTemp:
                     ret = "CPU";
                     break;
-                case (int)PrintVar.SystemTemperature:
+                case (int)SYSTEMINFOR.SYSTemp:
                     ret = "System";
                     break;
-                case (int)PrintVar.GPUTemperature:
+                case (int)SYSTEMINFOR.NBTemp:
                     ret = "";
                     break;
-                case (int)PrintVar.LANProves:
+                case (int)SYSTEMINFOR.EtherNetID:
                     ret = "Realtek";
                     break;
-                case (int)PrintVar.LANVersion:
+                case (int)SYSTEMINFOR.SoundID:
                     ret = "Realtek";
                     break;
   
