@@ -21,15 +21,15 @@ namespace CommandCenter.MB.Z270
         /// </summary>
         public MS7A69_1()
         {
-            if(this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1, 0) != "")
+            if(this.SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 this.buildVolTable1();
             }
-            if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2, 0) != "")
+            if (this.SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 this.buildVolTable6();
             }
-            if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4, 0) != "")
+            if (this.SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 this.buildRefVolTable5();
             }
@@ -94,38 +94,38 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1:
+                case (int)SYSTEMINFOR.Vol1:
                     //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
-                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1, 0) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     {
                         this.buildVolTable1();
                     }
                     break;
-                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2:
+                case (int)SYSTEMINFOR.Vol6:
                     //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
-                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2, 0) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     {
                         this.buildVolTable6();
                     }
                     break;
-                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4:
+                case (int)SYSTEMINFOR.RefVol5:
                     //If the mainboard does not support the Speed Ctl BIOS settings, Don't need to initiate.
-                    if (this.SystemInfor((int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4, 0) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         this.buildRefVolTable5();
                     }
                     break;
                 // Fan threshold choices from 100 rpm to 5000 rpm, which makes 50 entries.
-                case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr10ID7:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         var tmpstring = (i * 100).ToString() + " rpm";
                         this.csFanThreshold.Add(tmpstring);
                     }
                     break;
-                case (int)SYSTEM_INFOR.Fan_CPU_Use1:
+                case (int)SYSTEMINFOR.CPUFan:
                 // The pump fan gets duty choices even though this board returns no pump fan label.
-                case (int)SYSTEM_INFOR.Fan_HwPump_Use1:
+                case (int)SYSTEMINFOR.CPUFan2:
                     this.csFanCtl.Add("100");
                     this.csFanCtl.Add("75");
                     this.csFanCtl.Add("50");
@@ -176,140 +176,140 @@ namespace CommandCenter.MB.Z270
             switch (info)
             {
             
-                case (int)SYSTEM_INFOR.SPD_DIMM1_Brand_Name1:
+                case (int)SYSTEMINFOR.NBVender:
                     returnString = "Intel";
                     break;
-                case (int)SYSTEM_INFOR.SPD_DIMM1_Module_Part_Number:
+                case (int)SYSTEMINFOR.NBChip:
                     returnString = sMB;
                     break;
-                case (int)SYSTEM_INFOR.SPD_DIMM3_Brand_Name1:
+                case (int)SYSTEMINFOR.SBVender:
                     returnString = "Intel";
                     break;
-                case (int)SYSTEM_INFOR.SPD_DIMM3_Module_Part_Number:
+                case (int)SYSTEMINFOR.SBChip:
                     returnString = sMB;
                     break;
 
-                case (int)SYSTEM_INFOR.CPU_Clock_Generator:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     returnString = "Nuvoton";
                     break;
-                case (int)SYSTEM_INFOR.CPU_Clock_Generator_Cchip_Version_String:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     returnString = "NCT6795D";
                     break;
 
 
-                case (int)SYSTEM_INFOR.CPU_BaseClock_SpinBtnInWord:
+                case (int)SYSTEMINFOR.Ratio:
                     returnString = "CPU Ratio";
                     break;
-                case (int)SYSTEM_INFOR.CPU_Clock:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     returnString = "1";
                     break;
-                case (int)SYSTEM_INFOR.CPU_BaseClock:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     returnString = "1";
                     break;
-                case (int)SYSTEM_INFOR.CPU_BaseClock_ColymnInWord:
+                case (int)SYSTEMINFOR.BaseClock:
                     // An empty result hides the base-clock column when sMB lacks "Z2".
                     returnString = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)SYSTEM_INFOR.CPU_BaseClock_Real_Value:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     returnString = "1";
                     break;
-                case (int)SYSTEM_INFOR.CPU_BaseClock_Vdd_Vdda_VID:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     returnString = "1";
                     break;
                 // This label gates buildVolTable1.
-                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr1ID1:
+                case (int)SYSTEMINFOR.Vol1:
                     returnString = sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr4ID14:
+                case (int)SYSTEMINFOR.Vol2:
 						returnString = "SA voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr5ID15:
+					case (int)SYSTEMINFOR.Vol3:
 						returnString = "IO voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr7ID6:
+					case (int)SYSTEMINFOR.Vol5:
 						returnString = "PLL OC voltage";
 						break;
 					// This label gates buildVolTable6.
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr6ID2:
+					case (int)SYSTEMINFOR.Vol6:
 						returnString = "DRAM voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr8ID8:
+					case (int)SYSTEMINFOR.DDRVREF:
 						returnString = "DDR VREF";
 						break;
 					
 					// This label gates buildRefVolTable5.
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr11ID4:
+					case (int)SYSTEMINFOR.RefVol5:
 						returnString = sMB.Contains("Z2") ? "GT voltage" : "";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadDevSlaveAddr12ID12:
+					case (int)SYSTEMINFOR.RefVol7:
 						returnString = "PCH voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ST_PLL_Voltage_5V:
+					case (int)SYSTEMINFOR.RefVol8:
 						returnString = "ST PLL voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr1ID21:
+					case (int)SYSTEMINFOR.HMVol1:
 						returnString = "GT voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr2ID22:
+					case (int)SYSTEMINFOR.HMVol2:
 						returnString = "DRAM voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr3ID23:
+					case (int)SYSTEMINFOR.HMVol3:
 						returnString = "CPU IO voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr4ID24:
+					case (int)SYSTEMINFOR.HMVol4:
 						returnString = "CPU SA voltage";
 						break;
-					case (int)SYSTEM_INFOR.VOL_TB_ReadRefDevSlaveAddr6ID16:
+					case (int)SYSTEMINFOR.HMVol5:
 						returnString = "PCH voltage";
 						break;
-					case (int)SYSTEM_INFOR.Fan_CPU_Use1:
+					case (int)SYSTEMINFOR.CPUFan:
 						returnString = "CPU fan 1";
 						break;
 					
-					case (int)SYSTEM_INFOR.Fan_System_Use1:
+					case (int)SYSTEMINFOR.SysFan1:
 						returnString = "System fan 1";
 						break;
-					case (int)SYSTEM_INFOR.Fan_System_Use2:
+					case (int)SYSTEMINFOR.SysFan2:
 						returnString = "System fan 2";
 						break;
-					case (int)SYSTEM_INFOR.Fan_System_Use3:
+					case (int)SYSTEMINFOR.SysFan3:
 						returnString = "System fan 3";
 						break;
 					
 					// Only the system-fan monitor flag is set. The CPU-fan monitor key falls
 					// through to "".
-					case (int)SYSTEM_INFOR.Fan_System_Hardware_Monitor_Supported:
+					case (int)SYSTEMINFOR.OverClockPage:
 						returnString = "1";
 						break;
-					case (int)SYSTEM_INFOR.Temp_CPU_Hardware_Monitor_Supported:
+					case (int)SYSTEMINFOR.OCGeniePage:
 						returnString = sMB.Contains("Z2") ? "1" : "";
 						break;
-					case (int)SYSTEM_INFOR.Temp_CPU_Temperature_Name_In_Word:
+					case (int)SYSTEMINFOR.LEDPage:
 						returnString = "";
 						break;
-					case (int)SYSTEM_INFOR.Temp_CPU_Temperature_Using:
+					case (int)SYSTEMINFOR.CPUTemp:
 						returnString = "CPU";
 						break;
-					case (int)SYSTEM_INFOR.Temp_System_Temperature_Using:
+					case (int)SYSTEMINFOR.SYSTemp:
 						returnString = "System";
 						break;
-					case (int)SYSTEM_INFOR.Temp_System_Temperature_Name_In_Word:
+					case (int)SYSTEMINFOR.NBTemp:
 						returnString = "";
 						break;
 
 					// This board reports Realtek as its provider, where the sibling boards report
 					// Intel.
-					case (int)SYSTEM_INFOR.Hardware_Monitor_Providor:
+					case (int)SYSTEMINFOR.EtherNetID:
 						returnString = "Realtek";
 						break;
-					case (int)SYSTEM_INFOR.Gen2MMIO_ACPI_Providor:
+					case (int)SYSTEMINFOR.SoundID:
 						returnString = "Realtek";
 						break;
 					// All three Killer NIC keys are listed explicitly to report "", marking them
 					// absent.
-					case (int)SYSTEM_INFOR.KILLER_NIC_E2500_EXIST:
-				case (int)SYSTEM_INFOR.KILLER_NIC_E30xx_EXIST:
-				case (int)SYSTEM_INFOR.KILLER_NIC_E30xx_HARDWARE_VERSION:
+					case (int)SYSTEMINFOR.SensorPage:
+				case (int)SYSTEMINFOR.PWMSVID:
+				case (int)SYSTEMINFOR.DIMMNum:
 						returnString = "";
 						break;
 					default:

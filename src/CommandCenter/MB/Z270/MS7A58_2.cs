@@ -16,20 +16,20 @@ namespace CommandCenter.MB.Z270
         {
             // Each table is built only when its caption is not empty. So a board name without "Z2"
             // gets no core-voltage table, because that caption is empty.
-            if (SystemInfor((int)INFORMATION.LBL_VOL1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFORMATION.LBL_VOLREF1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable6();
             }
 
 
-            if (SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildRefVolTable5();
@@ -211,16 +211,16 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)INFORMATION.LBL_VOL1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL1, 0))
+                case (int)SYSTEMINFOR.Vol1:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol1, 0))
                         buildVolTable1();
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOLREF1, 0))
+                case (int)SYSTEMINFOR.Vol6:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol6, 0))
                         buildVolTable6();
                     break;
-                case (int)INFORMATION.LBL_VOL_REF5:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0))
+                case (int)SYSTEMINFOR.RefVol5:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.RefVol5, 0))
                         buildRefVolTable5();
                     break;
             }
@@ -260,172 +260,172 @@ namespace CommandCenter.MB.Z270
 
             switch (info)
             {
-                case (int)INFORMATION.LBL_CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_CPU:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)INFORMATION.LBL_MB_VENDOR:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_MB_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)INFORMATION.LBL_HWMONITOR_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)INFORMATION.LBL_HWMONITOR_NAME:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6795D";
                     break;
 
-                case (int)INFORMATION.LBL_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     str = "CPU Ratio";
                     break;
-                case (int)INFORMATION.TB_RATIO_ST:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_RATIO_GT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_FSB:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Captions that depend on sMB are empty unless the board name contains "Z2".
                     // That empty value also skips the table built for the setting.
                     str = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)INFORMATION.TB_RATIO_ST_AVAILABLE:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_RATIO_GT_AVAILABLE:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     str = "1";
                     break;
 
-                case (int)INFORMATION.LBL_VOL1:
+                case (int)SYSTEMINFOR.Vol1:
                     str = sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)INFORMATION.LBL_VOL2:
+                case (int)SYSTEMINFOR.Vol2:
                     str = "SA voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL3:
+                case (int)SYSTEMINFOR.Vol3:
                     str = "IO voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL5:
+                case (int)SYSTEMINFOR.Vol4:
                     str = "PLL voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL4:
+                case (int)SYSTEMINFOR.Vol5:
                     str = "PLL OC voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)INFORMATION.LBL_VOLREF3:
+                case (int)SYSTEMINFOR.RefVol1:
                     str = "DRAM VPP voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF4:
+                case (int)SYSTEMINFOR.RefVol2:
                     str = "DRAM CH__A VREF (V)";
                     break;
-                case (int)INFORMATION.LBL_VOLREF5:
+                case (int)SYSTEMINFOR.RefVol3:
                     str = "DRAM CH__B VREF (V)";
                     break;
-                case (int)INFORMATION.LBL_VOL6:
+                case (int)SYSTEMINFOR.RefVol4:
                     str = "ST voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL7:
+                case (int)SYSTEMINFOR.RefVol5:
                     str = sMB.Contains("Z2") ? "GT voltage" : "";
                     break;
-                case (int)INFORMATION.LBL_VOL8:
+                case (int)SYSTEMINFOR.RefVol6:
                     str = "ST V6 voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL9:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = "PCH voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL10:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "PCH CLK voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL_DMI:
+                case (int)SYSTEMINFOR.RefVol9:
                     str = "DMI voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL_CLKREF:
+                case (int)SYSTEMINFOR.RefVol10:
                     str = "Clockgen voltage";
                     break;                
 
-                case (int)INFORMATION.LBL_GTVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = "GT voltage";
                     break;
-                case (int)INFORMATION.LBL_DRAMVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "DRAM voltage";
                     break;
-                case (int)INFORMATION.LBL_CPUIOVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = "CPU IO voltage";
                     break;
-                case (int)INFORMATION.LBL_CPUSAVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "CPU SA voltage";
                     break;
-                case (int)INFORMATION.LBL_PCHVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "PCH voltage";
                     break;
 
-                case (int)INFORMATION.LBL_FANCTRL1:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL3:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL4:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "System fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL5:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "System fan 2";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL6:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "System fan 3";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL7:
+                case (int)SYSTEMINFOR.SysFan4:
                     str = "System fan 4";
                     break;
 
-                case (int)INFORMATION.LBL_SA_VS_GT:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     str = "1";
                     break;
-                case (int)INFORMATION.LBL_SA_VS_ST:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)INFORMATION.LBL_GT_VS_ST:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = sMB.Contains("Z2") ? "1" : "";
                     break;
 
                 // These entries deliberately return an empty string, so the list is reported as
                 // absent.
-                case (int)INFORMATION.LBL_HDA_VERB_LIST:
+                case (int)SYSTEMINFOR.LEDPage:
                     str = "";
                     break;
 
-                case (int)INFORMATION.LBL_PWM_VENDOR:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     break;
-                case (int)INFORMATION.LBL_PWM_NAME:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     break;
 
-                case (int)INFORMATION.LBL_EFANCTRL_LIST:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     break;
 
-                case (int)INFORMATION.LBL_ETHERNET_VENDOR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_AUDIO_VENDOR:
+                case (int)SYSTEMINFOR.EtherNetID2:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_AUDIO_NAME_ALC_VERSION:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     break;
 
-                case (int)INFORMATION.TB_RATIO_CORE_AVAILABLE:
+                case (int)SYSTEMINFOR.SensorPage:
                     str = "1";
                     break;
 

@@ -12,20 +12,20 @@ namespace CommandCenter.MB.Z270
     {
         public MS7A59_1()
         {
-            if (SystemInfor((int)INFORMATION.LBL_VOL1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFORMATION.LBL_VOLREF1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable6();
             }
 
 
-            if (SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildRefVolTable5();
@@ -197,16 +197,16 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)INFORMATION.LBL_VOL1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL1, 0))
+                case (int)SYSTEMINFOR.Vol1:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol1, 0))
                         buildVolTable1();
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOLREF1, 0))
+                case (int)SYSTEMINFOR.Vol6:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol6, 0))
                         buildVolTable6();
                     break;
-                case (int)INFORMATION.LBL_VOL_REF5:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0))
+                case (int)SYSTEMINFOR.RefVol5:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.RefVol5, 0))
                         buildRefVolTable5();
                     break;
             }
@@ -241,25 +241,25 @@ namespace CommandCenter.MB.Z270
 
             switch (info)
             {
-                case (int)INFORMATION.LBL_VOL1:
+                case (int)SYSTEMINFOR.Vol1:
                     str = sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)INFORMATION.LBL_VOL2:
+                case (int)SYSTEMINFOR.Vol2:
                     str = "SA voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL3:
+                case (int)SYSTEMINFOR.Vol3:
                     str = "IO voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL4:
+                case (int)SYSTEMINFOR.Vol5:
                     str = "PLL OC voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                 case (int)INFORMATION.LBL_VOL7:
+                 case (int)SYSTEMINFOR.RefVol5:
                      str = sMB.Contains("Z2") ? "GT voltage" : "";
                      break;
 

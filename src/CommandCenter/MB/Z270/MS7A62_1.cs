@@ -12,20 +12,20 @@ namespace CommandCenter.MB.Z270
     {
         public MS7A62_1()
         {
-            if (SystemInfor((int)INFORMATION.LBL_VOL1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFORMATION.LBL_VOLREF1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildVolTable6();
             }
 
 
-            if (SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 // Build a OS_Voltage table
                 buildRefVolTable5();
@@ -193,21 +193,21 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)INFORMATION.LBL_VOL1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL1, 0))
+                case (int)SYSTEMINFOR.Vol1:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol1, 0))
                         buildVolTable1();
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOLREF1, 0))
+                case (int)SYSTEMINFOR.Vol6:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.Vol6, 0))
                         buildVolTable6();
                     break;
-                case (int)INFORMATION.LBL_VOL_REF5:
-                    if ("" != SystemInfor((int)INFORMATION.LBL_VOL_REF5, 0))
+                case (int)SYSTEMINFOR.RefVol5:
+                    if ("" != SystemInfor((int)SYSTEMINFOR.RefVol5, 0))
                         buildRefVolTable5();
                     break;
 
                 // FanControl    
-                case (int)INFORMATION.LBL_FANCTRL1_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Builds 50 entries from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -217,8 +217,8 @@ namespace CommandCenter.MB.Z270
                     break;
 
                 // Both headers share the descending choices, starting with "100" at index 0.
-                case (int)INFORMATION.LBL_FANCTRL1:
-                case (int)INFORMATION.LBL_FANCTRL3:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -260,141 +260,141 @@ namespace CommandCenter.MB.Z270
 
             switch (info)
             {
-                case (int)INFORMATION.LBL_CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_CPU:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)INFORMATION.LBL_MB_VENDOR:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)INFORMATION.LBL_MB_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)INFORMATION.LBL_HWMONITOR_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)INFORMATION.LBL_HWMONITOR_NAME:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6795D";
                     break;
 
-                case (int)INFORMATION.LBL_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     str = "CPU Ratio";
                     break;
-                case (int)INFORMATION.TB_RATIO_ST:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_RATIO_GT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_FSB:
+                case (int)SYSTEMINFOR.BaseClock:
                     str = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)INFORMATION.TB_RATIO_ST_AVAILABLE:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)INFORMATION.TB_RATIO_GT_AVAILABLE:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     str = "1";
                     break;
 
-                case (int)INFORMATION.LBL_VOL1:
+                case (int)SYSTEMINFOR.Vol1:
                     str = sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)INFORMATION.LBL_VOL2:
+                case (int)SYSTEMINFOR.Vol2:
                     str = "SA voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL3:
+                case (int)SYSTEMINFOR.Vol3:
                     str = "IO voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL4:
+                case (int)SYSTEMINFOR.Vol5:
                     str = "PLL OC voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF1:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM voltage";
                     break;
-                case (int)INFORMATION.LBL_VOLREF2:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)INFORMATION.LBL_VOL7:
+                case (int)SYSTEMINFOR.RefVol5:
                     str = sMB.Contains("Z2") ? "GT voltage" : "";
                     break;
-                case (int)INFORMATION.LBL_VOL9:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = "PCH voltage";
                     break;
-                case (int)INFORMATION.LBL_VOL10:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "ST PLL voltage";
                     break;
 
-                case (int)INFORMATION.LBL_GTVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = "GT voltage";
                     break;
-                case (int)INFORMATION.LBL_DRAMVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "DRAM voltage";
                     break;
-                case (int)INFORMATION.LBL_CPUIOVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = "CPU IO voltage";
                     break;
-                case (int)INFORMATION.LBL_CPUSAVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "CPU SA voltage";
                     break;
-                case (int)INFORMATION.LBL_PCHVOL_DUPLI:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "PCH voltage";
                     break;
 
-                case (int)INFORMATION.LBL_FANCTRL1:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL3:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL4:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "System fan 1";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL5:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "System fan 2";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL6:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "System fan 3";
                     break;
-                case (int)INFORMATION.LBL_FANCTRL7:
+                case (int)SYSTEMINFOR.SysFan4:
                     str = "System fan 4";
                     break;
 
-                case (int)INFORMATION.LBL_SA_VS_GT:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     str = "1";
                     break;
-                case (int)INFORMATION.LBL_SA_VS_ST:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)INFORMATION.LBL_GT_VS_ST:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = sMB.Contains("Z2") ? "1" : "";
                     break;
 
-                case (int)INFORMATION.LBL_HDA_VERB_LIST:
+                case (int)SYSTEMINFOR.LEDPage:
                     str = "";
                     break;
 
-                case (int)INFORMATION.LBL_PWM_VENDOR:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     break;
-                case (int)INFORMATION.LBL_PWM_NAME:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     break;
 
-                case (int)INFORMATION.LBL_EFANCTRL_LIST:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     break;
 
-                case (int)INFORMATION.LBL_ETHERNET_VENDOR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     str = "Killer";
                     break;
-                case (int)INFORMATION.LBL_AUDIO_NAME_ALC_VERSION:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     break;
 
-                case (int)INFORMATION.TB_RATIO_CORE_AVAILABLE:
+                case (int)SYSTEMINFOR.SensorPage:
                     str = "1";
                     break;
 

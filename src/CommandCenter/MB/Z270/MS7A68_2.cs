@@ -16,14 +16,14 @@ namespace CommandCenter.MB.Z270
         {
 
             //新增1的內容到表格內
-            if (SystemInfor((int)PrintVar.Vol1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 buildVolTable1();
 
             //新增6的內容到表格內
-            if (SystemInfor((int)PrintVar.Vol6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)PrintVar.VolRef5, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 buildRefVolTable5();
         }
 
@@ -81,17 +81,17 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)PrintVar.Vol1:
-                    if (SystemInfor((int)PrintVar.Vol1, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                         buildVolTable1();
                     break;
 
-                case (int)PrintVar.Vol6:
-                    if (SystemInfor((int)PrintVar.Vol6, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                         buildVolTable6();
                     break;
 
-                case (int)PrintVar.FanFixSpeed:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 fixed-speed choices: "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -101,16 +101,16 @@ namespace CommandCenter.MB.Z270
 
                     break;
                 // CPU and pump fans share one duty list of 100, 75, 50 and 25.
-                case (int)PrintVar.CPUFanSpeed:
-                case (int)PrintVar.Pump_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
 
-                case (int)PrintVar.VolRef5:
-                    if (SystemInfor((int)PrintVar.VolRef5, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                         buildRefVolTable5();
                     break;
 
@@ -150,142 +150,142 @@ namespace CommandCenter.MB.Z270
             string ret = "";
             switch (info)
             {
-                case (int)PrintVar.ManufactureName:
+                case (int)SYSTEMINFOR.NBVender:
                     ret = "Intel";
                     break; // 品牌
-                case (int)PrintVar.GenericVendor:
+                case (int)SYSTEMINFOR.NBChip:
                     ret = sMB;
                     break; // 型號
-                case (int)PrintVar.BIOSManufacturer:
+                case (int)SYSTEMINFOR.SBVender:
                     ret = "Intel";
                     break; // BIOS Brand Name
-                case (int)PrintVar.BIOSVendor:
+                case (int)SYSTEMINFOR.SBChip:
                     ret = sMB;
                     break; // BIOS Name
-                case (int)PrintVar.Nuvoton:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     ret = "Nuvoton";
                     break;
-                case (int)PrintVar.NCTModel:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     ret = "NCT6795D";
                     break; // 型號
-                case (int)PrintVar.CPURatio:
+                case (int)SYSTEMINFOR.Ratio:
                     ret = "CPU Ratio";
                     break;
-                case (int)PrintVar.CPUBase:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     ret = "1";
                     break;
-                case (int)PrintVar.CPUCached:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     ret = "1";
                     break;
                 // Base clock is offered only on "Z2" models.
-                case (int)PrintVar.BaseClock:
+                case (int)SYSTEMINFOR.BaseClock:
                     ret = sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)PrintVar.DMIOverClockingControl:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     ret = "1";
                     break;
-                case (int)PrintVar.DMIStrapping:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     ret = "1";
                     break;
-                case (int)PrintVar.Vol1:
+                case (int)SYSTEMINFOR.Vol1:
                     ret = sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)PrintVar.SA_VCC:
+                case (int)SYSTEMINFOR.Vol2:
                     ret = "SA voltage";
                     break;
-                case (int)PrintVar.IO_VCC:
+                case (int)SYSTEMINFOR.Vol3:
                     ret = "IO voltage";
                     break;
-                case (int)PrintVar.PLL_OC_Voltage:
+                case (int)SYSTEMINFOR.Vol5:
                     ret = "PLL OC voltage";
                     break;
-                case (int)PrintVar.Vol6:
+                case (int)SYSTEMINFOR.Vol6:
                     ret = "DRAM voltage";
                     break;
-                case (int)PrintVar.VolRef1:
+                case (int)SYSTEMINFOR.DDRVREF:
                     ret = "DDR VREF";
                     break;
-                case (int)PrintVar.VolRef5:
+                case (int)SYSTEMINFOR.RefVol5:
                     ret = sMB.Contains("Z2") ? "GT voltage" : "";
                     break;
-                case (int)PrintVar.PCHVoltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     ret = "PCH voltage";
                     break;
-                case (int)PrintVar.ST_VCC_PLL:
+                case (int)SYSTEMINFOR.RefVol8:
                     ret = "ST PLL voltage";
                     break;
                 // ProcessCore0 to ProcessCore4 are monitoring labels, separate from the settable
                 // voltage items above.
-                case (int)PrintVar.ProcessCore0:
+                case (int)SYSTEMINFOR.HMVol1:
                     ret = "GT voltage";
                     break;
-                case (int)PrintVar.ProcessCore1:
+                case (int)SYSTEMINFOR.HMVol2:
                     ret = "DRAM voltage";
                     break;
-                case (int)PrintVar.ProcessCore2:
+                case (int)SYSTEMINFOR.HMVol3:
                     ret = "CPU IO voltage";
                     break;
-                case (int)PrintVar.ProcessCore3:
+                case (int)SYSTEMINFOR.HMVol4:
                     ret = "CPU SA voltage";
                     break;
-                case (int)PrintVar.ProcessCore4:
+                case (int)SYSTEMINFOR.HMVol5:
                     ret = "PCH voltage";
                     break;
 
 
-                case (int)PrintVar.CPUFanSpeed:
+                case (int)SYSTEMINFOR.CPUFan:
                     ret = "CPU fan 1";
                     break;
-                case (int)PrintVar.Pump_FAN:
+                case (int)SYSTEMINFOR.CPUFan2:
                     ret = "PUMP fan 1";
                     break;
-                case (int)PrintVar.SystemFanSpeed:
+                case (int)SYSTEMINFOR.SysFan1:
                     ret = "System fan 1";
                     break;
-                case (int)PrintVar.SystemFanSpeed2:
+                case (int)SYSTEMINFOR.SysFan2:
                     ret = "System fan 2";
                     break;
-                case (int)PrintVar.SystemFanSpeed3:
+                case (int)SYSTEMINFOR.SysFan3:
                     ret = "System fan 3";
                     break;
-                case (int)PrintVar.SystemFanSpeed4:
+                case (int)SYSTEMINFOR.SysFan4:
                     ret = "System fan 4";
                     break;
 
-                case (int)PrintVar.FanControl:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     ret = "1";
                     break;
-                case (int)PrintVar.FanLineAControl:
+                case (int)SYSTEMINFOR.OverClockPage:
                     ret = "1";
                     break;
-                case (int)PrintVar.FanLineBControl:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // Fan line B only on "Z2" models. Line C is always off.
                     ret = sMB.Contains("Z2") ? "1" : "";
                     break;
-                case (int)PrintVar.FanLineCControl:
+                case (int)SYSTEMINFOR.LEDPage:
                     ret = "";
                     break;
-                case (int)PrintVar.CPUTemperature:
+                case (int)SYSTEMINFOR.CPUTemp:
                     ret = "CPU";
                     break;
-                case (int)PrintVar.SystemTemperature:
+                case (int)SYSTEMINFOR.SYSTemp:
                     ret = "System";
                     break;
-                case (int)PrintVar.GPUTemperature:
+                case (int)SYSTEMINFOR.NBTemp:
                     ret = "";
                     break;
-                case (int)PrintVar.LANProves:
+                case (int)SYSTEMINFOR.EtherNetID:
                     ret = "Intel";
                     break;
-                case (int)PrintVar.LANVersion:
+                case (int)SYSTEMINFOR.SoundID:
                     ret = "Realtek";
                     break;
                 // These cases fall through to break and leave ret empty, so the items report as
                 // unsupported, FanAutoControl included.
-                case (int)PrintVar.FanLineARPM:
-                case (int)PrintVar.FanLineBRPM:
-                case (int)PrintVar.LANDriverVersion:
-                case (int)PrintVar.FanAutoControl:
+                case (int)SYSTEMINFOR.PWMSVID:
+                case (int)SYSTEMINFOR.DIMMNum:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
+                case (int)SYSTEMINFOR.SensorPage:
                     break;
 
 

@@ -108,9 +108,9 @@ namespace CommandCenter.MB.Z270
         /// </summary>
         public MS7A71_1()
         {
-            if (SystemInfor((int)MB_INFO.VOLT_VOL1_NAME , 0) != "") buildVolTable1();
-            if (SystemInfor((int)MB_INFO.VOLT_VOL6_NAME , 0) != "") buildVolTable6();
-            if (SystemInfor((int)MB_INFO.VOLT_REF5_NAME , 0) != "") buildRefVolTable5();
+            if (SystemInfor((int)SYSTEMINFOR.Vol1 , 0) != "") buildVolTable1();
+            if (SystemInfor((int)SYSTEMINFOR.Vol6 , 0) != "") buildVolTable6();
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5 , 0) != "") buildRefVolTable5();
         }
         private void buildVolTable1()
         {
@@ -155,24 +155,24 @@ namespace CommandCenter.MB.Z270
         {
             switch (Vol)
             {
-                case (int)MB_INFO.VOLT_VOL1_NAME:
+                case (int)SYSTEMINFOR.Vol1:
            
-                   if (SystemInfor((int)MB_INFO.VOLT_VOL1_NAME, 0) != "") buildVolTable1();
+                   if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") buildVolTable1();
                     break;
-                case (int)MB_INFO.VOLT_VOL6_NAME:
-                    if (SystemInfor((int)MB_INFO.VOLT_VOL6_NAME, 0) != "") buildVolTable6();
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") buildVolTable6();
                     break;
-                case (int)MB_INFO.VOLT_REF5_NAME:
-                     if (SystemInfor((int)MB_INFO.VOLT_REF5_NAME, 0) != "") buildRefVolTable5();
+                case (int)SYSTEMINFOR.RefVol5:
+                     if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") buildRefVolTable5();
                     break;
-                case (int)MB_INFO.FAN_CPUFAN1_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 entries, "100 rpm" through "5000 rpm".
                     for(var i = 1 ; i <=50; i ++){
                         var value = i * 100 + " " + "rpm";
                         csFanThreshold.Add(value);
                     }
                     break;
-                case (int)MB_INFO.FAN_CPUFAN1: case (int)MB_INFO.FAN_PUMPFAN1:
+                case (int)SYSTEMINFOR.CPUFan: case (int)SYSTEMINFOR.CPUFan2:
                 {
                     // Duty choices for CPU and pump fan, listed from highest to lowest.
                     csFanCtl.Add("100");
@@ -213,49 +213,49 @@ namespace CommandCenter.MB.Z270
             string sResult = "";
             switch (info)
             {
-                case (int)CommandCenter.MB_INFO.CPU_VENDOR: return ("Intel");
-                case (int)CommandCenter.MB_INFO.MB_VENDOR: return (sMB);
-                case (int)CommandCenter.MB_INFO.CHIPSET_VENDOR: return ("Intel");
-                case (int)CommandCenter.MB_INFO.CHIPSET_MODEL: return (sMB);
-                case (int)CommandCenter.MB_INFO.SUPERIO_VENDOR: return ("Nuvoton");
-                case (int)CommandCenter.MB_INFO.SUPERIO_MODEL: return ("NCT6795D");
-                case (int)CommandCenter.MB_INFO.CPU_MULTIPLIER: return ("CPU Ratio");
-                case (int)CommandCenter.MB_INFO.CPU_NAME: return ("1");
-                case (int)CommandCenter.MB_INFO.CPU_MIN: return ("1");
-                case (int)CommandCenter.MB_INFO.CPU_FSB: return (sMB.Contains("Z2") ? "Base Clock (MHz)" : "");
-                case (int)MB_INFO.CPU_MAX: return ("1");
-                case (int)MB_INFO.CPU_DEFAULT: return ("1");
-                case (int)CommandCenter.MB_INFO.VOLT_VOL1_NAME: return sMB.Contains("Z2") ? "CPU Core voltage" : "";
-                case (int)CommandCenter.MB_INFO.VOLT_REF1_NAME: return "DDR VREF";
-                case (int)CommandCenter.MB_INFO.VOLT_REF5_NAME: return sMB.Contains("Z2") ? "GT voltage" : "";
-                case (int)CommandCenter.MB_INFO.VOLT_IV1_UPPER: return ("GT voltage");
-                case (int)CommandCenter.MB_INFO.VOLT_IV2_UPPER: return ("DRAM voltage");
-                case (int)CommandCenter.MB_INFO.VOLT_IV3_UPPER: return ("CPU IO voltage");
-                case (int)CommandCenter.MB_INFO.VOLT_IV4_UPPER: return ("CPU SA voltage");
-                case (int)CommandCenter.MB_INFO.VOLT_IV5_UPPER: return ("PCH voltage");
-                case (int)CommandCenter.MB_INFO.FAN_CPUFAN1: return ("CPU fan 1");
-                case (int)CommandCenter.MB_INFO.FAN_PUMPFAN1: return ("PUMP fan 1");
-                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN1: return ("System fan 1");
-                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN2: return ("System fan 2");
-                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN3: return ("System fan 3");
-                case (int)CommandCenter.MB_INFO.FAN_SYSTFAN4: return ("System fan 4");
-                case (int)CommandCenter.MB_INFO.THERMAL_IN1: return ("1");
-                case (int)CommandCenter.MB_INFO.THERMAL_IN2: return ("1");
-                case (int)CommandCenter.MB_INFO.THERMAL_IN3: return sMB.Contains("Z2") ? "1" : "";
+                case (int)SYSTEMINFOR.NBVender: return ("Intel");
+                case (int)SYSTEMINFOR.NBChip: return (sMB);
+                case (int)SYSTEMINFOR.SBVender: return ("Intel");
+                case (int)SYSTEMINFOR.SBChip: return (sMB);
+                case (int)SYSTEMINFOR.SUPERIOVender: return ("Nuvoton");
+                case (int)SYSTEMINFOR.SUPERIOChip: return ("NCT6795D");
+                case (int)SYSTEMINFOR.Ratio: return ("CPU Ratio");
+                case (int)SYSTEMINFOR.GPUFrequency: return ("1");
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: return ("1");
+                case (int)SYSTEMINFOR.BaseClock: return (sMB.Contains("Z2") ? "Base Clock (MHz)" : "");
+                case (int)SYSTEMINFOR.ShowHWVol1: return ("1");
+                case (int)SYSTEMINFOR.ShowHWGPU: return ("1");
+                case (int)SYSTEMINFOR.Vol1: return sMB.Contains("Z2") ? "CPU Core voltage" : "";
+                case (int)SYSTEMINFOR.DDRVREF: return "DDR VREF";
+                case (int)SYSTEMINFOR.RefVol5: return sMB.Contains("Z2") ? "GT voltage" : "";
+                case (int)SYSTEMINFOR.HMVol1: return ("GT voltage");
+                case (int)SYSTEMINFOR.HMVol2: return ("DRAM voltage");
+                case (int)SYSTEMINFOR.HMVol3: return ("CPU IO voltage");
+                case (int)SYSTEMINFOR.HMVol4: return ("CPU SA voltage");
+                case (int)SYSTEMINFOR.HMVol5: return ("PCH voltage");
+                case (int)SYSTEMINFOR.CPUFan: return ("CPU fan 1");
+                case (int)SYSTEMINFOR.CPUFan2: return ("PUMP fan 1");
+                case (int)SYSTEMINFOR.SysFan1: return ("System fan 1");
+                case (int)SYSTEMINFOR.SysFan2: return ("System fan 2");
+                case (int)SYSTEMINFOR.SysFan3: return ("System fan 3");
+                case (int)SYSTEMINFOR.SysFan4: return ("System fan 4");
+                case (int)SYSTEMINFOR.Fan2_4Pin: return ("1");
+                case (int)SYSTEMINFOR.OverClockPage: return ("1");
+                case (int)SYSTEMINFOR.OCGeniePage: return sMB.Contains("Z2") ? "1" : "";
                 // Two spaces count as present for a != "" test, while THERMAL_TEMP2 below is ""
                 // and counts as absent.
-                case (int)CommandCenter.MB_INFO.THERMAL_IN5: return ("  ");
-                case (int)CommandCenter.MB_INFO.THERMAL_NAME: return ("CPU");
-                case (int)CommandCenter.MB_INFO.THERMAL_TEMP1: return ("System");
-                case (int)CommandCenter.MB_INFO.THERMAL_TEMP2: return ("");
-                case (int)CommandCenter.MB_INFO.AUDIO_CHIP3: return ("Intel");
-                case (int)CommandCenter.MB_INFO.AUDIO_CHIP4: return ("Realtek");
+                case (int)SYSTEMINFOR.LEDPage: return ("  ");
+                case (int)SYSTEMINFOR.CPUTemp: return ("CPU");
+                case (int)SYSTEMINFOR.SYSTemp: return ("System");
+                case (int)SYSTEMINFOR.NBTemp: return ("");
+                case (int)SYSTEMINFOR.EtherNetID: return ("Intel");
+                case (int)SYSTEMINFOR.SoundID: return ("Realtek");
 
                 // These network cases return the same "" as the default would.
-                case (int)CommandCenter.MB_INFO.NETWORK1: return ("");
-                case (int)CommandCenter.MB_INFO.NETWORK2: return ("");
-                case (int)CommandCenter.MB_INFO.NETWORK3: return ("");
-                case (int)CommandCenter.MB_INFO.NETWORK4: return ("");
+                case (int)SYSTEMINFOR.PWMSVID: return ("");
+                case (int)SYSTEMINFOR.DIMMNum: return ("");
+                case (int)SYSTEMINFOR.CPUVcoreOffset: return ("");
+                case (int)SYSTEMINFOR.SensorPage: return ("");
 
             }
 

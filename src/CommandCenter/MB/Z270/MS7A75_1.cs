@@ -139,13 +139,13 @@ namespace CommandCenter.MB.Z270
         {
             // Vol1_Name is empty unless sMB contains "Z2". In that case no core voltage table is
             // built.
-            if (SystemInfor((int)E_SYSTEM_INFOR.Vol1_Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
             // The DRAM voltage label gates the Vol6 table, not a Vol5 table.
-            if (SystemInfor((int)E_SYSTEM_INFOR.Vol5_Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
             // The GT voltage label gates the DDRRef5 table. It is empty unless sMB contains "Z2".
-            if (SystemInfor((int)E_SYSTEM_INFOR.Vol10_Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -217,15 +217,15 @@ namespace CommandCenter.MB.Z270
                 case 5://Vol5
                     break;
                 case 6:
-                    if (SystemInfor((int)E_SYSTEM_INFOR.Vol1_Name) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
                 case 11:
-                    if (SystemInfor((int)E_SYSTEM_INFOR.Vol5_Name) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
                 case 17:
-                    if (SystemInfor((int)E_SYSTEM_INFOR.Vol10_Name) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
                 case 18:
@@ -279,140 +279,140 @@ namespace CommandCenter.MB.Z270
             string ret = "";
             switch (info)
             {
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON1:
+                case (int)SYSTEMINFOR.NBVender:
                     ret = "Intel";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON1_Name:
+                case (int)SYSTEMINFOR.NBChip:
                     ret = this.sMB;
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON2:
+                case (int)SYSTEMINFOR.SBVender:
                     ret = "Intel";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON2_Name:
+                case (int)SYSTEMINFOR.SBChip:
                     ret = this.sMB;
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON3:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     ret = "Nuvoton";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON3_Name:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     ret = "NCT6795D";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol0_Name: //CPU RATIO
+                case (int)SYSTEMINFOR.Ratio: //CPU RATIO
                     ret = "CPU Ratio";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol0://ComboBox
+                case (int)SYSTEMINFOR.GPUFrequency://ComboBox
                     ret = "1";
 
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol0_Step:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     ret = "1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Fsb_Name://Text
+                case (int)SYSTEMINFOR.BaseClock://Text
                     // The "Z2" check on sMB decides which controls appear. Boards whose name lacks
                     // it get empty strings here.
                     ret = this.sMB.Contains("Z2") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Fsb_Unit://ComboBox
+                case (int)SYSTEMINFOR.ShowHWVol1://ComboBox
                     ret = "1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Fsb_Step:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     ret = "1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol1_Name:
+                case (int)SYSTEMINFOR.Vol1:
                     ret = this.sMB.Contains("Z2") ? "CPU Core voltage" : "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol2_Name:
+                case (int)SYSTEMINFOR.Vol2:
                     ret = "SA voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol3_Name:
+                case (int)SYSTEMINFOR.Vol3:
                     ret = "IO voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol4_Name:
+                case (int)SYSTEMINFOR.Vol5:
                     ret = "PLL OC voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol5_Name:
+                case (int)SYSTEMINFOR.Vol6:
                     ret = "DRAM voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol6_Name:
+                case (int)SYSTEMINFOR.DDRVREF:
                     ret = "DDR VREF";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol10_Name:
+                case (int)SYSTEMINFOR.RefVol5:
                     ret = this.sMB.Contains("Z2") ? "GT voltage" : "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol17_Name:
+                case (int)SYSTEMINFOR.RefVol7:
                     ret = "PCH voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol19_Name:
+                case (int)SYSTEMINFOR.RefVol8:
                     ret = "ST PLL voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol21_Name:
+                case (int)SYSTEMINFOR.HMVol1:
                     ret = "GT voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol22_Name:
+                case (int)SYSTEMINFOR.HMVol2:
                     ret = "DRAM voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol23_Name:
+                case (int)SYSTEMINFOR.HMVol3:
                     ret = "CPU IO voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol24_Name:
+                case (int)SYSTEMINFOR.HMVol4:
                     ret = "CPU SA voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol25_Name:
+                case (int)SYSTEMINFOR.HMVol5:
                     ret = "PCH voltage";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref29_Name:
+                case (int)SYSTEMINFOR.CPUFan:
                     ret = "CPU fan 1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref30_Name:
+                case (int)SYSTEMINFOR.CPUFan2:
                     ret = "PUMP fan 1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref31_Name:
+                case (int)SYSTEMINFOR.SysFan1:
                     ret = "System fan 1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref32_Name:
+                case (int)SYSTEMINFOR.SysFan2:
                     ret = "System fan 2";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref33_Name:
+                case (int)SYSTEMINFOR.SysFan3:
                     ret = "System fan 3";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref34_Name:
+                case (int)SYSTEMINFOR.SysFan4:
                     ret = "System fan 4";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref35://ComboBox
+                case (int)SYSTEMINFOR.Fan2_4Pin://ComboBox
                     ret = "1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref36://ComboBox
+                case (int)SYSTEMINFOR.OverClockPage://ComboBox
                     ret = "1";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Ref37://ComboBox
+                case (int)SYSTEMINFOR.OCGeniePage://ComboBox
                     ret = this.sMB.Contains("Z2") ? "1" : "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol38_Name:
+                case (int)SYSTEMINFOR.LEDPage:
                     ret = "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol38_Item://Text
+                case (int)SYSTEMINFOR.CPUTemp://Text
                     ret = "CPU";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol39_Item://Text
+                case (int)SYSTEMINFOR.SYSTemp://Text
                     ret = "System";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol40_Item://Text
+                case (int)SYSTEMINFOR.NBTemp://Text
                     ret = "";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON_Net1:
+                case (int)SYSTEMINFOR.EtherNetID:
                     ret = "Intel";
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.PGON_Net2:
+                case (int)SYSTEMINFOR.SoundID:
                     ret = "Realtek";
                     break;
                 // These ids fall through with ret still "", so their controls report absent.
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol48_Name:
+                case (int)SYSTEMINFOR.PWMSVID:
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol49_Name:
+                case (int)SYSTEMINFOR.DIMMNum:
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol50_Name:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
                     break;
-                case (int)CommandCenter.E_SYSTEM_INFOR.Vol51_Name:
+                case (int)SYSTEMINFOR.SensorPage:
                     break;
             }
 
