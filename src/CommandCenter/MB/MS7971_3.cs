@@ -19,15 +19,15 @@ namespace CommandCenter.MB
         {
             public MS7971_3()
             {
-                if (SystemInfor((int)Type.itVID, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 {
                     buildVolTable1();
                 }
-                if (SystemInfor((int)Type.itMemVid, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 {
                     buildVolTable6();
                 }
-                if (SystemInfor((int)Type.itVCCGT, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 {
                     buildRefVolTable5();
                 }
@@ -88,19 +88,19 @@ namespace CommandCenter.MB
                 int i;
                 switch (Vol)
                 {
-                    case (int)NumericalType.CPUVID1:
-                        if (SystemInfor((int)Type.itVID, 0) != "") buildVolTable1();
+                    case (int)SYSTEMINFOR.Vol1:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") buildVolTable1();
                         break;
 
-                    case (int)NumericalType.CPUVID6:
-                        if (SystemInfor((int)Type.itMemVid, 0) != "") buildVolTable6();
+                    case (int)SYSTEMINFOR.Vol6:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") buildVolTable6();
                         break;
 
-                    case (int)NumericalType.DDRREFCH3:
-                        if (SystemInfor((int)Type.itVCCGT, 0) != "") buildRefVolTable5();
+                    case (int)SYSTEMINFOR.RefVol5:
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") buildRefVolTable5();
                         break;
 
-                    case (int)NumericalType.Vol1_Threshold:
+                    case (int)SYSTEMINFOR.CPUFanThreshold:
                         for (i = 1; i <= 50; i++)
                         {
                             csTemp = (i * 100).ToString() + " rpm";
@@ -111,8 +111,8 @@ namespace CommandCenter.MB
 
 
 
-                    case (int)NumericalType.fanPrimCtrl:
-                    case (int)NumericalType.fanSecCtrl:
+                    case (int)SYSTEMINFOR.CPUFan:
+                    case (int)SYSTEMINFOR.CPUFan2:
 
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
@@ -157,151 +157,151 @@ namespace CommandCenter.MB
 
                 switch (info)
                 {
-                    case (int)Type.Brand:
+                    case (int)SYSTEMINFOR.NBVender:
                         temp = "Intel";
                         break;
 
-                    case (int)Type.SMBus_OEM:
+                    case (int)SYSTEMINFOR.NBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SB:
+                    case (int)SYSTEMINFOR.SBVender:
                         temp = "Intel";
                         break;
 
-                    case (int)Type.SB_OEM:
+                    case (int)SYSTEMINFOR.SBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SIO:
+                    case (int)SYSTEMINFOR.SUPERIOVender:
                         temp = "Nuvoton";
                         break;
 
-                    case (int)Type.SIO_OEM:
+                    case (int)SYSTEMINFOR.SUPERIOChip:
                         temp = "NCT6793D";
                         break;
 
-                    case (int)Type.itCPURatio:
+                    case (int)SYSTEMINFOR.Ratio:
                         temp = "CPU Ratio";
                         break;
 
-                    case (int)Type.itRatioCtrl:
-                    case (int)Type.itClockCtrl:
+                    case (int)SYSTEMINFOR.GPUFrequency:
+                    case (int)SYSTEMINFOR.GPUFrequencyMAX:
                         temp = "1";
                         break;
 
-                    case (int)Type.itBaseClock:
+                    case (int)SYSTEMINFOR.BaseClock:
                         // Boards whose sMB lacks "Z1" get "", which hides the base clock and skips
                         // the matching table.
                         temp = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";
                         break;
 
-                    case (int)Type.itVoffset:
-                    case (int)Type.itLLCBase:
+                    case (int)SYSTEMINFOR.ShowHWVol1:
+                    case (int)SYSTEMINFOR.ShowHWGPU:
                         temp = "1";
                         break;
 
-                    case (int)Type.itVID:
+                    case (int)SYSTEMINFOR.Vol1:
                         temp = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                         break;
 
-                    case (int)Type.itMCHVCU:
+                    case (int)SYSTEMINFOR.Vol2:
                         temp = "SA voltage";
                         break;
 
-                    case (int)Type.itVCCIO:
+                    case (int)SYSTEMINFOR.Vol3:
                         temp = "IO voltage";
                         break;
 
-                    case (int)Type.itCPUPLLOC:
+                    case (int)SYSTEMINFOR.Vol5:
                         temp = "PLL OC voltage";
                         break;
 
-                    case (int)Type.itMemVid:
+                    case (int)SYSTEMINFOR.Vol6:
                         temp = "DRAM voltage";
                         break;
 
-                    case (int)Type.itVREF:
+                    case (int)SYSTEMINFOR.DDRVREF:
                         temp = "DDR VREF";
                         break;
 
-                    case (int)Type.itVCCGT:
+                    case (int)SYSTEMINFOR.RefVol5:
                         temp = sMB.Contains("Z1") ? "GT voltage" : "";
                         break;
 
-                    case (int)Type.itPCHVCCIO:
+                    case (int)SYSTEMINFOR.RefVol7:
                         temp = "PCH voltage";
                         break;
 
-                    case (int)Type.itSTPLLVCCIO:
+                    case (int)SYSTEMINFOR.RefVol8:
                         temp = "ST PLL Voltage";
                         break;
 
-                    case (int)Type.itVSA:
+                    case (int)SYSTEMINFOR.HMVol1:
                         temp = "GT voltage";
                         break;
 
-                    case (int)Type.itVDDR:
+                    case (int)SYSTEMINFOR.HMVol2:
                         temp = "DRAM voltage";
                         break;
 
-                    case (int)Type.itCPUVCCIO:
+                    case (int)SYSTEMINFOR.HMVol3:
                         temp = "CPU IO voltage";
                         break;
 
-                    case (int)Type.itVCCSA:
+                    case (int)SYSTEMINFOR.HMVol4:
                         temp = "CPU SA voltage";
                         break;
 
-                    case (int)Type.itPrimmaryFan:
+                    case (int)SYSTEMINFOR.CPUFan:
                         temp = "CPU fan 1";
                         break;
 
-                    case (int)Type.itSecondaryFan:
+                    case (int)SYSTEMINFOR.CPUFan2:
                         temp = "CPU fan 2";
                         break;
 
-                    case (int)Type.itfanSPEC2:
+                    case (int)SYSTEMINFOR.SysFan1:
                         temp = "System fan 1";
                         break;
 
-                    case (int)Type.itfanSPEC3:
+                    case (int)SYSTEMINFOR.SysFan2:
                         temp = "System fan 2";
                         break;
 
-                    case (int)Type.itfanSPEC4:
+                    case (int)SYSTEMINFOR.SysFan3:
                         temp = "System fan 3";
                         break;
 
-                    case (int)Type.itActiveSMBusPort:
+                    case (int)SYSTEMINFOR.OverClockPage:
                         temp = "1";
                         break;
 
-                    case (int)Type.itActiveSMBusPortStatus:
+                    case (int)SYSTEMINFOR.OCGeniePage:
                         temp = sMB.Contains("Z1") ? "1" : "";
                         break;
 
-                    case (int)Type.itAddF7Cmd:
+                    case (int)SYSTEMINFOR.SensorPage:
                         temp = "1";
                         break;
 
-                    case (int)Type.itMainSMBusDevice:
+                    case (int)SYSTEMINFOR.CPUTemp:
                         temp = "CPU";
                         break;
 
-                    case (int)Type.itPrimarySMBusDevice:
+                    case (int)SYSTEMINFOR.SYSTemp:
                         temp = "System";
                         break;
 
-                    case (int)Type.itSecondarySMBusDevice:
+                    case (int)SYSTEMINFOR.NBTemp:
                         temp = "";
                         break;
 
-                    case (int)Type.itLAN:
+                    case (int)SYSTEMINFOR.EtherNetID:
                         temp = "Realtek";
                         break;
 
-                    case (int)Type.ITLANDriver:
+                    case (int)SYSTEMINFOR.SoundID:
                         temp = "Realtek";
                         break;
 
@@ -427,15 +427,15 @@ namespace CommandCenter.MB
         {
             public MS7972_1()
             {
-                if (SystemInfor((int)Type.itVID, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 {
                     buildVolTable1();
                 }
-                if (SystemInfor((int)Type.itMemVid, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 {
                     buildVolTable6();
                 }
-                if (SystemInfor((int)Type.itVCCGT, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 {
                     buildRefVolTable5();
                 }
@@ -488,19 +488,19 @@ namespace CommandCenter.MB
                 int i;
                 switch (Vol)
                 {
-                    case (int)NumericalType.CPUVID1:
-                        if (SystemInfor((int)Type.itVID, 0) != "") buildVolTable1();
+                    case (int)SYSTEMINFOR.Vol1:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") buildVolTable1();
                         break;
 
-                    case (int)NumericalType.CPUVID6:
-                        if (SystemInfor((int)Type.itMemVid, 0) != "") buildVolTable6();
+                    case (int)SYSTEMINFOR.Vol6:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") buildVolTable6();
                         break;
 
-                    case (int)NumericalType.DDRREFCH3:
-                        if (SystemInfor((int)Type.itVCCGT, 0) != "") buildRefVolTable5();
+                    case (int)SYSTEMINFOR.RefVol5:
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") buildRefVolTable5();
                         break;
 
-                    case (int)NumericalType.Vol1_Threshold:
+                    case (int)SYSTEMINFOR.CPUFanThreshold:
                         for (i = 1; i <= 50; i++)
                         {
                             csTemp = (i * 100).ToString() + " rpm";
@@ -511,8 +511,8 @@ namespace CommandCenter.MB
 
 
 
-                    case (int)NumericalType.fanPrimCtrl:
-                    case (int)NumericalType.fanSecCtrl:
+                    case (int)SYSTEMINFOR.CPUFan:
+                    case (int)SYSTEMINFOR.CPUFan2:
 
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
@@ -553,139 +553,139 @@ namespace CommandCenter.MB
 
                 switch (info)
                 {
-                    case (int)Type.Brand:
+                    case (int)SYSTEMINFOR.NBVender:
                         temp = "Intel";
                         break;
 
-                    case (int)Type.SMBus_OEM:
+                    case (int)SYSTEMINFOR.NBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SB:
+                    case (int)SYSTEMINFOR.SBVender:
                         temp = "Intel";
                         break;
 
-                    case (int)Type.SB_OEM:
+                    case (int)SYSTEMINFOR.SBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SIO:
+                    case (int)SYSTEMINFOR.SUPERIOVender:
                         temp = "Nuvoton";
                         break;
 
-                    case (int)Type.SIO_OEM:
+                    case (int)SYSTEMINFOR.SUPERIOChip:
                         temp = "NCT6793D";
                         break;
 
                     // Unlike MS7971_3, this board has no itCPURatio label, no second CPU fan and
                     // no third system fan.
-                    case (int)Type.itRatioCtrl:
-                    case (int)Type.itClockCtrl:
+                    case (int)SYSTEMINFOR.GPUFrequency:
+                    case (int)SYSTEMINFOR.GPUFrequencyMAX:
                         temp = "1";
                         break;
 
-                    case (int)Type.itBaseClock:
+                    case (int)SYSTEMINFOR.BaseClock:
                         temp = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";
                         break;
 
-                    case (int)Type.itVoffset:
-                    case (int)Type.itLLCBase:
+                    case (int)SYSTEMINFOR.ShowHWVol1:
+                    case (int)SYSTEMINFOR.ShowHWGPU:
                         temp = "1";
                         break;
 
-                    case (int)Type.itVID:
+                    case (int)SYSTEMINFOR.Vol1:
                         temp = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                         break;
 
-                    case (int)Type.itMCHVCU:
+                    case (int)SYSTEMINFOR.Vol2:
                         temp = "SA voltage";
                         break;
 
-                    case (int)Type.itVCCIO:
+                    case (int)SYSTEMINFOR.Vol3:
                         temp = "IO voltage";
                         break;
 
-                    case (int)Type.itCPUPLLOC:
+                    case (int)SYSTEMINFOR.Vol5:
                         temp = "PLL OC voltage";
                         break;
 
-                    case (int)Type.itMemVid:
+                    case (int)SYSTEMINFOR.Vol6:
                         temp = "DRAM voltage";
                         break;
 
-                    case (int)Type.itVREF:
+                    case (int)SYSTEMINFOR.DDRVREF:
                         temp = "DDR VREF";
                         break;
 
-                    case (int)Type.itVCCGT:
+                    case (int)SYSTEMINFOR.RefVol5:
                         temp = sMB.Contains("Z1") ? "GT voltage" : "";
                         break;
 
-                    case (int)Type.itPCHVCCIO:
+                    case (int)SYSTEMINFOR.RefVol7:
                         temp = "PCH voltage";
                         break;
 
-                    case (int)Type.itSTPLLVCCIO:
+                    case (int)SYSTEMINFOR.RefVol8:
                         temp = "ST PLL Voltage";
                         break;
 
-                    case (int)Type.itVSA:
+                    case (int)SYSTEMINFOR.HMVol1:
                         temp = "GT voltage";
                         break;
 
-                    case (int)Type.itVDDR:
+                    case (int)SYSTEMINFOR.HMVol2:
                         temp = "DRAM voltage";
                         break;
 
-                    case (int)Type.itCPUVCCIO:
+                    case (int)SYSTEMINFOR.HMVol3:
                         temp = "CPU IO voltage";
                         break;
 
-                    case (int)Type.itVCCSA:
+                    case (int)SYSTEMINFOR.HMVol4:
                         temp = "CPU SA voltage";
                         break;
 
-                    case (int)Type.itPrimmaryFan:
+                    case (int)SYSTEMINFOR.CPUFan:
                         temp = "CPU fan 1";
                         break;
 
-                    case (int)Type.itfanSPEC2:
+                    case (int)SYSTEMINFOR.SysFan1:
                         temp = "System fan 1";
                         break;
 
-                    case (int)Type.itfanSPEC3:
+                    case (int)SYSTEMINFOR.SysFan2:
                         temp = "System fan 2";
                         break;
 
-                    case (int)Type.itActiveSMBusPort:
+                    case (int)SYSTEMINFOR.OverClockPage:
                         temp = "1";
                         break;
 
-                    case (int)Type.itActiveSMBusPortStatus:
+                    case (int)SYSTEMINFOR.OCGeniePage:
                         temp = sMB.Contains("Z1") ? "1" : "";
                         break;
 
-                    case (int)Type.itAddF7Cmd:
+                    case (int)SYSTEMINFOR.SensorPage:
                         temp = "1";
                         break;
 
-                    case (int)Type.itMainSMBusDevice:
+                    case (int)SYSTEMINFOR.CPUTemp:
                         temp = "CPU";
                         break;
 
-                    case (int)Type.itPrimarySMBusDevice:
+                    case (int)SYSTEMINFOR.SYSTemp:
                         temp = "System";
                         break;
 
-                    case (int)Type.itSecondarySMBusDevice:
+                    case (int)SYSTEMINFOR.NBTemp:
                         temp = "";
                         break;
 
-                    case (int)Type.itLAN:
+                    case (int)SYSTEMINFOR.EtherNetID:
                         temp = "Realtek";
                         break;
 
-                    case (int)Type.ITLANDriver:
+                    case (int)SYSTEMINFOR.SoundID:
                         temp = "Realtek";
                         break;
 

@@ -24,15 +24,15 @@ namespace CommandCenter.MB
                 // Each table is built only when SystemInfor names that voltage. itMemVid and
                 // itVCCGT have no case in SystemInfor here, so they return "" and only Vol1 is
                 // filled at construction.
-                if (SystemInfor((int)Type.itVID, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 {
                     buildVolTable1();
                 }
-                if (SystemInfor((int)Type.itMemVid, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 {
                     buildVolTable6();
                 }
-                if (SystemInfor((int)Type.itVCCGT, 0) != "")
+                if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 {
                     buildRefVolTable5();
                 }
@@ -52,7 +52,7 @@ namespace CommandCenter.MB
                 {
                     // Ratios and clocks are shown with one decimal place, for example 36 becomes
                     // "36.0".
-                    case (int)NumericalType.CPU_GPU_Ratio:
+                    case (int)SYSTEMINFOR.GPURatio:
                         len = vt.GPURatio.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -61,7 +61,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPU_Ratio_Vol:
+                    case (int)SYSTEMINFOR.Ratio:
                         len = vt.Multiplier.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -70,7 +70,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.FSBFrequence:
+                    case (int)SYSTEMINFOR.BaseClock:
                         len = vt.FSB.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -79,7 +79,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID1:
+                    case (int)SYSTEMINFOR.Vol1:
                         len = vt.Vol1.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -100,7 +100,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID2:
+                    case (int)SYSTEMINFOR.Vol2:
                         len = vt.Vol2.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -116,7 +116,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID3:
+                    case (int)SYSTEMINFOR.Vol3:
                         len = vt.Vol3.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -127,7 +127,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID4:
+                    case (int)SYSTEMINFOR.Vol4:
                         len = vt.Vol4.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -136,7 +136,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID5:
+                    case (int)SYSTEMINFOR.Vol5:
                         len = vt.Vol5.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -145,7 +145,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.CPUVID6:
+                    case (int)SYSTEMINFOR.Vol6:
                         len = vt.Vol6.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -156,12 +156,12 @@ namespace CommandCenter.MB
 
                     // Fan duty choices come from csFanCtl, which buildTable fills. len is not set
                     // in this branch, so these cases return 0 even when csItem gets items.
-                    case (int)NumericalType.fanPrimCtrl:
-                    case (int)NumericalType.fanSecCtrl:
-                    case (int)NumericalType.fanSPEC2Ctrl:
-                    case (int)NumericalType.fanSPEC3Ctrl:
-                    case (int)NumericalType.fanSPEC4Ctrl:
-                    case (int)NumericalType.FanCtlVal:
+                    case (int)SYSTEMINFOR.CPUFan:
+                    case (int)SYSTEMINFOR.CPUFan2:
+                    case (int)SYSTEMINFOR.SysFan1:
+                    case (int)SYSTEMINFOR.SysFan2:
+                    case (int)SYSTEMINFOR.SysFan3:
+                    case (int)SYSTEMINFOR.SysFan4:
                         for (int i = 0; i < csFanCtl.Count; i++)
                         {
                             csItem.Insert(i, csFanCtl[i]);
@@ -169,12 +169,12 @@ namespace CommandCenter.MB
                         break;
 
                     // DDRVREF gets no entries and returns 0.
-                    case (int)NumericalType.DDRVREF:
+                    case (int)SYSTEMINFOR.DDRVREF:
                         break;
 
-                    case (int)NumericalType.DDRVREF1:
-                    case (int)NumericalType.DDRVREF2:
-                    case (int)NumericalType.DDRREFCH1:
+                    case (int)SYSTEMINFOR.RefVol1:
+                    case (int)SYSTEMINFOR.RefVol2:
+                    case (int)SYSTEMINFOR.RefVol3:
                         len = vt.DDRRef.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -183,7 +183,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.DDRREFCH2:
+                    case (int)SYSTEMINFOR.RefVol4:
                         len = vt.DDRRef.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -194,7 +194,7 @@ namespace CommandCenter.MB
 
                     // Only this channel reads DDRRef5, the table with a leading Auto entry. The
                     // other DDR reference channels share DDRRef.
-                    case (int)NumericalType.DDRREFCH3:
+                    case (int)SYSTEMINFOR.RefVol5:
                         len = vt.DDRRef5.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -210,7 +210,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.DDRREFCH4:
+                    case (int)SYSTEMINFOR.RefVol6:
                         len = vt.DDRRef.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -219,7 +219,7 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.DDRREFCH5:
+                    case (int)SYSTEMINFOR.RefVol7:
                         len = vt.DDRRef.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -228,9 +228,9 @@ namespace CommandCenter.MB
                         }
                         break;
 
-                    case (int)NumericalType.DDRREFCH6:
-                    case (int)NumericalType.DDRREFCH7:
-                    case (int)NumericalType.DDRREFCH8:
+                    case (int)SYSTEMINFOR.RefVol8:
+                    case (int)SYSTEMINFOR.RefVol9:
+                    case (int)SYSTEMINFOR.RefVol10:
                         len = vt.DDRRef.Count();
                         for (int i = 0; i < len; i++)
                         {
@@ -292,21 +292,19 @@ namespace CommandCenter.MB
                 int i;
                 switch (Vol)
                 {
-                    case (int)NumericalType.CPU_GPU_Ratio:
-                    // CPU_GPU_Ratio rebuilds the Vol1 table, the same as CPUVID1.
-                    case (int)NumericalType.CPUVID1:
-                        if (SystemInfor((int)Type.itVID, 0) != "") buildVolTable1();
+                    case (int)SYSTEMINFOR.Vol1:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") buildVolTable1();
                         break;
 
-                    case (int)NumericalType.CPUVID6:
-                        if (SystemInfor((int)Type.itMemVid, 0) != "") buildVolTable6();
+                    case (int)SYSTEMINFOR.Vol6:
+                        if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") buildVolTable6();
                         break;
 
-                    case (int)NumericalType.DDRREFCH3:
-                        if (SystemInfor((int)Type.itVCCGT, 0) != "") buildRefVolTable5();
+                    case (int)SYSTEMINFOR.RefVol5:
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") buildRefVolTable5();
                         break;
 
-                    case (int)NumericalType.Vol1_Threshold:
+                    case (int)SYSTEMINFOR.CPUFanThreshold:
                         // Fan speed threshold choices run from 100 rpm to 5000 rpm in steps of
                         // 100, 50 entries in all.
                         for (i = 1; i <= 50; i++)
@@ -319,8 +317,8 @@ namespace CommandCenter.MB
 
 
 
-                    case (int)NumericalType.fanPrimCtrl:
-                    case (int)NumericalType.fanSecCtrl:
+                    case (int)SYSTEMINFOR.CPUFan:
+                    case (int)SYSTEMINFOR.CPUFan2:
 
                         // Duty choices are listed from highest to lowest, so index 0 is "100".
                         // fanSPEC2 to fanSPEC4 and FanCtlVal read csFanCtl in getVolCount but do
@@ -351,90 +349,90 @@ namespace CommandCenter.MB
 
                 switch (info)
                 {
-                    case (int)Type.itVID:
+                    case (int)SYSTEMINFOR.Vol1:
                         temp = "CPU Core voltage";
                         break;
 
-                    case (int)Type.itMCHVCU:
+                    case (int)SYSTEMINFOR.Vol2:
                         temp = "CPU NB voltage";
                         break;
 
-                    case (int)Type.itVCCIO:
+                    case (int)SYSTEMINFOR.Vol3:
                         temp = "CPU VDDP voltage";
                         break;
 
-                    case (int)Type.itDIMM:
+                    case (int)SYSTEMINFOR.Vol4:
                         temp = "DRAM voltage";
                         break;
 
-                    case (int)Type.itVREF:
+                    case (int)SYSTEMINFOR.DDRVREF:
                         temp = "DDR VREF";
                         break;
 
-                    case (int)Type.itCPUVCCIO:
+                    case (int)SYSTEMINFOR.HMVol3:
                         // itCPUVCCIO uses the same label as itMCHVCU.
                         temp = "CPU NB voltage";
                         break;
 
-                    case (int)Type.itPrimmaryFan:
+                    case (int)SYSTEMINFOR.CPUFan:
                         temp = "CPU fan 1";
                         break;
 
-                    case (int)Type.itfanSPEC2:
+                    case (int)SYSTEMINFOR.SysFan1:
                         temp = "System fan 1";
                         break;
 
-                    case (int)Type.itfanPrimCtrl:
-                    case (int)Type.itActiveSMBusPort:
-                    case (int)Type.itActiveSMBusPortStatus:
+                    case (int)SYSTEMINFOR.Fan2_4Pin:
+                    case (int)SYSTEMINFOR.OverClockPage:
+                    case (int)SYSTEMINFOR.OCGeniePage:
                         temp = "1";
                         break;
 
 
-                    case (int)Type.itMainSMBusDevice:
+                    case (int)SYSTEMINFOR.CPUTemp:
                         temp = "CPU";
                         break;
 
-                    case (int)Type.itPrimarySMBusDevice:
+                    case (int)SYSTEMINFOR.SYSTemp:
                         temp = "System";
                         break;
 
-                    case (int)Type.itSecondarySMBusDevice:
+                    case (int)SYSTEMINFOR.NBTemp:
                         temp = "";
                         break;
 
 
-                    case (int)Type.Brand:
+                    case (int)SYSTEMINFOR.NBVender:
                         temp = "AMD";
                         break;
 
                     // sMB is the board string held by Mainboard. It is returned unchanged for both
                     // OEM queries.
-                    case (int)Type.SMBus_OEM:
+                    case (int)SYSTEMINFOR.NBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SB:
+                    case (int)SYSTEMINFOR.SBVender:
                         temp = "AMD";
                         break;
 
-                    case (int)Type.SB_OEM:
+                    case (int)SYSTEMINFOR.SBChip:
                         temp = sMB;
                         break;
 
-                    case (int)Type.SIO:
+                    case (int)SYSTEMINFOR.SUPERIOVender:
                         temp = "Nuvoton";
                         break;
 
-                    case (int)Type.SIO_OEM:
+                    case (int)SYSTEMINFOR.SUPERIOChip:
                         temp = "NCT5565D";
                         break;
 
-                    case (int)Type.itLAN:
+                    case (int)SYSTEMINFOR.EtherNetID:
                         temp = "Realtek";
                         break;
 
-                    case (int)Type.ITLANDriver:
+                    case (int)SYSTEMINFOR.SoundID:
                         temp = "Realtek";
                         break;
 

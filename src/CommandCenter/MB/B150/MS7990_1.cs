@@ -16,20 +16,20 @@ namespace CommandCenter.MB.B150
             // SystemInfor reads sMB, so sMB must already be set by the base constructor; a null
             // sMB would throw on Contains. CPU core voltage is offered only when sMB contains
             // "Z1".
-            if (SystemInfor((int)SELECT_INFO.CPU_CORE_VOL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
             // The DRAM voltage label is never empty here, so the Vol6 tables are always built for
             // this board.
-            if (SystemInfor((int)SELECT_INFO.CPU_IO2_VOL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
             // The GT voltage table is gated on the same "Z1" test as core voltage.
-            if (SystemInfor((int)SELECT_INFO.PCH_SA_VOL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -95,30 +95,30 @@ namespace CommandCenter.MB.B150
             switch (Vol)
             {
                 //build voltage table for Vol1
-                case (int)SELECT_INFO.CPU_CORE_VOL:
-                    if (SystemInfor((int)SELECT_INFO.CPU_CORE_VOL) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
                 //build voltage table for Vol6
-                case (int)SELECT_INFO.CPU_IO2_VOL:
-                    if (SystemInfor((int)SELECT_INFO.CPU_IO2_VOL) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)SELECT_INFO.PCH_SA_VOL:
-                    if (SystemInfor((int)SELECT_INFO.PCH_SA_VOL) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
                 //build fan threshold, adding value to csFanThreshold
-                case (int)SELECT_INFO.CPU_FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // The fan threshold list runs "100 rpm" to "5000 rpm" in steps of 100, 50
                     // entries.
                     for (int i = 1; i <= 50; i++)
@@ -129,8 +129,8 @@ namespace CommandCenter.MB.B150
                     break;
 
                 // Both CPU fans share one list of duty percentages, highest first.
-                case (int)SELECT_INFO.CPU_FAN1:
-                case (int)SELECT_INFO.CPU_FAN2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -167,111 +167,111 @@ namespace CommandCenter.MB.B150
             string SInfor = "";
             switch (info)
             {
-                case (int)SELECT_INFO.CPU_RATIO_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     SInfor = "Intel";
                     break;
 
-                case (int)SELECT_INFO.CPU_RATIO_VALUE:
+                case (int)SYSTEMINFOR.NBChip:
                     // The CPU and DDR ratio values both return the raw board string sMB.
                     SInfor = sMB;
                     break;
 
-                case (int)SELECT_INFO.DDR_RATIO_NAME:
+                case (int)SYSTEMINFOR.SBVender:
                     SInfor = "Intel";
                     break;
                 
-                case (int)SELECT_INFO.DDR_RATIO_VALUE:
+                case (int)SYSTEMINFOR.SBChip:
                     SInfor = sMB;
                     break;
 
-                case (int)SELECT_INFO.HARDWARE_MNT_NAME:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     SInfor = "Nuvoton";
                     break;
 
-                case (int)SELECT_INFO.HARDWARE_MNT_TYPE:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     SInfor = "NCT6793D";
                     break;
 
-                case (int)SELECT_INFO.CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     SInfor = "CPU Ratio";
                     break;
 
-                case (int)SELECT_INFO.CPU_SVID:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     SInfor = "1";
                     break;
 
-                case (int)SELECT_INFO.PH:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     SInfor = "1";
                     break;                
 
-                case (int)SELECT_INFO.CPU_VR:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     SInfor = "1";
                     break;
 
-                case (int)SELECT_INFO.PWR3_3V:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     SInfor = "1";
                     break;
 
-                case (int)SELECT_INFO.CPU_CORE_VOL:
+                case (int)SYSTEMINFOR.Vol1:
                     SInfor = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
 
-                case (int)SELECT_INFO.CPU_IO2_VOL:
+                case (int)SYSTEMINFOR.Vol6:
                     SInfor = "DRAM voltage";
                     break;
 
-                case (int)SELECT_INFO.CPU_DDR_REF_VOL:
+                case (int)SYSTEMINFOR.DDRVREF:
                     SInfor = "DDR VREF";
                     break;
 
-                case (int)SELECT_INFO.PCH_SA_VOL:
+                case (int)SYSTEMINFOR.RefVol5:
                     SInfor = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
 
-                case (int)SELECT_INFO.PCH_CPIO_VOL:
+                case (int)SYSTEMINFOR.RefVol7:
                     SInfor = "PCH voltage";
                     break;
 
-                case (int)SELECT_INFO.CPU_FAN1:
+                case (int)SYSTEMINFOR.CPUFan:
                     SInfor = "CPU fan 1";
                     break;
 
-                case (int)SELECT_INFO.SYS_FAN1:
+                case (int)SYSTEMINFOR.SysFan1:
                     SInfor = "System fan 1";
                     break;
 
-                case (int)SELECT_INFO.SYS_FAN2:
+                case (int)SYSTEMINFOR.SysFan2:
                     SInfor = "System fan 2";
                     break;
 
-                case (int)SELECT_INFO.PRIMARY_FAN:
+                case (int)SYSTEMINFOR.OverClockPage:
                     SInfor = "1";
                     break;
 
-                case (int)SELECT_INFO.HYBRID_FAN:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     SInfor = sMB.Contains("Z1") ? "1" : "";
                     break;
 
-                case (int)SELECT_INFO.CPU_OPCCE:
+                case (int)SYSTEMINFOR.SensorPage:
                     SInfor = "1";
                     break;
 
-                case (int)SELECT_INFO.CPU_OP_RATIO:
+                case (int)SYSTEMINFOR.CPUTemp:
                     SInfor = "CPU";
                     break;
 
-                case (int)SELECT_INFO.DRAM_OP_RATIO:
+                case (int)SYSTEMINFOR.SYSTemp:
                     SInfor = "System";
                     break;
 
                 // Returning "" explicitly marks DDR auto overclocking as not offered.
-                case (int)SELECT_INFO.DDR_OP_AUTO:
+                case (int)SYSTEMINFOR.NBTemp:
                     SInfor = "";
                     break;
                 
                 //LAN and Audio chipset
-                case (int)SELECT_INFO.LAN_TYPE:
-                case (int)SELECT_INFO.AUDIO_TYPE:
+                case (int)SYSTEMINFOR.EtherNetID:
+                case (int)SYSTEMINFOR.SoundID:
                     SInfor = "Realtek";
                     break;
             }

@@ -116,14 +116,14 @@ namespace CommandCenter.MB.B150
         public MS7995_1() : base() 
         {
             // build by vol number         
-            if (SystemInfor((int)os_Inf.VOLI_1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             { buildVolTable1(); }
             // VOLI_2 always has a label here, so the Vol6 table is always built and the SMB map is
             // always filled with it.
-            if (SystemInfor((int)os_Inf.VOLI_2, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             { buildVolTable6(); }
 
-            if (SystemInfor((int)os_Inf.VOLI_6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             { buildRefVolTable5(); }            
         }
 
@@ -187,22 +187,22 @@ namespace CommandCenter.MB.B150
             switch (Vol)
             {
                                 
-                case (int)os_Inf.VOLI_1:
-                    if (SystemInfor((int)os_Inf.VOLI_1, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     { buildVolTable1(); }
                 break;
                 
-                case (int)os_Inf.VOLI_2:
-                    if (SystemInfor((int)os_Inf.VOLI_2, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     { buildVolTable6(); }
                 break;
            
-                case (int)os_Inf.VOLI_6:
-                    if (SystemInfor((int)os_Inf.VOLI_6, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     { buildRefVolTable5(); }
                 break;
 
-                case (int)os_Inf.FAN_CTL_ADDR: // System Fan
+                case (int)SYSTEMINFOR.CPUFanThreshold: // System Fan
                     // Adds 50 entries, "100 rpm" up to "5000 rpm", in steps of 100.
                     for (int i = 1; i <= 50; i++)
                     {
@@ -213,8 +213,8 @@ namespace CommandCenter.MB.B150
                 
                 // FAN_CTL_CPU falls through to FAN_CTL_SYS, so both get the same duty list,
                 // highest first.
-                case (int)os_Inf.FAN_CTL_CPU: //CPU Fan
-                case (int)os_Inf.FAN_CTL_SYS:    
+                case (int)SYSTEMINFOR.CPUFan: //CPU Fan
+                case (int)SYSTEMINFOR.CPUFan2:    
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -256,101 +256,101 @@ namespace CommandCenter.MB.B150
 
             switch (info)
             {
-                case (int)os_Inf.VENDOR_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.BOARD_NAME:
+                case (int)SYSTEMINFOR.NBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.SYSTEM_MANUFACTURER:
+                case (int)SYSTEMINFOR.SBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.SYSTEM_PRODUCT_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.BOARD_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     retstr = "Nuvoton";
                     break;
-                case (int)os_Inf.BOARD_PRODUCT:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     retstr = "NCT5563D";
                     break;
                
-                case (int)os_Inf.CENTER_OVERCLOCKING://"CPU Ratio":
+                case (int)SYSTEMINFOR.Ratio://"CPU Ratio":
                     retstr = "CPU Ratio";
                     break;
-                case (int)os_Inf.OVERCLOCK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OVERCLOCKING_SELECT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NUM:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NAME:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     retstr = "1"; // Support
                     break;
 
-                case (int)os_Inf.VOLI_1:
+                case (int)SYSTEMINFOR.Vol1:
                     // Only boards whose sMB contains "Z1" report core voltage. That same check
                     // decides whether Vol1 is built.
                     retstr = (sMB.Contains("Z1") ? "CPU Core voltage" : "");
                     break;
-                case (int)os_Inf.VOLI_2:
+                case (int)SYSTEMINFOR.Vol6:
                     retstr = "DRAM voltage";
                     break;
 
-                case (int)os_Inf.VOLI_5:
+                case (int)SYSTEMINFOR.DDRVREF:
                     retstr = "DDR VREF";
                     break;
 
-                case (int)os_Inf.VOLI_6:
+                case (int)SYSTEMINFOR.RefVol5:
                     retstr = (sMB.Contains("Z1") ? "GT voltage" : "");
                     break;
-                case (int)os_Inf.VOLI_8:
+                case (int)SYSTEMINFOR.RefVol7:
                     retstr = "PCH voltage";
                     break;
                 
-                case (int)os_Inf.FAN_CTL_CPU://"CPU Fan1":
+                case (int)SYSTEMINFOR.CPUFan://"CPU Fan1":
                     retstr = "CPU fan 1";
                     break;
 
-                case (int)os_Inf.FAN_CTL_SYS1://"System Fan1":
+                case (int)SYSTEMINFOR.SysFan1://"System Fan1":
                     retstr = "System fan 1";
                     break;
                 
-                case (int)os_Inf.FAN_MANUAL_CONTROL:
+                case (int)SYSTEMINFOR.OverClockPage:
                     retstr = "1"; //"Support";
                     break;
-                case (int)os_Inf.FAN_SPEED_CONTROL:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // On boards without "Z1", fan speed control is reported as unsupported, while
                     // manual control and polling stay at "1".
                     retstr = (sMB.Contains("Z1") ? "1" : "");
                     break;
-                case (int)os_Inf.FAN_SPEED_POLLING:
+                case (int)SYSTEMINFOR.SensorPage:
                     retstr = "1";
                     break;
 
-                case (int)os_Inf.HW_CPUTEMP:
+                case (int)SYSTEMINFOR.CPUTemp:
                     retstr = "CPU";
                     break;
-                case (int)os_Inf.HW_MBTEMP:
+                case (int)SYSTEMINFOR.SYSTemp:
                     retstr = "System";
                     break;
                  
                  // Pre Build table
-                case (int)os_Inf.BUILD_TABLE:
+                case (int)SYSTEMINFOR.NBTemp:
                     // Returns "" on purpose, so this item reads as unsupported.
                     retstr = "";                    
                     break;
 
-                case (int)os_Inf.SOUND_NAME_ADDR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     retstr = "Realtek";
                     break;
 
-                case (int)os_Inf.SOUND_NAME_CTR:
+                case (int)SYSTEMINFOR.SoundID:
                     retstr = "Realtek";
                     break;
             }

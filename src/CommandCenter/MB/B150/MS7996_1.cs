@@ -4,8 +4,8 @@ using System.Linq;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// This class uses the same tables and labels as MS7995_1, but its constructor builds nothing.
-    /// Tables come only from buildTable.
+    /// This class uses the same tables and labels as MS7995_1, and its constructor builds them the
+    /// same way.
     /// </summary>
     internal class MS7996_1 : Mainboard // MS-7996+ v1.0 / MS-7996/MS-7997  
     {
@@ -102,11 +102,16 @@ namespace CommandCenter.MB.B150
         #endregion
 
         /// <summary>
-        /// Unlike the sibling boards, no voltage tables are built here. vt stays as the base class
-        /// leaves it until buildTable runs.
+        /// As on the sibling boards, a table is built only when its label is non-empty.
         /// </summary>
         public MS7996_1() : base()         
         {            
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
+            { buildVolTable1(); }
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
+            { buildVolTable6(); }
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
+            { buildRefVolTable5(); }
         }
 
         /// <summary>
@@ -161,22 +166,22 @@ namespace CommandCenter.MB.B150
         {
             switch (Vol)
             {
-                case (int)os_Inf.VOLI_1:
-                    if (SystemInfor((int)os_Inf.VOLI_1, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     { buildVolTable1(); }
                     break;
-                case (int)os_Inf.VOLI_2:
-                    if (SystemInfor((int)os_Inf.VOLI_2, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     { buildVolTable6(); }
                     break;
 
                 
-                case (int)os_Inf.VOLI_6:
-                    if (SystemInfor((int)os_Inf.VOLI_6, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     { buildRefVolTable5(); }
                     break;
 
-                case (int)os_Inf.FAN_CTL_ADDR: // System Fan
+                case (int)SYSTEMINFOR.CPUFanThreshold: // System Fan
                     // Adds 50 entries, from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -185,8 +190,8 @@ namespace CommandCenter.MB.B150
                     }
                     break;
                 // The CPU and system fan share one duty list: 100, 75, 50, 25.
-                case (int)os_Inf.FAN_CTL_CPU: //CPU Fan
-                case (int)os_Inf.FAN_CTL_SYS:
+                case (int)SYSTEMINFOR.CPUFan: //CPU Fan
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -227,100 +232,100 @@ namespace CommandCenter.MB.B150
 
             switch (info)
             {
-                case (int)os_Inf.VENDOR_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.BOARD_NAME:
+                case (int)SYSTEMINFOR.NBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.SYSTEM_MANUFACTURER:
+                case (int)SYSTEMINFOR.SBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.SYSTEM_PRODUCT_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.BOARD_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     retstr = "Nuvoton";
                     break;
-                case (int)os_Inf.BOARD_PRODUCT:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     retstr = "NCT5563D";
                     break;
                
-                case (int)os_Inf.CENTER_OVERCLOCKING:    //"CPU Ratio":
+                case (int)SYSTEMINFOR.Ratio:    //"CPU Ratio":
                     retstr = "CPU Ratio";
                     break;
-                case (int)os_Inf.OVERCLOCK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OVERCLOCKING_SELECT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NUM:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NAME:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     retstr = "1"; // Support
                     break;
 
-                case (int)os_Inf.VOLI_1:
+                case (int)SYSTEMINFOR.Vol1:
                     // Core voltage and GT voltage are offered only when sMB contains "Z1".
                     // buildTable checks these labels before building Vol1 and DDRRef5.
                     retstr = sMB.Contains("Z1") ? "CPU Core voltage" : ""; 
                     break;
-                case (int)os_Inf.VOLI_2:
+                case (int)SYSTEMINFOR.Vol6:
                     retstr = "DRAM voltage";
                     break;
 
-                case (int)os_Inf.VOLI_5:
+                case (int)SYSTEMINFOR.DDRVREF:
                     retstr = "DDR VREF";
                     break;
 
-                case (int)os_Inf.VOLI_6:
+                case (int)SYSTEMINFOR.RefVol5:
                     retstr = (sMB.Contains("Z1") ? "GT voltage" : "");
                     break;
-                case (int)os_Inf.VOLI_8:
+                case (int)SYSTEMINFOR.RefVol7:
                     retstr = "PCH voltage";
                     break;
                 
-                case (int)os_Inf.FAN_CTL_CPU:  //"CPU Fan1":
+                case (int)SYSTEMINFOR.CPUFan:  //"CPU Fan1":
                     retstr = "CPU fan 1";
                     break;
 
-                case (int)os_Inf.FAN_CTL_SYS1:  //"System Fan1":
+                case (int)SYSTEMINFOR.SysFan1:  //"System Fan1":
                     retstr = "System fan 1";
                     break;
                 
-                case (int)os_Inf.FAN_MANUAL_CONTROL:
+                case (int)SYSTEMINFOR.OverClockPage:
                     retstr = "1"; //"Support";
                     break;
-                case (int)os_Inf.FAN_SPEED_CONTROL:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // Fan speed control depends on the same "Z1" check.
                     retstr = (sMB.Contains("Z1") ? "1" : ""); 
                     break;
-                case (int)os_Inf.FAN_SPEED_POLLING:
+                case (int)SYSTEMINFOR.SensorPage:
                     retstr = "1";
                     break;
 
-                case (int)os_Inf.HW_CPUTEMP:
+                case (int)SYSTEMINFOR.CPUTemp:
                     retstr = "CPU";
                     break;
-                case (int)os_Inf.HW_MBTEMP:
+                case (int)SYSTEMINFOR.SYSTemp:
                     retstr = "System";
                     break;
                  
                  // Pre Build table
-                case (int)os_Inf.BUILD_TABLE:
+                case (int)SYSTEMINFOR.NBTemp:
                     // Returns "" on purpose, so this item reads as unsupported.
                     retstr = "";
                     break;
 
-                case (int)os_Inf.SOUND_NAME_ADDR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     retstr = "Realtek";
                     break;
 
-                case (int)os_Inf.SOUND_NAME_CTR:
+                case (int)SYSTEMINFOR.SoundID:
                     retstr = "Realtek";
                     break;
             }

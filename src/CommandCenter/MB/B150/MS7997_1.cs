@@ -112,13 +112,13 @@ namespace CommandCenter.MB.B150
         public MS7997_1() : base() 
         {
             // build by vol number         
-            if (SystemInfor((int)os_Inf.VOLI_1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             { buildVolTable1(); }
             
-            if (SystemInfor((int)os_Inf.VOLI_2, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             { buildVolTable6(); }
 
-            if (SystemInfor((int)os_Inf.VOLI_6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             { buildRefVolTable5(); }            
         }
 
@@ -181,22 +181,22 @@ namespace CommandCenter.MB.B150
         {
             switch (Vol)
             {                                
-                case (int)os_Inf.VOLI_1:
-                    if (SystemInfor((int)os_Inf.VOLI_1, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     { buildVolTable1(); }
                 break;
                 
-                case (int)os_Inf.VOLI_2:
-                    if (SystemInfor((int)os_Inf.VOLI_2, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     { buildVolTable6(); }
                 break;
            
-                case (int)os_Inf.VOLI_6:
-                    if (SystemInfor((int)os_Inf.VOLI_6, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     { buildRefVolTable5(); }
                 break;
 
-                case (int)os_Inf.FAN_CTL_ADDR: // System Fan
+                case (int)SYSTEMINFOR.CPUFanThreshold: // System Fan
                     // Adds 50 entries, "100 rpm" through "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -206,8 +206,8 @@ namespace CommandCenter.MB.B150
                 break;
                 
                 // FAN_CTL_CPU falls through, so both cases get the duty list 100, 75, 50, 25.
-                case (int)os_Inf.FAN_CTL_CPU: //CPU Fan
-                case (int)os_Inf.FAN_CTL_SYS:     
+                case (int)SYSTEMINFOR.CPUFan: //CPU Fan
+                case (int)SYSTEMINFOR.CPUFan2:     
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -248,118 +248,118 @@ namespace CommandCenter.MB.B150
 
             switch (info)
             {
-                case (int)os_Inf.VENDOR_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.BOARD_NAME:
+                case (int)SYSTEMINFOR.NBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.SYSTEM_MANUFACTURER:
+                case (int)SYSTEMINFOR.SBVender:
                     retstr = "Intel";
                     break;
-                case (int)os_Inf.SYSTEM_PRODUCT_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     retstr = sMB;
                     break;
 
-                case (int)os_Inf.BOARD_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     retstr = "Nuvoton";
                     break;
-                case (int)os_Inf.BOARD_PRODUCT:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     // This board reports a different monitor chip from its siblings in this
                     // folder.
                     retstr = "NCT6793D";
                     break;
                                
-                case (int)os_Inf.OVERCLOCK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.CENTER_BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Only boards whose sMB contains "Z1" offer base clock. This board has no
                     // CENTER_OVERCLOCKING case, so that item returns "".
                     retstr = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)os_Inf.OVERCLOCKING_SELECT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NUM:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     retstr = "1"; // Support
                     break;
-                case (int)os_Inf.OC_ITEM_NAME:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     retstr = "1"; // Support
                     break;
 
-                case (int)os_Inf.VOLI_1:
+                case (int)SYSTEMINFOR.Vol1:
                     retstr = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
-                case (int)os_Inf.VOLI_2:
+                case (int)SYSTEMINFOR.Vol6:
                     retstr = "DRAM voltage";
                     break;
 
-                case (int)os_Inf.VOLI_5:
+                case (int)SYSTEMINFOR.DDRVREF:
                     retstr = "DDR VREF";
                     break;
 
-                case (int)os_Inf.VOLI_6:
+                case (int)SYSTEMINFOR.RefVol5:
                     retstr = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
-                case (int)os_Inf.VOLI_8:
+                case (int)SYSTEMINFOR.RefVol7:
                     retstr = "PCH voltage";
                     break;
 
                 // VOLI_9 carries the same label as VOLI_2.
-                case (int)os_Inf.VOLI_9:
+                case (int)SYSTEMINFOR.HMVol2:
                     retstr = "DRAM voltage";
                     break;
-                case (int)os_Inf.VOLI_10:
+                case (int)SYSTEMINFOR.HMVol3:
                     retstr = "CPU IO voltage";
                     break;
-                case (int)os_Inf.VOLI_11:
+                case (int)SYSTEMINFOR.HMVol4:
                     retstr =  "CPU SA voltage";
                     break;
 
-                case (int)os_Inf.FAN_CTL_CPU:  //"CPU Fan1":
+                case (int)SYSTEMINFOR.CPUFan:  //"CPU Fan1":
                     retstr = "CPU fan 1";
                     break;
 
-                case (int)os_Inf.FAN_CTL_SYS1:  //"System Fan1":
+                case (int)SYSTEMINFOR.SysFan1:  //"System Fan1":
                     retstr = "System fan 1";
                     break;
-                case (int)os_Inf.FAN_CTL_SYS2:
+                case (int)SYSTEMINFOR.SysFan2:
                     retstr = "System fan 2";
                     break;
-                case (int)os_Inf.FAN_MANUAL_CONTROL:
+                case (int)SYSTEMINFOR.OverClockPage:
                     retstr = "1"; //"Support";
                     break;
-                case (int)os_Inf.FAN_SPEED_CONTROL:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // Speed control is enabled only on "Z1" boards, while manual control and
                     // polling always report "1".
                     retstr = (sMB.Contains("Z1") ? "1" : "");
                     break;
-                case (int)os_Inf.FAN_SPEED_POLLING:
+                case (int)SYSTEMINFOR.SensorPage:
                     retstr = "1";
                     break;
 
-                case (int)os_Inf.HW_CPUTEMP:
+                case (int)SYSTEMINFOR.CPUTemp:
                     retstr = "CPU";
                     break;
-                case (int)os_Inf.HW_MBTEMP:
+                case (int)SYSTEMINFOR.SYSTemp:
                     retstr = "System";
                     break;
                  
                  // Pre Build table
-                case (int)os_Inf.BUILD_TABLE:
+                case (int)SYSTEMINFOR.NBTemp:
                     // Returns "" on purpose, so this item reads as unsupported.
                     retstr = "";                    
                     break;
 
-                case (int)os_Inf.SOUND_NAME_ADDR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     // This board reports a different name for SOUND_NAME_ADDR than for
                     // SOUND_NAME_CTR.
                     retstr = "Intel";
                     break;
 
-                case (int)os_Inf.SOUND_NAME_CTR:
+                case (int)SYSTEMINFOR.SoundID:
                     retstr = "Realtek";
                     break;
             }

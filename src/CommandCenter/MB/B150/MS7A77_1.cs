@@ -102,17 +102,17 @@ namespace CommandCenter.MB.B150
         /// </summary>
         public MS7A77_1()
         {
-            if (SystemInfor((int)CCT.CPU_DRAM_Core_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)CCT.CPU_VDDQ_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)CCT.GT_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -173,25 +173,25 @@ namespace CommandCenter.MB.B150
 
             switch(Vol)
             {
-                case (int)CCT.CPU_DRAM_Core_Voltage:
-                    if (SystemInfor((int)CCT.CPU_DRAM_Core_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)CCT.CPU_VDDQ_Voltage:
-                    if (SystemInfor((int)CCT.CPU_VDDQ_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)CCT.GT_Voltage:
-                    if (SystemInfor((int)CCT.GT_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)CCT.Number_Of_CPU_Fans:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan thresholds are 100..5000 rpm, 50 entries.
                     for (indexTemp = 1; indexTemp <= 50; indexTemp++)
                     {
@@ -199,8 +199,8 @@ namespace CommandCenter.MB.B150
                         csFanThreshold.Add(csTemp);
                     }
                     break;
-                case ((int)CCT.CPU_fan_1):
-                case ((int)CCT.CPU_fan_2):
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     // Duty options run from highest to lowest percent.
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
@@ -241,84 +241,84 @@ namespace CommandCenter.MB.B150
 
             switch (info)
             {
-                case (int)CCT.Chip_Manufacturer:
+                case (int)SYSTEMINFOR.NBVender:
                     output = "Intel";
                     break;
-                case (int)CCT.Chip_Model_Name:
+                case (int)SYSTEMINFOR.NBChip:
                     output = sMB;
                     break;
-                case (int)CCT.SMBus_I801_Manufacturer:
+                case (int)SYSTEMINFOR.SBVender:
                     output = "Intel";
                     break;
-                case (int)CCT.SMBus_I801_Model_Name:
+                case (int)SYSTEMINFOR.SBChip:
                     output = sMB;
                     break;
-                case (int)CCT.Super_I_O_Chip_Manufacturer:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     output = "Nuvoton";
                     break;
-                case (int)CCT.Super_I_O_Chip_Model_Name:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     output = "NCT5563D";
                     break;
                 // A non-empty label makes the screens offer the CPU ratio control.
-                case (int)CCT.CPU_Ratio:
+                case (int)SYSTEMINFOR.Ratio:
                     output = "CPU Ratio";
                     break;
-                case (int)CCT.Base_Clock_Frequency_Control:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     output = "1";
                     break;
-                case (int)CCT.Base_Clock_Frequency_Fail_to_Safe_Mode:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     output = "1";
                     break;
-                case (int)CCT.PCIe_Clock_Frequency_Control:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     output = "1";
                     break;
-                case (int)CCT.PCIe_Clock_Frequency_Fail_to_Safe_Mode:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     output = "1";
                     break;
                 // The core and GT voltage tables exist only on models whose name contains "Z1".
-                case (int)CCT.CPU_DRAM_Core_Voltage:
+                case (int)SYSTEMINFOR.Vol1:
                     output = (sMB.Contains("Z1")) ? "CPU Core voltage" : "";
                     break;
-                case (int)CCT.CPU_VDDQ_Voltage:
+                case (int)SYSTEMINFOR.Vol6:
                     output = "DRAM voltage";
                     break;
-                case (int)CCT.DDR_VREF_Voltage:
+                case (int)SYSTEMINFOR.DDRVREF:
                     output = "DDR VREF";
                     break;
-                case (int)CCT.GT_Voltage:
+                case (int)SYSTEMINFOR.RefVol5:
                     output = (sMB.Contains("Z1")) ? "GT voltage" : "";
                     break;
-                case (int)CCT.PCH_Voltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     output = "PCH voltage";
                     break;
-                case (int)CCT.CPU_fan_1:
+                case (int)SYSTEMINFOR.CPUFan:
                     output = "CPU fan 1";
                     break;
-                case (int)CCT.System_fan_1:
+                case (int)SYSTEMINFOR.SysFan1:
                     output = "System fan 1";
                     break;
-                case (int)CCT.Force_Clock_Multiplier:
+                case (int)SYSTEMINFOR.OverClockPage:
                     output = "1";
                     break;
-                case (int)CCT.Intel_Extreme_Tuning_Mode:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     output = (sMB.Contains("Z1")) ? "1" : "";
                     break;
-                case (int)CCT.DDR_OC_Mode:
+                case (int)SYSTEMINFOR.SensorPage:
                     output = "1";
                     break;
-                case (int)CCT.CPU_temperature_reading:
+                case (int)SYSTEMINFOR.CPUTemp:
                     output = "CPU";
                     break;
-                case (int)CCT.Temperature:
+                case (int)SYSTEMINFOR.SYSTemp:
                     output = "System";
                     break;
-                case (int)CCT.Temperature_2:
+                case (int)SYSTEMINFOR.NBTemp:
                     output = "";
                     break;
-                case (int)CCT.LAN_Chip_1_Manufacturer:
+                case (int)SYSTEMINFOR.EtherNetID:
                     output = "Realtek";
                     break;
-                case (int)CCT.LAN_Chip_2_Manufacturer:
+                case (int)SYSTEMINFOR.SoundID:
                     output = "Realtek";
                     break;
             }

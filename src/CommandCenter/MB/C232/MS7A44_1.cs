@@ -102,11 +102,11 @@ namespace CommandCenter.MB.C232
         /// </summary>
         public MS7A44_1()
         {
-            if (SystemInfor((int)eInformationIndex.Voltage1Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
-            if (SystemInfor((int)eInformationIndex.Voltage6Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
-            if (SystemInfor((int)eInformationIndex.VoltageRef5Name) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -161,19 +161,19 @@ namespace CommandCenter.MB.C232
         {
             switch (Vol)
             {
-                case (int)eCmdCtrl.Voltage1:
-                    if (SystemInfor((int)eInformationIndex.Voltage1Name) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)eCmdCtrl.Voltage6:
-                    if (SystemInfor((int)eInformationIndex.Voltage6Name) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)eCmdCtrl.VoltageRef5:
-                    if (SystemInfor((int)eInformationIndex.VoltageRef5Name) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)eCmdCtrl.FanTemperature:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     string strVal;
                     // Offers 50 fan thresholds from 100 rpm to 5000 rpm, in steps of 100.
                     for (int i = 1; i <= 50; i++)
@@ -184,8 +184,8 @@ namespace CommandCenter.MB.C232
                     break;
                 // CPU and system fan PWM share the same four duty choices, listed from highest to
                 // lowest.
-                case (int)eCmdCtrl.CPUPWM:
-                case (int)eCmdCtrl.SYPWM:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -221,88 +221,88 @@ namespace CommandCenter.MB.C232
             string sfn = "";
             switch (info)
             {
-                case (int)eInformationIndex.DIMM1VendorSPD:
+                case (int)SYSTEMINFOR.NBVender:
                     sfn = "Intel";
                     break;
-                case (int)eInformationIndex.DIMM1PartNumberSPD:
+                case (int)SYSTEMINFOR.NBChip:
                     sfn = sMB;
                     break;
-                case (int)eInformationIndex.SuperIO1VendorID:
+                case (int)SYSTEMINFOR.SBVender:
                     sfn = "Intel";
                     break;
-                case (int)eInformationIndex.SuperIO1ChipID:
+                case (int)SYSTEMINFOR.SBChip:
                     sfn = sMB;
                     break;
-                case (int)eInformationIndex.SuperIO2VendorID:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sfn = "Nuvoton";
                     break;
-                case (int)eInformationIndex.SuperIO2ChipID:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sfn = "NCT5563D";
                     break;
-                case (int)eInformationIndex.CPURatioOverclockName:
+                case (int)SYSTEMINFOR.Ratio:
                     sfn = "CPU Ratio";
                     break;
 
-                case (int)eInformationIndex.CPUTurboRatioOverclockGUI:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sfn = "1";
                     break;
-                case (int)eInformationIndex.CPURatioOverclockGUI:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sfn = "1";
                     break;
 
-                case (int)eInformationIndex.Voltage1Name:
+                case (int)SYSTEMINFOR.Vol1:
                     // Only boards whose sMB contains "Z1" report a core voltage. This also decides
                     // whether vt.Vol1 is built.
                     sfn = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
-                case (int)eInformationIndex.Voltage6Name:
+                case (int)SYSTEMINFOR.Vol6:
                     sfn = "DRAM voltage";
                     break;
-                case (int)eInformationIndex.VoltageRefName:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sfn = "DDR VREF";
                     break;
-                case (int)eInformationIndex.VoltageRef5Name:
+                case (int)SYSTEMINFOR.RefVol5:
                     sfn = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
-                case (int)eInformationIndex.VoltageRef7Name:
+                case (int)SYSTEMINFOR.RefVol7:
                     sfn = "PCH voltage";
                     break;
 
-                case (int)eInformationIndex.FanCPU1Name:
+                case (int)SYSTEMINFOR.CPUFan:
                     sfn = "CPU fan 1";
                     break;
-                case (int)eInformationIndex.FanSystem1Name:
+                case (int)SYSTEMINFOR.SysFan1:
                     sfn = "System fan 1";
                     break;
-                case (int)eInformationIndex.FanCPU1GUI:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sfn = "1";
                     break;
-                case (int)eInformationIndex.FanSystem1GUI:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // The system fan 1 control appears only on boards whose sMB contains "Z1". Its
                     // name label is returned regardless.
                     sfn = sMB.Contains("Z1") ? "1" : "";
                     break;
 
-                case (int)eInformationIndex.BIOS:
+                case (int)SYSTEMINFOR.SensorPage:
                     sfn = "1";
                     break;
 
-                case (int)eInformationIndex.TemperatureCPUGUI:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sfn = "CPU";
                     break;
 
-                case (int)eInformationIndex.TemperatureSystemGUI:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sfn = "System";
                     break;
 
                 //GFX
-                case (int)eInformationIndex.GFXReadDeviceID:
+                case (int)SYSTEMINFOR.NBTemp:
                     sfn = "";
                     break;
 
                 //LAN plugin
-                case (int)eInformationIndex.LANPlugin1Name:
-                case (int)eInformationIndex.LANPlugin2Name:
+                case (int)SYSTEMINFOR.EtherNetID:
+                case (int)SYSTEMINFOR.SoundID:
                     sfn = "Realtek";
                     break;
 
