@@ -4,8 +4,8 @@ using System.Linq;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// This class uses the same tables and labels as MS7995_1, and its constructor builds them the
-    /// same way.
+    /// This class uses the same tables and labels as MS7995_1, but its constructor builds nothing.
+    /// Tables come only from buildTable.
     /// </summary>
     internal class MS7996_1 : Mainboard // MS-7996+ v1.0 / MS-7996/MS-7997  
     {
@@ -102,16 +102,11 @@ namespace CommandCenter.MB.B150
         #endregion
 
         /// <summary>
-        /// As on the sibling boards, a table is built only when its label is non-empty.
+        /// Unlike the sibling boards, no voltage tables are built here. vt stays as the base class
+        /// leaves it until buildTable runs.
         /// </summary>
         public MS7996_1() : base()         
         {            
-            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
-            { buildVolTable1(); }
-            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
-            { buildVolTable6(); }
-            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
-            { buildRefVolTable5(); }
         }
 
         /// <summary>
