@@ -9,7 +9,7 @@ namespace DPCLatencyTuner.Tests
     public class BoardTests
     {
         // Their constructors are empty, so their lists stay empty whatever SystemInfor says.
-        static readonly string[] EmptyConstructors = { "B150.MS7972_2", "B150.MS7981_2", "B150.MS7982_3", "B150.MS7993_1" };
+        static readonly string[] EmptyConstructors = { "B150.MS7972_2", "B150.MS7981_2", "B150.MS7982_3", "B150.MS7993_1", "B150.MS7996_1" };
 
         public static IEnumerable<object[]> Boards()
         {
