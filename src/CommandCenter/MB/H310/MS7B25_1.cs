@@ -141,19 +141,19 @@ namespace CommandCenter.MB.H310
         {
             // An empty label means the control is hidden on this variant, so no table is built for
             // it. CPU_VCORE is empty unless sMB contains "Z3".
-            if (SystemInfor((int)TEXT.CPU_VCORE, 0) != "")                  /* CPU voltage 1st table, title */
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")                  /* CPU voltage 1st table, title */
             {
                 ////載入vcore電壓表格[60000, 152000, 500]
                 buildVolTable1();
             }
             // The DRAM table must exist before buildRefVolTable2 runs, because that method reads
             // vt.Vol6[0].
-            if (SystemInfor((int)TEXT.DDR_VOLTAGE, 0) != "")              /* DRAM voltage 1st table, title */
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")              /* DRAM voltage 1st table, title */
             {
                 ////載入array
                 buildVolTable6();
             }
-            if (SystemInfor((int)TEXT.DDR_VREF_TABLE5, 0) != "")          /* GT voltage table, title */
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")          /* GT voltage table, title */
             {
                 ////載入array
                 buildRefVolTable5();
@@ -342,96 +342,96 @@ namespace CommandCenter.MB.H310
 
             switch (Vol)
             {
-                case (int)TEXT.CPU_VCORE:                             ////CPU voltage 1st table, title
-                    if(SystemInfor((int)TEXT.CPU_VCORE, 0) != "") 
+                case (int)SYSTEMINFOR.Vol1:                             ////CPU voltage 1st table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") 
                         buildVolTable1();                               //載入vcore電壓表格
                     break;
-                case (int)TEXT.VCCIO:                                 ////CPU voltage 2nd table, title
-                    if(SystemInfor((int)TEXT.VCCIO, 0) != "") 
+                case (int)SYSTEMINFOR.Vol2:                                 ////CPU voltage 2nd table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "") 
                         buildVolTable2();
                     break;
-                case (int)TEXT.VCCSA:                                 ////CPU voltage 3rd table, title
-                    if(SystemInfor((int)TEXT.VCCSA, 0) != "") 
+                case (int)SYSTEMINFOR.Vol3:                                 ////CPU voltage 3rd table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "") 
                         buildVolTable3();
                     break;
-                case (int)TEXT.GT_VOLTAGE:                            ////CPU voltage 4th table, title
-                    if(SystemInfor((int)TEXT.GT_VOLTAGE, 0) != "") 
+                case (int)SYSTEMINFOR.Vol4:                            ////CPU voltage 4th table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "") 
                         buildVolTable4();
                     break;
-                case (int)TEXT.VCCST:                                 ////CPU voltage 5th table, title
-                    if(SystemInfor((int)TEXT.VCCST, 0) != "") 
+                case (int)SYSTEMINFOR.Vol5:                                 ////CPU voltage 5th table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "") 
                         buildVolTable5();
                     break;
-                case (int)TEXT.DDR_VOLTAGE:                           ////DRAM voltage 1st table, title
-                    if(SystemInfor((int)TEXT.DDR_VOLTAGE, 0) != "") 
+                case (int)SYSTEMINFOR.Vol6:                           ////DRAM voltage 1st table, title
+                    if(SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") 
                         buildVolTable6();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE1:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE1, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "") 
                         buildRefVolTable();
                     break;
-                case (int)TEXT.DDR_VREF_01:
-                    if (SystemInfor((int)TEXT.DDR_VREF_01, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "") 
                         buildRefVolTable2();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE3:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE3, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "") 
                         buildRefVolTable3();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE4:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE4, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "") 
                         buildRefVolTable4();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE5:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE5, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") 
                         buildRefVolTable5();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE6:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE6, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "") 
                         buildRefVolTable6();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE7:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE7, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "") 
                         buildRefVolTable7();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE8:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE8, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "") 
                         buildRefVolTable8();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE9:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE9, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "") 
                         buildRefVolTable9();
                     break;
-                case (int)TEXT.DDR_VREF_TABLE10:
-                    if (SystemInfor((int)TEXT.DDR_VREF_TABLE10, 0) != "") 
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "") 
                         buildRefVolTable10();
                     break;
-                case (int)TEXT.VCCIO_OFFSET:
-                    if(SystemInfor((int)TEXT.VCCIO_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)TEXT.VCCSA_OFFSET:
-                    if(SystemInfor((int)TEXT.VCCSA_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)TEXT.GTUS_OFFSET:
-                    if(SystemInfor((int)TEXT.GTUS_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)TEXT.GTSL_OFFSET:
-                    if(SystemInfor((int)TEXT.GTSL_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)TEXT.VCCST_OFFSET:
-                    if(SystemInfor((int)TEXT.VCCST_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)TEXT.DDR_OFFSET:
-                    if(SystemInfor((int)TEXT.DDR_OFFSET, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if(SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                         buildVolOffsetTable6();
                     break;
                 // Fan thresholds run from 100 rpm to 5000 rpm in steps of 100, giving 50 strings.
-                case (int)TEXT.ENABLE_CUSTOM_FAN_CONFIGURATION:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (i = 1; i <= 50; i++)
                     {
                         string fan = ((i * 100)).ToString() + " rpm";           //H310加 rpm
@@ -440,8 +440,8 @@ namespace CommandCenter.MB.H310
                     break;
                 // Percent choices are listed from highest to lowest. The position in this list,
                 // not the number itself, is what a selection index refers to.
-                case (int)TEXT.CPU_FAN: 
-                case (int)TEXT.CPU_FAN_2: 
+                case (int)SYSTEMINFOR.CPUFan: 
+                case (int)SYSTEMINFOR.CPUFan2: 
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -650,84 +650,84 @@ namespace CommandCenter.MB.H310
             switch (info)
             {
                 //----------enum TEXT----------
-                case (int)TEXT.SOUTH_CONTROL_CHIP:          ////PCH
+                case (int)SYSTEMINFOR.NBVender:          ////PCH
                     priInfo = "Intel";
                     break;
-                case (int)TEXT.SOUTH_CONTROL_CHIP_2:        ////PCH
+                case (int)SYSTEMINFOR.NBChip:        ////PCH
                     // Returns the board string itself, so the shown name follows sMB.
                     priInfo = sMB;
                     break;
-                case (int)TEXT.NORTH_CONTROL_CHIP:
+                case (int)SYSTEMINFOR.SBVender:
                     priInfo = "Intel";
                     break;
-                case (int)TEXT.NORTH_CONTROL_CHIP_2:
+                case (int)SYSTEMINFOR.SBChip:
                     priInfo = sMB;
                     break;
-                case (int)TEXT.CLOCK_CONTROL_CHIP:          ////SIO
+                case (int)SYSTEMINFOR.SUPERIOVender:          ////SIO
                     priInfo = "Nuvoton";
                     break;
-                case (int)TEXT.CLOCK_CONTROL_CHIP_2:        ////SIO ic
+                case (int)SYSTEMINFOR.SUPERIOChip:        ////SIO ic
                     priInfo = "NCT5567D";
                     break;
-                case (int)TEXT.CPU_RATIO:                   ////Cpu倍頻
+                case (int)SYSTEMINFOR.Ratio:                   ////Cpu倍頻
                     priInfo = "CPU Ratio";
                     break;
-                case (int)TEXT.EXTERNAL_CLOCK:              ////Bclk(MHz)
+                case (int)SYSTEMINFOR.BaseClock:              ////Bclk(MHz)
                     // Base clock, Vcore, GT voltage and the CPU-temperature reference are offered
                     // only when sMB contains "Z3". Otherwise they return an empty string and their
                     // tables are skipped.
                     priInfo = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)TEXT.ENABLE_OC_FREQUENCY_CONTROLS: ////
-                case (int)TEXT.ENABLE_OC_VOLTAGE_FUNCTIONS: ////
-                case (int)TEXT.ENABLE_CPU_FAN_CONTROL:
-                case (int)TEXT.ENABLE_SYS_FAN_CONTROL:
+                case (int)SYSTEMINFOR.GPUFrequency: ////
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: ////
+                case (int)SYSTEMINFOR.ShowHWVol1:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     priInfo = "1";
                     break;
-                case (int)TEXT.CPU_VCORE:                   ////CPU voltage 1st table, title
+                case (int)SYSTEMINFOR.Vol1:                   ////CPU voltage 1st table, title
                     priInfo = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)TEXT.DDR_VOLTAGE:                 ////DDR voltage 1st table, title        
+                case (int)SYSTEMINFOR.Vol6:                 ////DDR voltage 1st table, title        
                     priInfo = "DRAM voltage";
                     break;
-                case (int)TEXT.DDR_VREF:                    ////DDR Ref Voltage
+                case (int)SYSTEMINFOR.DDRVREF:                    ////DDR Ref Voltage
                     priInfo = "DDR VREF";
                     break;
-                case (int)TEXT.DDR_VREF_TABLE5:             ////GT voltage
+                case (int)SYSTEMINFOR.RefVol5:             ////GT voltage
                     priInfo = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)TEXT.DDR_VREF_TABLE7:             ////PCH voltage
+                case (int)SYSTEMINFOR.RefVol7:             ////PCH voltage
                     priInfo = "PCH voltage";
                     break;
-                case (int)TEXT.CPU_FAN:                     ////Fan 1
+                case (int)SYSTEMINFOR.CPUFan:                     ////Fan 1
                     priInfo = "CPU fan 1";
                     break;
-                case (int)TEXT.SYS_FAN:                     ////Fan 2
+                case (int)SYSTEMINFOR.SysFan1:                     ////Fan 2
                     priInfo = "SYS fan 1";
                     break;
 
                 ////----------enum TEXT_2----------                
-                case (int)TEXT_2.ENABLE_IGNORE_LOW_VOLTAGE_PHASE: ////shift property
+                case (int)SYSTEMINFOR.OverClockPage: ////shift property
                     priInfo = "1";
                     break;
-                case (int)TEXT_2.TEMPERATURE_1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     priInfo = "CPU";
                     break;
-                case (int)TEXT_2.TEMPERATURE_2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     priInfo = "System";
                     break;
 
                 ////----------enum TEXT_4----------
-                case (int)TEXT_4.HW_MONITOR2:               ////Fancontrol                    
+                case (int)SYSTEMINFOR.EtherNetID:               ////Fancontrol                    
                     priInfo = "Intel";                      ////H310加抓Fan1
                     break;
-                case (int)TEXT_4.HW_MONITOR3:               ////Fancontrol
+                case (int)SYSTEMINFOR.SoundID:               ////Fancontrol
                     priInfo = "Realtek";                   ////H310加抓Fan2
                     break;
-                case (int)TEXT_4.HW_MONITOR4:
+                case (int)SYSTEMINFOR.SensorPage:
                     priInfo = "1";
                     break;
-                case (int)TEXT_4.REFER_TO_CPU_TEMPERATURE:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     priInfo = sMB.Contains("Z3") ? "1" : "";
                     break;
             }
