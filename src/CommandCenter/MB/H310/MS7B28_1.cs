@@ -110,13 +110,13 @@ namespace CommandCenter.MB.H310
         /// </summary>
         public MS7B28_1()
         {
-            if (SystemInfor((int)MB_INFO.Voltage1, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                 buildVolTable1();
 
-            if (SystemInfor((int)MB_INFO.Voltage6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)MB_INFO.Voltage17, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 buildRefVolTable5();
         }
         
@@ -300,100 +300,100 @@ namespace CommandCenter.MB.H310
         private void buildTable(int Vol)
         {
             string str;
-            MB_INFO select = (MB_INFO)Vol;
+            SYSTEMINFOR select = (SYSTEMINFOR)Vol;
             switch (select)
             {
-                case MB_INFO.Voltage1:
-                    if (SystemInfor((int)MB_INFO.Voltage1, 0) != "")
+                case SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                         buildVolTable1();
                     break;
-                case MB_INFO.Voltage2:
-                    if (SystemInfor((int)MB_INFO.Voltage2) != "")
+                case SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case MB_INFO.Voltage3:
-                    if (SystemInfor((int)MB_INFO.Voltage3) != "")
+                case SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case MB_INFO.Voltage4:
-                    if (SystemInfor((int)MB_INFO.Voltage4) != "")
+                case SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case MB_INFO.Voltage5:
-                    if (SystemInfor((int)MB_INFO.Voltage5) != "")
+                case SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case MB_INFO.Voltage6:
-                    if (SystemInfor((int)MB_INFO.Voltage6) != "")
+                case SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case MB_INFO.Voltage13:
-                    if (SystemInfor((int)MB_INFO.Voltage13) != "")
+                case SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case MB_INFO.Voltage14:
-                    if (SystemInfor((int)MB_INFO.Voltage14) != "")
+                case SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case MB_INFO.Voltage15:
-                    if (SystemInfor((int)MB_INFO.Voltage15) != "")
+                case SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case MB_INFO.Voltage16:
-                    if (SystemInfor((int)MB_INFO.Voltage16) != "")
+                case SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case MB_INFO.Voltage17:
-                    if (SystemInfor((int)MB_INFO.Voltage17) != "")
+                case SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case MB_INFO.Voltage18:
-                    if (SystemInfor((int)MB_INFO.Voltage18) != "")
+                case SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
 
-                case MB_INFO.Voltage19:
-                    if (SystemInfor((int)MB_INFO.Voltage19) != "")
+                case SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case MB_INFO.Voltage20:
-                    if (SystemInfor((int)MB_INFO.Voltage20) != "")
+                case SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case MB_INFO.Voltage21:
-                    if (SystemInfor((int)MB_INFO.Voltage21) != "")
+                case SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case MB_INFO.Voltage22:
-                    if (SystemInfor((int)MB_INFO.Voltage22) != "")
+                case SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case MB_INFO.Voltage23:
-                    if (SystemInfor((int)MB_INFO.Voltage23) != "")
+                case SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case MB_INFO.Voltage24:
-                    if (SystemInfor((int)MB_INFO.Voltage24) != "")
+                case SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case MB_INFO.Voltage25:
-                    if (SystemInfor((int)MB_INFO.Voltage25) != "")
+                case SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case MB_INFO.Voltage26:
-                    if (SystemInfor((int)MB_INFO.Voltage26) != "")
+                case SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case MB_INFO.Voltage27:
-                    if (SystemInfor((int)MB_INFO.Voltage27) != "")
+                case SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case MB_INFO.Voltage28:
-                    if (SystemInfor((int)MB_INFO.Voltage28) != "")
+                case SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
                 // 50 entries, "100 rpm" through "5000 rpm".
-                case MB_INFO.Fan_Threshold:
+                case SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         str = (i * 100) + " rpm";
@@ -402,8 +402,8 @@ namespace CommandCenter.MB.H310
                     break;
                 // Both fan cases fill the one csFanCtl list with duty steps in falling order.
                 // Asking for both adds the four entries twice.
-                case MB_INFO.CPU_FAN_Control:
-                case MB_INFO.SYS_FAN_Control:
+                case SYSTEMINFOR.CPUFan:
+                case SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -619,107 +619,107 @@ namespace CommandCenter.MB.H310
         {
             string rVal = "";
 
-            switch ((MB_INFO)info)
+            switch ((SYSTEMINFOR)info)
             {
                 /***********Base Clock & Multiplier**************/
 
-                case MB_INFO.BaseClock_Monitor:
+                case SYSTEMINFOR.NBVender:
                     rVal = "Intel";
                     break;
-                case MB_INFO.BaseClock_Program:
+                case SYSTEMINFOR.NBChip:
                     rVal = sMB;
                     break;
-                case MB_INFO.IA_Multiplier_Monitor:
+                case SYSTEMINFOR.SBVender:
                     rVal = "Intel";
                     break;
-                case MB_INFO.IA_Multiplier_Program:
+                case SYSTEMINFOR.SBChip:
                     rVal = sMB;
                     break;
                 #region HWM chip info
-                case MB_INFO.HWM_Vendor:
+                case SYSTEMINFOR.SUPERIOVender:
                     rVal = "Nuvoton";
                     break;
-                case MB_INFO.HWM_Model:
+                case SYSTEMINFOR.SUPERIOChip:
                     rVal = "NCT5567D";
                     break;
                 #endregion
                 #region Special features info
 
-                case MB_INFO.IA_Multiplier_Ctrl:
+                case SYSTEMINFOR.Ratio:
                     rVal = "CPU Ratio";
                     break;
-                case MB_INFO.DRAM_Frequency:
+                case SYSTEMINFOR.GPUFrequency:
                     rVal = "1";
                     break;
-                case MB_INFO.CPU_Frequency:
+                case SYSTEMINFOR.GPUFrequencyMAX:
                     rVal = "1";
                     break;
-                case MB_INFO.Ext_Base_Monitor:
+                case SYSTEMINFOR.BaseClock:
                     // Features checked against "Z3" in sMB appear only when the board string
                     // contains it. Otherwise they report "" and no table is built for them.
                     rVal = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case MB_INFO.Intel_PCH_Monitor:
+                case SYSTEMINFOR.ShowHWVol1:
                     rVal = "1";
                     break;
-                case MB_INFO.Intel_PCH_Ctrl:
+                case SYSTEMINFOR.ShowHWGPU:
                     rVal = "1";
                     break;
-                case MB_INFO.Voltage1:
+                case SYSTEMINFOR.Vol1:
                     rVal = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case MB_INFO.Voltage5:
+                case SYSTEMINFOR.Vol5:
                     rVal = "PLL OC voltage";
                     break;
-                case MB_INFO.Voltage6:
+                case SYSTEMINFOR.Vol6:
                     rVal = "DRAM voltage";
                     break;
-                case MB_INFO.Voltage12:
+                case SYSTEMINFOR.DDRVREF:
                     rVal = "DDR VREF";
                     break;
-                case MB_INFO.Voltage17:
+                case SYSTEMINFOR.RefVol5:
                     rVal = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case MB_INFO.Voltage19:
+                case SYSTEMINFOR.RefVol7:
                     rVal = "PCH voltage";
                     break;
-                case MB_INFO.CPU_FAN_Control:
+                case SYSTEMINFOR.CPUFan:
                     rVal = "CPU fan 1";
                     break;
-                case MB_INFO.SYS_FAN1_Monitor:
+                case SYSTEMINFOR.SysFan1:
                     rVal = "SYS fan 1";
                     break;
-                case MB_INFO.CPU_FAN_Ctrl_Support:
+                case SYSTEMINFOR.OverClockPage:
                     rVal = "1";
                     break;
-                case MB_INFO.SYS_FAN1_Ctrl_Support:
+                case SYSTEMINFOR.OCGeniePage:
                     rVal = sMB.Contains("Z3") ? "1" : "";
                     break;
                 // These always report empty, so that fan is treated as absent.
-                case MB_INFO.SYS2_FAN_Ctrl_Support:
+                case SYSTEMINFOR.LEDPage:
                     rVal = "";
                     break;
-                case MB_INFO.CPU_FAN_Monitor_ID:
+                case SYSTEMINFOR.CPUTemp:
                     rVal = "CPU";
                     break;
-                case MB_INFO.SYS_FAN_Monitor_ID:
+                case SYSTEMINFOR.SYSTemp:
                     rVal = "System";
                     break;
-                case MB_INFO.SYS2_FAN_Monitor_ID:
+                case SYSTEMINFOR.NBTemp:
                     rVal = "";
                     break;
-                case MB_INFO.CPU_Temperature_Monitor:
+                case SYSTEMINFOR.EtherNetID:
                     rVal = "Intel";
                     break;
-                case MB_INFO.M2_Temperature_Monitor:
+                case SYSTEMINFOR.SoundID:
                     rVal = "Realtek";
                     break;
-                case MB_INFO.CPU_SPREAD_SPECTRUM_SUPPORT:
+                case SYSTEMINFOR.SensorPage:
                     rVal = "1";
                     break;
-                case MB_INFO.MEM_SPREAD_SPECTRUM_SUPPORT:
+                case SYSTEMINFOR.NewFlag:
                     break;
-                case MB_INFO.SYS_SPREAD_SPECTRUM_SUPPORT:
+                case SYSTEMINFOR.NewBIOS:
                     break;
                 default:
                     break;
