@@ -303,8 +303,8 @@ namespace CommandCenter.MB.H310
             string temp;
             switch (Vol)
             {
-                case SystemInformation.CPU_CORE_VOLTAGE_RANGE:
-                    if (SystemInfor(SystemInformation.CPU_CORE_VOLTAGE_RANGE) != "") buildVolTable1();
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") buildVolTable1();
                     break;
                 case 7:
                     if (SystemInfor(7) != "") buildVolTable2();
@@ -315,11 +315,11 @@ namespace CommandCenter.MB.H310
                 case 9:
                     if (SystemInfor(9) != "") buildVolTable4();
                     break;
-                case SystemInformation.CPU_PLL_OC_VOLTAGE_RANGE:
-                    if (SystemInfor(SystemInformation.CPU_PLL_OC_VOLTAGE_RANGE) != "") buildVolTable5();
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "") buildVolTable5();
                     break;
-                case SystemInformation.DRAM_VOLTAGE_RANGE:
-                    if (SystemInfor(SystemInformation.DRAM_VOLTAGE_RANGE) != "") buildVolTable6();
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6();
                     break;
                 case 13:
                     if (SystemInfor(13) != "") buildRefVolTable();
@@ -333,8 +333,8 @@ namespace CommandCenter.MB.H310
                 case 16:
                     if (SystemInfor(16) != "") buildRefVolTable4();
                     break;
-                case SystemInformation.CPU_GFX_VOLTAGE_RANGE:
-                    if (SystemInfor(SystemInformation.CPU_GFX_VOLTAGE_RANGE) != "") buildRefVolTable5();
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5();
                     break;
                 case 18:
                     if (SystemInfor(18) != "") buildRefVolTable6();
@@ -378,7 +378,7 @@ namespace CommandCenter.MB.H310
                     }
                     break;
                 // Both fan ids share one list of duty levels in percent, highest first.
-                case SystemInformation.CPUFAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
                 case 53:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
@@ -586,98 +586,98 @@ namespace CommandCenter.MB.H310
 
             switch (info)
             {
-                case SystemInformation.BOARD_MANUFACTURER:
+                case (int)SYSTEMINFOR.NBVender:
                     result = "Intel";
                     break;
-                case SystemInformation.BOARD_PRODUCT:
+                case (int)SYSTEMINFOR.NBChip:
                     result = sMB;
                     break;
-                case SystemInformation.CHIPSET_MANUFACTURE:
+                case (int)SYSTEMINFOR.SBVender:
                     result = "Intel";
                     break;
-                case SystemInformation.CHIPSET_PRODUCT:
+                case (int)SYSTEMINFOR.SBChip:
                     result = sMB;
                     break;
-                case SystemInformation.MONITOR_MANUFACTURER:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     result = "Nuvoton";
                     break;
-                case SystemInformation.MONITOR_PRODUCT:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     result = "NCT5567D";
                     break;
-                case SystemInformation.OC_CPU_RATIO_RANGE:
+                case (int)SYSTEMINFOR.Ratio:
                     result = "CPU Ratio";
                     break;
-                case SystemInformation.OC_CPU_PL1_MAX:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     result = "1";
                     break;
-                case SystemInformation.OC_CPU_PL2_MAX:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     result = "1";
                     break;
                 // Base clock, CPU core voltage, GT voltage and the third fan-control level are
                 // offered only when sMB contains "Z3".
-                case SystemInformation.OC_CPU_BASECLOCK:
+                case (int)SYSTEMINFOR.BaseClock:
                     result = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
                     break;
-                case SystemInformation.OC_PLL_OC_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     result = "1";
                     break;
-                case SystemInformation.OC_PLL_OC_VOLTAGE_OFFSET:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     result = "1";
                     break;
-                case SystemInformation.CPU_CORE_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.Vol1:
                     result = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case SystemInformation.CPU_PLL_OC_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.Vol5:
                     result = "PLL OC voltage";
                     break;
-                case SystemInformation.DRAM_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.Vol6:
                     result = "DRAM voltage";
                     break;
-                case SystemInformation.DRAM_VOLTAGE_REF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     result = "DDR VREF";
                     break;
-                case SystemInformation.CPU_GFX_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.RefVol5:
                     result = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case SystemInformation.PCH_VOLTAGE_RANGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     result = "PCH voltage";
                     break;
-                case SystemInformation.CPUFAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
                     result = "CPU fan 1";
                     break;
-                case SystemInformation.SYSFAN_SPEED:
+                case (int)SYSTEMINFOR.SysFan1:
                     result = "SYS fan 1";
                     break;
-                case SystemInformation.CPU_FANCTL_LV2:
+                case (int)SYSTEMINFOR.OverClockPage:
                     result = "1";
                     break;
-                case SystemInformation.CPU_FANCTL_LV3:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     result = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case SystemInformation.DYNAMIC_VID:
+                case (int)SYSTEMINFOR.LEDPage:
                     result = "";
                     break;
-                case SystemInformation.TM_THRM_REPORT:
+                case (int)SYSTEMINFOR.CPUTemp:
                     result = "CPU";
                     break;
-                case SystemInformation.TM_ALERT:
+                case (int)SYSTEMINFOR.SYSTemp:
                     result = "System";
                     break;
-                case SystemInformation.DYNAMIC_DROOP:
+                case (int)SYSTEMINFOR.NBTemp:
                     result = "";
                     break;
-                case SystemInformation.DLVR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     result = "Intel";
                     break;
-                case SystemInformation.LAN:
+                case (int)SYSTEMINFOR.SoundID:
                     result = "Realtek";
                     break;
-                case SystemInformation.SMBUS:
+                case (int)SYSTEMINFOR.SensorPage:
                     result = "1";
                     break;
-                case SystemInformation.SENSOR_SKIN_TEMP1:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case SystemInformation.SENSOR_FAN1:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
 
