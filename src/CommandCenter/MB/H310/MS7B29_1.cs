@@ -113,15 +113,15 @@ namespace CommandCenter.MB.H310
 		/// </summary>
 		public MS7B29_1()
 		{
-			if (SystemInfor((int)UTIL.InfoIndex.vol1_ctrl_mode, 0) != "") {
+			if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") {
 				buildVolTable1();
 			}
 
-			if (SystemInfor((int)UTIL.InfoIndex.vol6_ctrl_mode, 0) != "") {
+			if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") {
 				buildVolTable6();
 			}
 
-			if (SystemInfor((int)UTIL.InfoIndex.refvol5_ctrl_mode, 0) != "") {
+			if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") {
 				buildRefVolTable5();
 			}
 		}
@@ -292,141 +292,141 @@ namespace CommandCenter.MB.H310
 		{
 			switch (Vol)
 			{
-				case (int)UTIL.InfoIndex.vol1_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol1_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol1:
+					if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") {
 						buildVolTable1();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.vol2_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol2_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol2:
+					if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "") {
 						buildVolTable2();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.vol3_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol3_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol3:
+					if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "") {
 						buildVolTable3();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.vol4_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol4_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol4:
+					if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "") {
 						buildVolTable4();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.vol5_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol5_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol5:
+					if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "") {
 						buildVolTable5();
 					}
 					break;
 
 
-				case (int)UTIL.InfoIndex.vol6_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.vol6_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Vol6:
+					if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") {
 						buildVolTable6();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol1_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol1_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol1:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "") {
 						buildRefVolTable ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol2_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol2_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol2:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "") {
 						buildRefVolTable2 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol3_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol3_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol3:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "") {
 						buildRefVolTable3 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol4_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol4_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol4:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "") {
 						buildRefVolTable4 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol5_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol5_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol5:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") {
 						buildRefVolTable5 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol6_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol6_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol6:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "") {
 						buildRefVolTable6 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol7_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol7_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol7:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "") {
 						buildRefVolTable7 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol8_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol8_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol8:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "") {
 						buildRefVolTable8 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol9_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol9_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol9:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "") {
 						buildRefVolTable9 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.refvol10_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.refvol10_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.RefVol10:
+					if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "") {
 						buildRefVolTable10 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset1_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset1_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset1:
+					if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "") {
 						buildVolOffsetTable1 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset2_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset2_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset2:
+					if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "") {
 						buildVolOffsetTable2 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset3_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset3_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset3:
+					if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "") {
 						buildVolOffsetTable3 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset4_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset4_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset4:
+					if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "") {
 						buildVolOffsetTable4 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset5_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset5_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset5:
+					if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "") {
 						buildVolOffsetTable5 ();
 					}
 					break;
 
-				case (int)UTIL.InfoIndex.volOffset6_ctrl_mode:
-					if (SystemInfor((int)UTIL.InfoIndex.volOffset6_ctrl_mode, 0) != "") {
+				case (int)SYSTEMINFOR.Offset6:
+					if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "") {
 						buildVolOffsetTable6 ();
 					}
 					break;
 
 				// 50 choices from 100 rpm to 5000 rpm, in steps of 100.
-				case (int)UTIL.InfoIndex.sys_fan_1_min: {
+				case (int)SYSTEMINFOR.CPUFanThreshold: {
 						for (int i = 1; i <= 50; i++) {
 							string item = (i * 100) + " rpm";
 							csFanThreshold.Add (item);
@@ -436,8 +436,8 @@ namespace CommandCenter.MB.H310
 
 				// Percent steps listed from highest to lowest. Both CPU fan modes share the same
 				// list.
-				case (int)UTIL.InfoIndex.cpu_fan_1_ctrl_mode:
-				case (int)UTIL.InfoIndex.cpu_fan_2_ctrl_mode: {
+				case (int)SYSTEMINFOR.CPUFan:
+				case (int)SYSTEMINFOR.CPUFan2: {
 						csFanCtl.Add("100");
 						csFanCtl.Add("75");
 						csFanCtl.Add("50");
@@ -648,57 +648,57 @@ namespace CommandCenter.MB.H310
 			string res = "";
 
 			switch (info) {
-			case (int)UTIL.InfoIndex.DIMM1_VENDOR: 
+			case (int)SYSTEMINFOR.NBVender: 
 				res = "Intel";
 				break;
 
-			case (int)UTIL.InfoIndex.DIMM1_INFO: {
+			case (int)SYSTEMINFOR.NBChip: {
 					res = this.sMB;
 				}
 				break;
 
-			case (int)UTIL.InfoIndex.DIMMexHS2_VENDOR_1: 
+			case (int)SYSTEMINFOR.SBVender: 
 				res = "Intel";
 				break;
 
-			case (int)UTIL.InfoIndex.DIMMexHS2_INFO_1: {
+			case (int)SYSTEMINFOR.SBChip: {
 					res = this.sMB;
 				}
 				break;
 
-			case (int)UTIL.InfoIndex.SIO 				: res = "Nuvoton"; 		break;
-			case (int)UTIL.InfoIndex.SIO_CHIP 			: res = "NCT5567D"; 	break;
+			case (int)SYSTEMINFOR.SUPERIOVender 				: res = "Nuvoton"; 		break;
+			case (int)SYSTEMINFOR.SUPERIOChip 			: res = "NCT5567D"; 	break;
 
-			case (int)UTIL.InfoIndex.cpu_ratio_ctrl_mode		: res = "CPU Ratio"; 									break;
-			case (int)UTIL.InfoIndex.PCIe_7_8_ctrl_mode			: res = "1"; 											break;
-			case (int)UTIL.InfoIndex.PCIex1_ctrl_mode			: res = "1"; 											break;
+			case (int)SYSTEMINFOR.Ratio		: res = "CPU Ratio"; 									break;
+			case (int)SYSTEMINFOR.GPUFrequency			: res = "1"; 											break;
+			case (int)SYSTEMINFOR.GPUFrequencyMAX			: res = "1"; 											break;
 			// Base clock, core voltage, GT voltage and voltage-plus are offered only when sMB
 			// contains "Z3".
-			case (int)UTIL.InfoIndex.BCLK_clock_ctrl_mode		: res = this.sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; 		break;
-			case (int)UTIL.InfoIndex.PEG_clock_ctrl_mode		: res = "1"; 											break;
-			case (int)UTIL.InfoIndex.DMI_clock_ctrl_mode		: res = "1"; 											break;
-			case (int)UTIL.InfoIndex.vol1_ctrl_mode				: res = this.sMB.Contains("Z3") ? "CPU Core voltage" : ""; 		break;
-			case (int)UTIL.InfoIndex.vol6_ctrl_mode				: res = "DRAM voltage"; 								break;
-			case (int)UTIL.InfoIndex.ddr_vref_ctrl_mode			: res = "DDR VREF"; 									break;
-			case (int)UTIL.InfoIndex.refvol5_ctrl_mode			: res = this.sMB.Contains("Z3") ? "GT voltage" : ""; 			break;
-			case (int)UTIL.InfoIndex.refvol7_ctrl_mode			: res = "PCH voltage"; 									break;
-			case (int)UTIL.InfoIndex.cpu_fan_1_ctrl_mode		: res = "CPU fan 1"; 									break;
-			case (int)UTIL.InfoIndex.sys_fan_1_ctrl_mode		: res = "SYS fan 1"; 									break;
-			case (int)UTIL.InfoIndex.TVBOpFreqOffsetLim			: res = "1"; 								break;
-			case (int)UTIL.InfoIndex.TVBOpVoltagePlus			: res = this.sMB.Contains("Z3") ? "1" : ""; 						break;
-			case (int)UTIL.InfoIndex.CPU_temp_offset_ctrl_mode	: res = ""; 								break;
+			case (int)SYSTEMINFOR.BaseClock		: res = this.sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; 		break;
+			case (int)SYSTEMINFOR.ShowHWVol1		: res = "1"; 											break;
+			case (int)SYSTEMINFOR.ShowHWGPU		: res = "1"; 											break;
+			case (int)SYSTEMINFOR.Vol1				: res = this.sMB.Contains("Z3") ? "CPU Core voltage" : ""; 		break;
+			case (int)SYSTEMINFOR.Vol6				: res = "DRAM voltage"; 								break;
+			case (int)SYSTEMINFOR.DDRVREF			: res = "DDR VREF"; 									break;
+			case (int)SYSTEMINFOR.RefVol5			: res = this.sMB.Contains("Z3") ? "GT voltage" : ""; 			break;
+			case (int)SYSTEMINFOR.RefVol7			: res = "PCH voltage"; 									break;
+			case (int)SYSTEMINFOR.CPUFan		: res = "CPU fan 1"; 									break;
+			case (int)SYSTEMINFOR.SysFan1		: res = "SYS fan 1"; 									break;
+			case (int)SYSTEMINFOR.OverClockPage			: res = "1"; 								break;
+			case (int)SYSTEMINFOR.OCGeniePage			: res = this.sMB.Contains("Z3") ? "1" : ""; 						break;
+			case (int)SYSTEMINFOR.LEDPage	: res = ""; 								break;
 
-			case (int)UTIL.InfoIndex.CPU_temp_iSID 				: res = "CPU"; 								break;
-			case (int)UTIL.InfoIndex.SYS_temp_iSID 				: res = "System"; 							break;
-			case (int)UTIL.InfoIndex.poWeights_12_ctrl_mode 	: res = ""; 								break;
+			case (int)SYSTEMINFOR.CPUTemp 				: res = "CPU"; 								break;
+			case (int)SYSTEMINFOR.SYSTemp 				: res = "System"; 							break;
+			case (int)SYSTEMINFOR.NBTemp 	: res = ""; 								break;
 
-			case (int)UTIL.InfoIndex.MCH		: res = "Intel"; break ; 
-			case (int)UTIL.InfoIndex.NB_EVENT	: res = "Realtek" ; break;
-			case (int)UTIL.InfoIndex.BIOS_efi_disable_runtime_ctrl_mode 		: res = "1" ; break;
+			case (int)SYSTEMINFOR.EtherNetID		: res = "Intel"; break ; 
+			case (int)SYSTEMINFOR.SoundID	: res = "Realtek" ; break;
+			case (int)SYSTEMINFOR.SensorPage 		: res = "1" ; break;
 
 			// These cases deliberately fall through with "", so the control is reported as absent.
-			case (int)UTIL.InfoIndex.X86_intel_cpu_pstate_ctrl_mode : 
-			case (int)UTIL.InfoIndex.CPU_L3_ratio : 
+			case (int)SYSTEMINFOR.NewFlag : 
+			case (int)SYSTEMINFOR.NewBIOS : 
 				break;
 
 			default: break;
