@@ -682,95 +682,95 @@ namespace CommandCenter.MB.H310
                     st = sMB;
                     break;
 
-                case (int)PLATFORM_CONFIGURATION.GET_HWMONITOR_MANUFACTURER:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     st = "Nuvoton";   //int SYSINFO_75 = 77;    HW Monitor Manufacturer Name
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_HWMONITOR_NAME:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     st = "NCT6797D";  //int SYSINFO_76 = 78;    HW Monitor Name String Text
                     break;
 
-                case SYSINFO_CPURatio:            //int SYSINFO_04 = 4;    CPU Ratio
+                case (int)SYSTEMINFOR.Ratio:            //int SYSINFO_04 = 4;    CPU Ratio
                     st = "CPU Ratio";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_UNCORERATIO_INITIAL:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     st = "1";  //Uncore Ratio
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_UNCORERATIO_SUPPORTED:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     st = "1";  //CheckBox Uncore Ratio
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_BASECLOCK_INITIAL:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, Vcore, GT voltage and base-clock support are offered only when
                     // the board name contains "Z3"; on other boards they return "".
                     st = ((sMB.Contains("Z3"))) ? "Base Clock (MHz)" : ""; //Base Clock Text
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_RATIOSTEP:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     st = "1";  //Ratio Step
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_CPUGRAPHIC_INITIAL:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     st = "1"; //GRatio
                     break;
 
-                case (int)PLATFORM_CONFIGURATION.GET_CPUVCORE_INITIAL: //CPU Core voltage
+                case (int)SYSTEMINFOR.Vol1: //CPU Core voltage
                     st = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_DRAM_INITIAL://int SYSINFO_23 = 11;    DRAM voltage
+                case (int)SYSTEMINFOR.Vol6://int SYSINFO_23 = 11;    DRAM voltage
                     st = "DRAM voltage";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_DRAMREF_INITIAL://int SYSINFO_24 = 12;    DDR VREF
+                case (int)SYSTEMINFOR.DDRVREF://int SYSINFO_24 = 12;    DDR VREF
                     st = "DDR VREF";
                     break;
-                case SYSINFO_GT_Voltage:          //int SYSINFO_27 = 17;    GT voltage
+                case (int)SYSTEMINFOR.RefVol5:          //int SYSINFO_27 = 17;    GT voltage
                     st = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_PCH_INITIAL: //int SYSINFO_29 = 19;    PCH voltage
+                case (int)SYSTEMINFOR.RefVol7: //int SYSINFO_29 = 19;    PCH voltage
                     st = "PCH voltage";
                     break;
 
-                case (int)PLATFORM_CONFIGURATION.GET_DRAMSAGVREFCONTROL_INITIAL://int SYSINFO_(27]) = 39;    DRAM voltage
+                case (int)SYSTEMINFOR.HMVol2://int SYSINFO_(27]) = 39;    DRAM voltage
                     st = "DRAM voltage";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_PCHSAGV__INITIAL://int SYSINFO_(28]) = 42;    PCH voltage
+                case (int)SYSTEMINFOR.HMVol5://int SYSINFO_(28]) = 42;    PCH voltage
                     st = "PCH voltage";
                     break;
 
-                case (int)PLATFORM_CONFIGURATION.GET_CPUFAN1_INITIAL://int SYSINFO_(33]) = 52;    CPU Fan 1
+                case (int)SYSTEMINFOR.CPUFan://int SYSINFO_(33]) = 52;    CPU Fan 1
                     st = "CPU fan 1";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_SYSTEMFAN1_INITIAL://int SYSINFO_(34]) = 54;    SYS Fan 1
+                case (int)SYSTEMINFOR.SysFan1://int SYSINFO_(34]) = 54;    SYS Fan 1
                     st = "SYS fan 1";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_CPURATIO_SUPPORTED:
+                case (int)SYSTEMINFOR.OverClockPage:
                     st = "1";  //int SYSINF0_41 = 60;  CheckBox CPU Ratio
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_BASECLOCK_SUPPORTED://int SYSINFO_(42]) = 61;  CheckBox Base Clock Supported
+                case (int)SYSTEMINFOR.OCGeniePage://int SYSINFO_(42]) = 61;  CheckBox Base Clock Supported
                     st = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_PLATFORMPOWER_SUPPORTED://int SYSINFO_(43]) = 63;  CheckBox 
+                case (int)SYSTEMINFOR.LEDPage://int SYSINFO_(43]) = 63;  CheckBox 
                     st = "";  //CheckBox Platform Power Not Supported
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_PROCESSORTYPE_INITIAL:
+                case (int)SYSTEMINFOR.CPUTemp:
                     st = "CPU";  //int SYSINF0_45 = 65;    Processor Type
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_POWERTYPE_INITIAL:
+                case (int)SYSTEMINFOR.SYSTemp:
                     st = "System";  //int SYSINF0_46 = 66;    Power Type
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_VOLTAGE_INITIAL:
+                case (int)SYSTEMINFOR.NBTemp:
                     st = ""; //int SYSINFO_(49]) = 67;   VOLTAGE_INITIAL
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_MCHCHIPSET_INITIAL:
+                case (int)SYSTEMINFOR.EtherNetID:
                     st = "Intel"; //int SYSINFO_50 = 70;  BoardInfoPerChipSet __CPU_Manufacturer_Name
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_ICHCHIPSET_INITIAL:
+                case (int)SYSTEMINFOR.SoundID:
                     st = "Realtek"; //int SYSINFO_51 = 72;  BoardInfoPerChipSet __Audio_Manufacturer_Name
                     break;
 
-                case (int)PLATFORM_CONFIGURATION.GET_CPUFAN1SPEED_UE:
+                case (int)SYSTEMINFOR.SensorPage:
                     st = "1"; //int SYSINFO_56 = 82;  CPUFAN1_Speed
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_SYSTEMFAN1SPEED_UE:
+                case (int)SYSTEMINFOR.NewFlag:
                     st = ""; //int SYSINFO_57 = 83;   SystemFAN1_Speed
                     break;
-                case (int)PLATFORM_CONFIGURATION.GET_SYSTEM_FANSTATUS_CTRL:
+                case (int)SYSTEMINFOR.NewBIOS:
                     st = ""; //int SYSINFO_(69]) = 84;   System_FANStatus_CTRL
                     break;
                 default:
