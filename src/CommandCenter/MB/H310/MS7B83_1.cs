@@ -245,103 +245,103 @@ namespace CommandCenter.MB.H310
             int i;
             switch (Vol)
             {
-                case (int)INFO.Vol1_Table:
-                    if (SystemInfor((int)INFO.Vol1_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                         buildVolTable1();
                        break;
-                case (int)INFO.Vol2_Table:
-                    if (SystemInfor((int)INFO.Vol2_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "")
                         buildVolTable2();
                     break;
-                case (int)INFO.Vol3_Table:
-                    if (SystemInfor((int)INFO.Vol3_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "")
                         buildVolTable3();
                     break;
-                case (int)INFO.Vol4_Table:
-                    if (SystemInfor((int)INFO.Vol4_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "")
                         buildVolTable4();
                     break;
-                case (int)INFO.Vol5_Table:
-                    if (SystemInfor((int)INFO.Vol5_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "")
                         buildVolTable5();
                     break;
-                case (int)INFO.Vol6_Table:
-                    if (SystemInfor((int)INFO.Vol6_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                         buildVolTable6();
                     break;
-                case (int)INFO.RefVol1_Table:
-                    if (SystemInfor((int)INFO.RefVol1_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "")
                         buildRefVolTable();
                     break;
-                case (int)INFO.RefVol2_Table:
-                    if (SystemInfor((int)INFO.RefVol2_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "")
                         buildRefVolTable2();
                     break;
-                case (int)INFO.RefVol3_Table:
-                    if (SystemInfor((int)INFO.RefVol3_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "")
                         buildRefVolTable3();
                     break;
-                case (int)INFO.RefVol4_Table:
-                    if (SystemInfor((int)INFO.RefVol4_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                         buildRefVolTable4();
                     break;
-                case (int)INFO.RefVol5_Table:
-                    if (SystemInfor((int)INFO.RefVol5_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                         buildRefVolTable5();
                     break;
-                case (int)INFO.RefVol6_Table:
-                    if (SystemInfor((int)INFO.RefVol6_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                         buildRefVolTable6();
                     break;
-                case (int)INFO.RefVol7_Table:
-                    if (SystemInfor((int)INFO.RefVol7_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                         buildRefVolTable7();
                     break;
-                case (int)INFO.RefVol8_Table:
-                    if (SystemInfor((int)INFO.RefVol8_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "")
                         buildRefVolTable8();
                     break;
-                case (int)INFO.RefVol9_Table:
-                    if (SystemInfor((int)INFO.RefVol9_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                         buildRefVolTable9();
                     break;
-                case (int)INFO.RefVol10_Table:
-                    if (SystemInfor((int)INFO.RefVol10_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                         buildRefVolTable10();
                     break;
                 
-                    case (int)INFO.VolOffset1_Table:
-                    if (SystemInfor((int)INFO.VolOffset1_Table, (int)Display.value) != "")
+                    case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                         buildVolOffsetTable1();
                     break;
 
-                case (int)INFO.VolOffset2_Table:
-                    if (SystemInfor((int)INFO.VolOffset2_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                         buildVolOffsetTable2();
                     break;
 
-                case (int)INFO.VolOffset3_Table:
-                    if (SystemInfor((int)INFO.VolOffset3_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                         buildVolOffsetTable3();
                     break;
 
-                case (int)INFO.VolOffset4_Table:
-                    if (SystemInfor((int)INFO.VolOffset4_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                         buildVolOffsetTable4();
                     break;
 
-                case (int)INFO.VolOffset5_Table:
-                    if (SystemInfor((int)INFO.VolOffset5_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                         buildVolOffsetTable5();
                     break;
 
-                case (int)INFO.VolOffset6_Table:
-                    if (SystemInfor((int)INFO.VolOffset6_Table, (int)Display.value) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                         buildVolOffsetTable6();
                     break;
                
                 // This adds 50 labels, "100 rpm" to "5000 rpm", in steps of 100.
-                case (int)INFO.Thermal_Margin:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (i = 1; i <= 50; i++)
                     {
                         sMB_Vol = 100 * i + " rpm";
@@ -350,8 +350,8 @@ namespace CommandCenter.MB.H310
                     break;
                 // Both fan modes share the same four duty choices. Their order, 100 down to 25, is
                 // the order the choices are listed in.
-                case (int)INFO.CPU_FAN_Mode:  //CPUFANMode
-                case (int)INFO.SYS_FAN_Mode:
+                case (int)SYSTEMINFOR.CPUFan:  //CPUFANMode
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -551,103 +551,103 @@ namespace CommandCenter.MB.H310
             switch (info)
             {
                 // Name of Mainboard for inquiry Version and SMBus address
-                case (int)INFO.Voltage_Version_Name:
+                case (int)SYSTEMINFOR.NBVender:
                     sMB_INFOR = "Intel";
                     break;
-                case (int)INFO.Voltage_Mb_Name:
+                case (int)SYSTEMINFOR.NBChip:
                     sMB_INFOR = sMB;
                     break;
-                case (int)INFO.Speed_Name:
+                case (int)SYSTEMINFOR.SBVender:
                     sMB_INFOR = "Intel";
                     break;
-                case (int)INFO.Speed_Mb_Name:
+                case (int)SYSTEMINFOR.SBChip:
                     sMB_INFOR = sMB;
                     break;
-                case (int)INFO.BusFreq_Thermal_Name:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sMB_INFOR = "Nuvoton";
                     break;
-                case (int)INFO.BusFreq_BIOS_Name:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sMB_INFOR = "NCT6797D";
                     break;
                 // Mapping Label.Content
-                case (int)INFO.Label_CPUFrequencyRatio:
+                case (int)SYSTEMINFOR.Ratio:
                     sMB_INFOR = "CPU Ratio";
                     break;
-                case (int)INFO.Label_CPU_Turbo:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sMB_INFOR = "1";
                     break;
-                case (int)INFO.Label_CPURing_Turbo:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sMB_INFOR = "1";
                     break;
-                case (int)INFO.Label_Fsb:
+                case (int)SYSTEMINFOR.BaseClock:
                     // The label is shown only when sMB contains "Z3". Otherwise "" hides it.
                     sMB_INFOR = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
                     break;
-                case (int)INFO.Label_MEM_OC_Tweaker:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sMB_INFOR = "1";
                     break;
-                case (int)INFO.Label_SA_TweakerForDDR4_2DPC:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sMB_INFOR = "1";
                     break;
-                case (int)INFO.Vol1_Voltage:   //CPU IA/CORE
+                case (int)SYSTEMINFOR.Vol1:   //CPU IA/CORE
                     sMB_INFOR = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)INFO.Vol6_Voltage:   //DRAM
+                case (int)SYSTEMINFOR.Vol6:   //DRAM
                     sMB_INFOR = "DRAM voltage";
                     break;
-                case (int)INFO.Vol3_Voltage:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sMB_INFOR = "DDR VREF";
                     break;
 
-                case (int)INFO.RefVol2_Voltage:
+                case (int)SYSTEMINFOR.RefVol5:
                     sMB_INFOR = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)INFO.Vol5_Voltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     sMB_INFOR = "PCH voltage";
                     break;
-                case (int)INFO.RefVol6_Voltage:   //DRAM Voltage
+                case (int)SYSTEMINFOR.HMVol2:   //DRAM Voltage
                     sMB_INFOR = "DRAM voltage";
                     break;
-                case (int)INFO.RefVol9_Voltage:
+                case (int)SYSTEMINFOR.HMVol5:
                     sMB_INFOR = "PCH voltage";
                     break;
-                case (int)INFO.CPU_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
                     sMB_INFOR = "CPU fan 1";
                     break;
-                case (int)INFO.SYS_FAN:
+                case (int)SYSTEMINFOR.SysFan1:
                     sMB_INFOR = "SYS fan 1";
                     break;
-                case (int)INFO.BClk_ThermalControl_FAN:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sMB_INFOR = "1";
                     break;
-                case (int)INFO.DTS_ThermalControl_FAN:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sMB_INFOR = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case (int)INFO.CPU_Temp:
+                case (int)SYSTEMINFOR.LEDPage:
                     sMB_INFOR = "";
                     break;
-                case (int)INFO.Label_Temperature:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sMB_INFOR = "CPU";
                     break;
-                case (int)INFO.SYS_FAN_Temperature:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sMB_INFOR = "System";
                     break;
-                case (int)INFO.SYS_Temp:
+                case (int)SYSTEMINFOR.NBTemp:
                     sMB_INFOR = "";
                     break;
-                case (int)INFO.ValueMode:
+                case (int)SYSTEMINFOR.EtherNetID:
                     sMB_INFOR = "Intel";
                     break;
-                case (int)INFO.InterfaceMode:
+                case (int)SYSTEMINFOR.SoundID:
                     sMB_INFOR = "Realtek";
                     break;
-                case (int)INFO.TMO_Name:
+                case (int)SYSTEMINFOR.SensorPage:
                     sMB_INFOR = "1";
                     break;
                 // The two slot cases return "".
-                case (int)INFO.Slot_Bus_1_0_1:   //PCI_1_0_1
+                case (int)SYSTEMINFOR.NewFlag:   //PCI_1_0_1
                     break;
-                case (int)INFO.Slot_Bus_5_0_0:   //PCI_5_0_0
+                case (int)SYSTEMINFOR.NewBIOS:   //PCI_5_0_0
                     break;
             }
             return sMB_INFOR;
