@@ -9,15 +9,15 @@ namespace CommandCenter.MB.H310
         {
             // Tables are built at construction only for the entries SystemInfor reports as present
             // on this board; an empty label means the item is absent.
-            if (SystemInfor((int)infor.vol6) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)infor.vol11) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)infor.refVol5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 // refVol5 and vol6 both depend on sMB containing "Z3", so on other boards these
                 // two tables stay empty.
@@ -87,152 +87,152 @@ namespace CommandCenter.MB.H310
             switch (Vol)
             {
 
-                case (int)infor.vol6:
-                    if (SystemInfor((int)infor.vol6) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)infor.vol7:
-                    if (SystemInfor((int)infor.vol7) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
 
-                case (int)infor.vol8:
-                    if (SystemInfor((int)infor.vol8) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
 
 
-                case (int)infor.vol9:
-                    if (SystemInfor((int)infor.vol9) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
 
-                case (int)infor.vol10:
-                    if (SystemInfor((int)infor.vol10) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
 
-                case (int)infor.vol11:
-                    if (SystemInfor((int)infor.vol11) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)infor.refVol1:
-                    if (SystemInfor((int)infor.refVol1) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)infor.refVol2:
-                    if (SystemInfor((int)infor.refVol2) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)infor.refVol3:
-                    if (SystemInfor((int)infor.refVol3) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)infor.refVol4:
-                    if (SystemInfor((int)infor.refVol4) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)infor.refVol5:
-                    if (SystemInfor((int)infor.refVol5) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)infor.refVol6:
-                    if (SystemInfor((int)infor.refVol6) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)infor.refVol7:
-                    if (SystemInfor((int)infor.refVol7) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)infor.refVol8:
-                    if (SystemInfor((int)infor.refVol8) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)infor.refVol9:
-                    if (SystemInfor((int)infor.refVol9) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)infor.refVol10:
-                    if (SystemInfor((int)infor.refVol10) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)infor.volOffset1:
-                    if (SystemInfor((int)infor.volOffset1) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)infor.volOffset2:
-                    if (SystemInfor((int)infor.volOffset2) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
 
-                case (int)infor.volOffset3:
-                    if (SystemInfor((int)infor.volOffset3) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
 
-                case (int)infor.volOffset4:
-                    if (SystemInfor((int)infor.volOffset4) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
 
-                case (int)infor.volOffset5:
-                    if (SystemInfor((int)infor.volOffset5) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
 
-                case (int)infor.volOffset6:
-                    if (SystemInfor((int)infor.volOffset6) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
 
 
-                case (int)infor.csFanThreshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Offers 50 thresholds from 100 rpm to 5000 rpm in 100 rpm steps.
                     for (i = 1; i <= 50; i++)
                     {
@@ -241,8 +241,8 @@ namespace CommandCenter.MB.H310
                     }
                     break;
 
-                case (int)infor.RPM1:
-                case (int)infor.RPM2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     // Fan duty choices in descending order.
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
@@ -770,101 +770,101 @@ namespace CommandCenter.MB.H310
             String tmp = "";
             switch (info)
             {
-                case (int)infor.busADestName:
+                case (int)SYSTEMINFOR.NBVender:
                     tmp = "Intel";
                     break;
-                case (int)infor.busADestFiledName:
+                case (int)SYSTEMINFOR.NBChip:
                     tmp = sMB;
                     break;
-                case (int)infor.busBDestName:
+                case (int)SYSTEMINFOR.SBVender:
                     tmp = "Intel";  //HW monitor, SB
                     break;
-                case (int)infor.busBDestFiledName:
+                case (int)SYSTEMINFOR.SBChip:
                     tmp = sMB;
                     break;
-                case (int)infor.busDDestName:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     tmp = "Nuvoton";   //Super I/O
                     break;
-                case (int)infor.freq1:
+                case (int)SYSTEMINFOR.Ratio:
                     tmp = "CPU Ratio";
                     break;
-                case (int)infor.freq2:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     tmp = "1";
                     break;
-                case (int)infor.freq3:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     tmp = "1";
                     break;
-                case (int)infor.freq4:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Items gated on "Z3" in the board string appear only on those boards.
                     tmp = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)infor.vol1:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     tmp = "1";
                     break;
-                case (int)infor.vol4:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     tmp = "1";
                     break;
-                case (int)infor.vol6:
+                case (int)SYSTEMINFOR.Vol1:
                     tmp = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)infor.vol11:
+                case (int)SYSTEMINFOR.Vol6:
                     tmp = "DRAM voltage";
                     break;
-                case (int)infor.vol12:
+                case (int)SYSTEMINFOR.DDRVREF:
                     tmp = "DDR VREF";
                     break;
-                case (int)infor.refVol5:
+                case (int)SYSTEMINFOR.RefVol5:
                     tmp = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)infor.refVol7:
+                case (int)SYSTEMINFOR.RefVol7:
                     tmp = "PCH voltage";
                     break;
-                case (int)infor.refVol11:
+                case (int)SYSTEMINFOR.HMVol2:
                     tmp = "DRAM voltage";
                     break;
-                case (int)infor.refVol12:
+                case (int)SYSTEMINFOR.HMVol3:
                     tmp = "CPU IO voltage";
                     break;
-                case (int)infor.refVol13:
+                case (int)SYSTEMINFOR.HMVol4:
                     tmp = "CPU SA voltage";
                     break;
-                case (int)infor.refVol14:
+                case (int)SYSTEMINFOR.HMVol5:
                     tmp = "PCH voltage";
                     break;
-                case (int)infor.RPM1:
+                case (int)SYSTEMINFOR.CPUFan:
                     tmp = "CPU fan 1";
                     break;
-                case (int)infor.RPM3:
+                case (int)SYSTEMINFOR.SysFan1:
                     tmp = "SYS fan 1";
                     break;
-                case (int)infor.RPM4:
+                case (int)SYSTEMINFOR.SysFan2:
                     tmp = "SYS fan 2";
                     break;
-                 case (int)infor.fsb1:
+                 case (int)SYSTEMINFOR.OverClockPage:
                     tmp = "1";
                     break;
-                case (int)infor.fsb3:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     tmp = sMB.Contains("Z3") ? "1" : "";  //Z370 = 1
                     break;
-                case (int)infor.fsb2:
+                case (int)SYSTEMINFOR.LEDPage:
                     tmp = "";
                     break;
-                case (int)infor.temp1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     tmp = "CPU";
                     break;
-                case (int)infor.temp2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     tmp = "System";
                     break;
-                case (int)infor.temp3:
+                case (int)SYSTEMINFOR.NBTemp:
                     tmp = "MOS";
                     break;
-                case (int)infor.codecName:
+                case (int)SYSTEMINFOR.EtherNetID:
                     tmp = "Realtek";
                     break;
-                case (int)infor.codecFileName:
+                case (int)SYSTEMINFOR.SoundID:
                     tmp = "Realtek";
                     break;
-                case (int)infor.voltageRests_PowerLimit4:
+                case (int)SYSTEMINFOR.SensorPage:
                     tmp = "1";
                     break;
             }
