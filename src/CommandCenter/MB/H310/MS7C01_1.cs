@@ -107,17 +107,17 @@ namespace CommandCenter.MB.H310
         /// </summary>
         public MS7C01_1()
         {
-            if (SystemInfor((int)INFO_INDEX.Sys_Voltage_0, (int)INDEX.none) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFO_INDEX.Sys_DRAM_voltage, (int)INDEX.none) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)INFO_INDEX.Sys_Voltage_3, (int)INDEX.none) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 buildRefVolTable5();
             }
@@ -309,75 +309,75 @@ namespace CommandCenter.MB.H310
         {
             string str_tmp;
             int i;
-            switch ((VOLTAGE_INDEX)Vol)
+            switch ((SYSTEMINFOR)Vol)
             {
-                case VOLTAGE_INDEX.Vol1:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable1();
+                case SYSTEMINFOR.Vol1:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable1();
                     break;
-                case VOLTAGE_INDEX.Vol2:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable2();
+                case SYSTEMINFOR.Vol2:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable2();
                     break;
-                case VOLTAGE_INDEX.Vol3:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable3();
+                case SYSTEMINFOR.Vol3:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable3();
                     break;
-                case VOLTAGE_INDEX.Vol4:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable4();
+                case SYSTEMINFOR.Vol4:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable4();
                     break;
-                case VOLTAGE_INDEX.Vol5:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable5();
+                case SYSTEMINFOR.Vol5:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable5();
                     break;
-                case VOLTAGE_INDEX.Vol6:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolTable6();
+                case SYSTEMINFOR.Vol6:
+                    if (SystemInfor(Vol, 0) != "") buildVolTable6();
                     break;
-                case VOLTAGE_INDEX.RefVol:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable();
+                case SYSTEMINFOR.RefVol1:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable();
                     break;
-                case VOLTAGE_INDEX.RefVol2:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable2();
+                case SYSTEMINFOR.RefVol2:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable2();
                     break;
-                case VOLTAGE_INDEX.RefVol3:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable3();
+                case SYSTEMINFOR.RefVol3:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable3();
                     break;
-                case VOLTAGE_INDEX.RefVol4:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable4();
+                case SYSTEMINFOR.RefVol4:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable4();
                     break;
-                case VOLTAGE_INDEX.RefVol5:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable5();
+                case SYSTEMINFOR.RefVol5:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable5();
                     break;
-                case VOLTAGE_INDEX.RefVol6:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable6();
+                case SYSTEMINFOR.RefVol6:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable6();
                     break;
-                case VOLTAGE_INDEX.RefVol7:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable7();
+                case SYSTEMINFOR.RefVol7:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable7();
                     break;
-                case VOLTAGE_INDEX.RefVol8:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable8();
+                case SYSTEMINFOR.RefVol8:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable8();
                     break;
-                case VOLTAGE_INDEX.RefVol9:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable9();
+                case SYSTEMINFOR.RefVol9:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable9();
                     break;
-                case VOLTAGE_INDEX.RefVol10:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildRefVolTable10();
+                case SYSTEMINFOR.RefVol10:
+                    if (SystemInfor(Vol, 0) != "") buildRefVolTable10();
                     break;
-                case VOLTAGE_INDEX.VolOffset1:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable1();
+                case SYSTEMINFOR.Offset1:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable1();
                     break;
-                case VOLTAGE_INDEX.VolOffset2:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable2();
+                case SYSTEMINFOR.Offset2:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable2();
                     break;
-                case VOLTAGE_INDEX.VolOffset3:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable3();
+                case SYSTEMINFOR.Offset3:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable3();
                     break;
-                case VOLTAGE_INDEX.VolOffset4:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable4();
+                case SYSTEMINFOR.Offset4:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable4();
                     break;
-                case VOLTAGE_INDEX.VolOffset5:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable5();
+                case SYSTEMINFOR.Offset5:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable5();
                     break;
-                case VOLTAGE_INDEX.VolOffset6:
-                    if (SystemInfor(Vol, (int)INDEX.none) != "") buildVolOffsetTable6();
+                case SYSTEMINFOR.Offset6:
+                    if (SystemInfor(Vol, 0) != "") buildVolOffsetTable6();
                     break;
-                case VOLTAGE_INDEX.FanCtl:
+                case SYSTEMINFOR.CPUFanThreshold:
                     // Fan threshold choices are 100 rpm to 5000 rpm in steps of 100, as display
                     // strings.
                     for (i = 1; i <= 50; i++)
@@ -388,8 +388,8 @@ namespace CommandCenter.MB.H310
                     break;
 
                 // CPU and SYS share the same four duty choices, listed from highest to lowest.
-                case VOLTAGE_INDEX.CPU:
-                case VOLTAGE_INDEX.SYS:
+                case SYSTEMINFOR.CPUFan:
+                case SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -615,95 +615,95 @@ namespace CommandCenter.MB.H310
             string return_str = "";
             switch (info)
             {
-                case (int)INFO_INDEX.Sys_Clock_Chipset:
+                case (int)SYSTEMINFOR.NBVender:
                     return_str = "Intel";
                     break;
-                case (int)INFO_INDEX.Sys_Clock_VID:
+                case (int)SYSTEMINFOR.NBChip:
                     return_str = sMB;
                     break;
-                case (int)INFO_INDEX.Sys_Clock_DID:
+                case (int)SYSTEMINFOR.SBVender:
                     return_str = "Intel";
                     break;
-                case (int)INFO_INDEX.Sys_Clock_PID:
+                case (int)SYSTEMINFOR.SBChip:
                     return_str = sMB;
                     break;
-                case (int)INFO_INDEX.Sys_Super_IO_VID:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     return_str = "Nuvoton";
                     break;
-                case (int)INFO_INDEX.Sys_Super_IO_PID:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     return_str = "NCT5567D";
                     break;
-                case (int)INFO_INDEX.Sys_Freq_0:
+                case (int)SYSTEMINFOR.Ratio:
                     return_str = "CPU Ratio";
                     break;
-                case (int)INFO_INDEX.Sys_Freq_1:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.Sys_Freq_2:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.Sys_Freq_3:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and system fan control are offered only
                     // when sMB contains "Z3".
                     return_str = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)INFO_INDEX.CPU_Clock:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.BCLK:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.Sys_Voltage_0:
+                case (int)SYSTEMINFOR.Vol1:
                     return_str = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)INFO_INDEX.Sys_DRAM_voltage:
+                case (int)SYSTEMINFOR.Vol6:
                     return_str = "DRAM voltage";
                     break;
-                case (int)INFO_INDEX.Sys_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     return_str = "DDR VREF";
                     break;
-                case (int)INFO_INDEX.Sys_Voltage_3:
+                case (int)SYSTEMINFOR.RefVol5:
                     return_str = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)INFO_INDEX.Sys_DRAM_VTT:
+                case (int)SYSTEMINFOR.RefVol7:
                     return_str = "PCH voltage";
                     break;
-                case (int)INFO_INDEX.Sys_Fan_Speed_0:
+                case (int)SYSTEMINFOR.CPUFan:
                     return_str = "CPU fan 1";
                     break;
-                case (int)INFO_INDEX.Sys_Fan_Speed_2:
+                case (int)SYSTEMINFOR.SysFan1:
                     return_str = "SYS fan 1";
                     break;
-                case (int)INFO_INDEX.CPU_FAN_CTRL:
+                case (int)SYSTEMINFOR.OverClockPage:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.SYS_FAN_CTRL:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     return_str = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)INFO_INDEX.CPU_FAN_Threshold:
+                case (int)SYSTEMINFOR.LEDPage:
                     return_str = "";
                     break;
-                case (int)INFO_INDEX.CPU_FAN_SEL:
+                case (int)SYSTEMINFOR.CPUTemp:
                     return_str = "CPU";
                     break;
-                case (int)INFO_INDEX.SYS_FAN_SEL:
+                case (int)SYSTEMINFOR.SYSTemp:
                     return_str = "System";
                     break;
-                case (int)INFO_INDEX.SYS_FAN_Threshold:
+                case (int)SYSTEMINFOR.NBTemp:
                     return_str = "";
                     break;
-                case (int)INFO_INDEX.Peripheral_VID:
+                case (int)SYSTEMINFOR.EtherNetID:
                     return_str = "Intel";
                     break;
-                case (int)INFO_INDEX.Net_Controller:
+                case (int)SYSTEMINFOR.SoundID:
                     return_str = "Realtek";
                     break;
-                case (int)INFO_INDEX.On_Board_Botton:
+                case (int)SYSTEMINFOR.SensorPage:
                     return_str = "1";
                     break;
-                case (int)INFO_INDEX.On_Board_LED:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)INFO_INDEX.Sys_Fan_Level:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
 
