@@ -97,9 +97,9 @@ namespace CommandCenter.MB.H310
         /// </summary>
         public MS7C10_1()
         {
-            if (SystemInfor((int)CmdID.MB_Fair_UNCORE_VOLTAGE) != "") { buildVolTable1(); }
-            if (SystemInfor((int)CmdID.MB_Fair_DRAM_VOLTAGE) != "") { buildVolTable6(); }
-            if (SystemInfor((int)CmdID.MB_Fair_GT_VOLTAGE) != "") { buildRefVolTable5(); }
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") { buildVolTable1(); }
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") { buildVolTable6(); }
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") { buildRefVolTable5(); }
         }
 
         private void buildVolTable1()
@@ -263,73 +263,73 @@ namespace CommandCenter.MB.H310
             // therefore appends a second copy of it.
             switch (Vol)
             {
-                case (int)CmdID.MB_Fair_UNCORE_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_UNCORE_VOLTAGE) != "") { buildVolTable1(); }
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") { buildVolTable1(); }
                     break;
-                case (int)CmdID.MB_Fair_CORE_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_CORE_VOLTAGE) != "") { buildVolTable2(); }
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "") { buildVolTable2(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_SA_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_SA_VOLTAGE) != "") { buildVolTable3(); }
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "") { buildVolTable3(); }
                     break;
-                case (int)CmdID.MB_Fair_CPU_PLL_OC_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_CPU_PLL_OC_VOLTAGE) != "") { buildVolTable4(); }
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "") { buildVolTable4(); }
                     break;
-                case (int)CmdID.MB_Fair_VCCIO_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_VCCIO_VOLTAGE) != "") { buildVolTable5(); }
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "") { buildVolTable5(); }
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_DRAM_VOLTAGE) != "") { buildVolTable6(); }
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") { buildVolTable6(); }
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VREF_2:
-                    if (SystemInfor((int)CmdID.MB_Fair_DRAM_VREF_2) != "") { buildRefVolTable(); }
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "") { buildRefVolTable(); }
                     break;
-                case (int)CmdID.MB_Fair_UNCORE_VREF:
-                    if (SystemInfor((int)CmdID.MB_Fair_UNCORE_VREF) != "") { buildRefVolTable2(); }
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "") { buildRefVolTable2(); }
                     break;
-                case (int)CmdID.MB_Fair_CORE_VREF:
-                    if (SystemInfor((int)CmdID.MB_Fair_CORE_VREF) != "") { buildRefVolTable3(); }
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "") { buildRefVolTable3(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_SA_VREF:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_SA_VREF) != "") { buildRefVolTable4(); }
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "") { buildRefVolTable4(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_VOLTAGE) != "") { buildRefVolTable5(); }
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") { buildRefVolTable5(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_VREF:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_VREF) != "") { buildRefVolTable6(); }
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "") { buildRefVolTable6(); }
                     break;
-                case (int)CmdID.MB_Fair_PCH_VOLTAGE:
-                    if (SystemInfor((int)CmdID.MB_Fair_PCH_VOLTAGE) != "") { buildRefVolTable7(); }
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "") { buildRefVolTable7(); }
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VREF_3:
-                    if (SystemInfor((int)CmdID.MB_Fair_DRAM_VREF_3) != "") { buildRefVolTable8(); }
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "") { buildRefVolTable8(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_SA_VREF_2:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_SA_VREF_2) != "") { buildRefVolTable9(); }
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "") { buildRefVolTable9(); }
                     break;
-                case (int)CmdID.MB_Fair_CPU_PLL_OC_VREF_2:
-                    if (SystemInfor((int)CmdID.MB_Fair_CPU_PLL_OC_VREF_2) != "") { buildRefVolTable10(); }
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "") { buildRefVolTable10(); }
                     break;
-                case (int)CmdID.MB_Fair_UNCORE_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_UNCORE_VOLTAGE_OFFSET) != "") { buildVolOffsetTable1(); }
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "") { buildVolOffsetTable1(); }
                     break;
-                case (int)CmdID.MB_Fair_CORE_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_CORE_VOLTAGE_OFFSET) != "") { buildVolOffsetTable2(); }
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "") { buildVolOffsetTable2(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_SA_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_SA_VOLTAGE_OFFSET) != "") { buildVolOffsetTable3(); }
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "") { buildVolOffsetTable3(); }
                     break;
-                case (int)CmdID.MB_Fair_CPU_PLL_OC_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_CPU_PLL_OC_VOLTAGE_OFFSET) != "") { buildVolOffsetTable4(); }
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "") { buildVolOffsetTable4(); }
                     break;
-                case (int)CmdID.MB_Fair_GT_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_GT_VOLTAGE_OFFSET) != "") { buildVolOffsetTable5(); }
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "") { buildVolOffsetTable5(); }
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VOLTAGE_OFFSET:
-                    if (SystemInfor((int)CmdID.MB_Fair_DRAM_VOLTAGE_OFFSET) != "") { buildVolOffsetTable6(); }
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "") { buildVolOffsetTable6(); }
                     break;
-                case (int)CmdID.MB_Fair_CPU_FAN1_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // This gives 50 entries, from "100 rpm" to "5000 rpm". It appends, so repeated
                     // calls add duplicates.
                     for (var i = 1; i <= 50  ; i++)
@@ -339,8 +339,8 @@ namespace CommandCenter.MB.H310
                     }
                     break;
                 // Both CPU fan IDs share one list, which each call appends to.
-                case (int)CmdID.SENSOR_CPU_FAN1_SPEED:
-                case (int)CmdID.SENSOR_CPU_FAN2_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100"); //(50 ~ 100)
                     csFanCtl.Add("75");  //(25 ~ 75)
                     csFanCtl.Add("50");  //(25 ~ 75)
@@ -532,96 +532,96 @@ namespace CommandCenter.MB.H310
 
             switch (info)
             {
-                case (int)CmdID.MB_MONITOIR_CPU_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     tmp = "Intel";
                     break;
-                case (int)CmdID.MB_MONITOIR_CPU_BRAND_STRING:
+                case (int)SYSTEMINFOR.NBChip:
                     tmp = sMB;
                     break;
-                case (int)CmdID.MB_MONITOIR_RAM_NAME:
+                case (int)SYSTEMINFOR.SBVender:
                     tmp = "Intel";
                     break;
-                case (int)CmdID.MB_MONITOIR_RAM_BRAND_STRING:
+                case (int)SYSTEMINFOR.SBChip:
                     tmp = sMB;
                     break;
-                case (int)CmdID.MONITOIR_SUPERIO_SENSOR_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     tmp = "Nuvoton";
                     break;
-                case (int)CmdID.SUPERIO_SENSOR_NAME:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     tmp = "NCT5567D";
                     break;
-                case (int)CmdID.MB_Fair_CORE_FIXED:
+                case (int)SYSTEMINFOR.Ratio:
                     tmp = "CPU Ratio";
                     break;
-                case (int)CmdID.MB_Fair_CORE_CURRENT:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     tmp = "1"; //no p-state(Intel Pentium) 
                     break;
-                case (int)CmdID.MB_Fair_CORE_STEP_BITS:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     tmp = "1";
                     break;
-                case (int)CmdID.MB_Fair_BASE_CLOCK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, CPU core voltage, GT voltage and EIST are offered only when the
                     // model string contains "Z3".
                     tmp = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)CmdID.MB_Fair_UNCORE_FIXED:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     tmp = "1";
                     break;
-                case (int)CmdID.MB_Fair_DRAM_FIXED:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     tmp = "1";
                     break;
-                case (int)CmdID.MB_Fair_UNCORE_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol1:
                     tmp = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol6:
                     tmp = "DRAM voltage";
                     break;
-                case (int)CmdID.MB_Fair_DRAM_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     tmp = "DDR VREF";
                     break;
-                case (int)CmdID.MB_Fair_GT_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol5:
                     tmp = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)CmdID.MB_Fair_PCH_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     tmp = "PCH voltage";
                     break;
-                case (int)CmdID.SENSOR_CPU_FAN1_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
                     tmp = "CPU fan 1";
                     break;
-                case (int)CmdID.SENSOR_SYSTEM_FAN1_SPEED:
+                case (int)SYSTEMINFOR.SysFan1:
                     tmp = "SYS fan 1";
                     break;
-                case (int)CmdID.MB_Fair_TM2:
+                case (int)SYSTEMINFOR.OverClockPage:
                     tmp = "1";
                     break;
-                case (int)CmdID.MB_Fair_EIST:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     tmp = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)CmdID.MB_MONITOR_CPU_TEMPERATURE:
+                case (int)SYSTEMINFOR.LEDPage:
                     tmp = "";
                     break;
-                case (int)CmdID.MB_Fair_BOARD_INDEX:
+                case (int)SYSTEMINFOR.CPUTemp:
                     tmp = "CPU";
                     break;
-                case (int)CmdID.MB_Fair_SYSTEM_INDEX:
+                case (int)SYSTEMINFOR.SYSTemp:
                     tmp = "System";
                     break;
-                case (int)CmdID.MB_Fair_FLEX_RATIO:
+                case (int)SYSTEMINFOR.NBTemp:
                     tmp = "";
                     break;
-                case (int)CmdID.DEVICE_PCI_VENDOR_ID:
+                case (int)SYSTEMINFOR.EtherNetID:
                     tmp = "Intel";
                     break;
-                case (int)CmdID.DEVICE_AUDIO_VENDOR_ID:
+                case (int)SYSTEMINFOR.SoundID:
                     tmp = "Realtek";
                     break;
-                case (int)CmdID.DRIVER_QUERY_SYSTEM_AGENT_IA_CEILING:
+                case (int)SYSTEMINFOR.SensorPage:
                     tmp = "1"; //CITEMU11.sys:1
                     break;
-                case (int)CmdID.FSB_FIXED_VALUE:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)CmdID.FSB_UPPER_THRESHOLD:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
                 default:
                     break;
