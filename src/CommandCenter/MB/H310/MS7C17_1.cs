@@ -97,13 +97,13 @@ namespace CommandCenter.MB.H310
         /// </summary>
         public MS7C17_1()
         {
-            if (SystemInfor((int)INFOR.Vol6Layout) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
 
-            if (SystemInfor((int)INFOR.Vol11Layout) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)INFOR.RefVol5Layout) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -293,95 +293,95 @@ namespace CommandCenter.MB.H310
             string strfanspeed;
             switch (Vol)
             {
-                case (int)INFOR.Vol6Layout:
-                    if (SystemInfor((int)INFOR.Vol6Layout) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)INFOR.Vol7Layout:
-                    if (SystemInfor((int)INFOR.Vol7Layout) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case (int)INFOR.Vol8Layout:
-                    if (SystemInfor((int)INFOR.Vol8Layout) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case (int)INFOR.Vol9Layout:
-                    if (SystemInfor((int)INFOR.Vol9Layout) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case (int)INFOR.Vol10Layout:
-                    if (SystemInfor((int)INFOR.Vol10Layout) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case (int)INFOR.Vol11Layout:
-                    if (SystemInfor((int)INFOR.Vol11Layout) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)INFOR.RefVol1Layout:
-                    if (SystemInfor((int)INFOR.RefVol1Layout) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case (int)INFOR.RefVol2Layout:
-                    if (SystemInfor((int)INFOR.RefVol2Layout) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case (int)INFOR.RefVol3Layout:
-                    if (SystemInfor((int)INFOR.RefVol3Layout) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case (int)INFOR.RefVol4Layout:
-                    if (SystemInfor((int)INFOR.RefVol4Layout) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case (int)INFOR.RefVol5Layout:
-                    if (SystemInfor((int)INFOR.RefVol5Layout) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)INFOR.RefVol6Layout:
-                    if (SystemInfor((int)INFOR.RefVol6Layout) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case (int)INFOR.RefVol7Layout:
-                    if (SystemInfor((int)INFOR.RefVol7Layout) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case (int)INFOR.RefVol8Layout:
-                    if (SystemInfor((int)INFOR.RefVol8Layout) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case (int)INFOR.RefVol9Layout:
-                    if (SystemInfor((int)INFOR.RefVol9Layout) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case (int)INFOR.RefVol10Layout:
-                    if (SystemInfor((int)INFOR.RefVol10Layout) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case (int)INFOR.VolOffset1Layout:
-                    if (SystemInfor((int)INFOR.VolOffset1Layout) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)INFOR.VolOffset2Layout:
-                    if (SystemInfor((int)INFOR.VolOffset2Layout) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)INFOR.VolOffset3Layout:
-                    if (SystemInfor((int)INFOR.VolOffset3Layout) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)INFOR.VolOffset4Layout:
-                    if (SystemInfor((int)INFOR.VolOffset4Layout) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)INFOR.VolOffset5Layout:
-                    if (SystemInfor((int)INFOR.VolOffset5Layout) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)INFOR.VolOffset6Layout:
-                    if (SystemInfor((int)INFOR.VolOffset6Layout) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
-                case (int)INFOR.FanCruise:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 choices, from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -389,8 +389,8 @@ namespace CommandCenter.MB.H310
                         csFanThreshold.Add(strfanspeed);
                     }
                     break;
-                case (int)INFOR.FanSensor:
-                case (int)INFOR.Fan2Sensor:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     // FanSensor and Fan2Sensor share the same four duty choices, written as plain
                     // numbers without a unit.
                     csFanCtl.Add("100");
@@ -607,102 +607,102 @@ namespace CommandCenter.MB.H310
             string strinfo = "";
             switch (info)
             {
-                case (int)INFOR.Vendor:
+                case (int)SYSTEMINFOR.NBVender:
                     strinfo = "Intel";
                     break;
-                case (int)INFOR.Model:
+                case (int)SYSTEMINFOR.NBChip:
                     strinfo = this.sMB;
                     break;
-                case (int)INFOR.CPUVendor:
+                case (int)SYSTEMINFOR.SBVender:
                     strinfo = "Intel";
                     break;
-                case (int)INFOR.CPUModel:
+                case (int)SYSTEMINFOR.SBChip:
                     strinfo = this.sMB;
                     break;
-                case (int)INFOR.SIOVendor:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     strinfo = "Nuvoton";
                     break;
-                case (int)INFOR.FSBFilter:
+                case (int)SYSTEMINFOR.Ratio:
                     strinfo = "CPU Ratio";
                     break;
-                case (int)INFOR.CPUOverRatio:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     strinfo = "1";
                     break;
-                case (int)INFOR.UncoreOvRatio:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     strinfo = "1";
                     break;
-                case (int)INFOR.BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Models whose sMB lacks "Z3" get no base clock entry, and the same check
                     // gates core voltage, GT voltage and the current limit below.
                     strinfo = this.sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)INFOR.GTOvRatio:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     strinfo = "1";
                     break;
-                case (int)INFOR.DRAMOvRatio:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     strinfo = "1";
                     break;
-                case (int)INFOR.Vol6Layout:
+                case (int)SYSTEMINFOR.Vol1:
                     strinfo = (this.sMB.Contains("Z3") ? "CPU Core voltage" : "");
                     break;
-                case (int)INFOR.Vol11Layout:
+                case (int)SYSTEMINFOR.Vol6:
                     strinfo = "DRAM voltage";
                     break;
-                case (int)INFOR.Vol12Layout:
+                case (int)SYSTEMINFOR.DDRVREF:
                     strinfo = "DDR VREF";
                     break;
-                case (int)INFOR.RefVol5Layout:
+                case (int)SYSTEMINFOR.RefVol5:
                     strinfo = (this.sMB.Contains("Z3") ? "GT voltage" : "");
                     break;
-                case (int)INFOR.RefVol7Layout:
+                case (int)SYSTEMINFOR.RefVol7:
                     strinfo = "PCH voltage";
                     break;
-                case (int)INFOR.ExtVol1Layout:
+                case (int)SYSTEMINFOR.HMVol2:
                     strinfo = "DRAM voltage";
                     break;
-                case (int)INFOR.ExtVol2Layout:
+                case (int)SYSTEMINFOR.HMVol3:
                     strinfo = "CPU IO voltage";
                     break;
-                case (int)INFOR.ExtVol3Layout:
+                case (int)SYSTEMINFOR.HMVol4:
                     strinfo = "CPU SA voltage";
                     break;
-                case (int)INFOR.ExtVol4Layout:
+                case (int)SYSTEMINFOR.HMVol5:
                     strinfo = "PCH voltage";
                     break;
-                case (int)INFOR.FanSensor:
+                case (int)SYSTEMINFOR.CPUFan:
                     strinfo = "CPU fan 1";
                     break;
-                case (int)INFOR.SysFan1Sensor:
+                case (int)SYSTEMINFOR.SysFan1:
                     strinfo = "SYS fan 1";
                     break;
-                case (int)INFOR.SysFan2Sensor:
+                case (int)SYSTEMINFOR.SysFan2:
                     strinfo = "SYS fan 2";
                     break;
-                case (int)INFOR.SourceLimit1:
+                case (int)SYSTEMINFOR.OverClockPage:
                     strinfo = "1";
                     break;
-                case (int)INFOR.LimitCurrent:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     strinfo = (sMB.Contains("Z3") ? "1" : "");
                     break;
-                case (int)INFOR.LLCFilter:
+                case (int)SYSTEMINFOR.LEDPage:
                     strinfo = "";
                     break;
-                case (int)INFOR.Temp1Sensor:
+                case (int)SYSTEMINFOR.CPUTemp:
                     strinfo = "CPU";
                     break;
-                case (int)INFOR.Temp2Sensor:
+                case (int)SYSTEMINFOR.SYSTemp:
                     strinfo = "System";
                     break;
-                case (int)INFOR.Temp3Sensor:
+                case (int)SYSTEMINFOR.NBTemp:
                     strinfo = "MOS";
                     break;
-                case (int)INFOR.HDAVendor:
+                case (int)SYSTEMINFOR.EtherNetID:
                     strinfo = "Realtek";
                     break;
-                case (int)INFOR.LANVendor:
+                case (int)SYSTEMINFOR.SoundID:
                     strinfo = "Realtek";
                     break;
-                case (int)INFOR.AIProfile:
+                case (int)SYSTEMINFOR.SensorPage:
                     strinfo = "1";
                     break;
                 default:                           //index doesn't work
