@@ -340,140 +340,140 @@ namespace CommandCenter.MB.H310 {
         {
             switch (Vol)
             {
-                case (int)Vol_item.Vol1:
-                    if (SystemInfor((int)FormItem.Switch_Vol1_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)Vol_item.Vol2:
-                    if (SystemInfor((int)FormItem.Switch_Vol2_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)Vol_item.Vol3:
-                    if (SystemInfor((int)FormItem.Switch_Vol3_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)Vol_item.Vol4:
-                    if (SystemInfor((int)FormItem.Switch_Vol4_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)Vol_item.Vol5:
-                    if (SystemInfor((int)FormItem.Switch_Vol5_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)Vol_item.Vol6:
-                    if (SystemInfor((int)FormItem.Switch_Vol6_STM, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)Vol_item.RefVol:
-                    if (SystemInfor((int)FormItem.Switch_RefVol_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)Vol_item.RefVol2:
-                    if (SystemInfor((int)FormItem.Switch_RefVol2_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)Vol_item.RefVol3:
-                    if (SystemInfor((int)FormItem.Switch_RefVol3_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)Vol_item.RefVol4:
-                    if (SystemInfor((int)FormItem.Switch_RefVol4_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)Vol_item.RefVol5:
-                    if (SystemInfor((int)FormItem.Switch_RefVol5_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)Vol_item.RefVol6:
-                    if (SystemInfor((int)FormItem.Switch_RefVol6_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)Vol_item.RefVol7:
-                    if (SystemInfor((int)FormItem.Switch_RefVol7_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)Vol_item.RefVol8:
-                    if (SystemInfor((int)FormItem.Switch_RefVol8_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)Vol_item.RefVol9:
-                    if (SystemInfor((int)FormItem.Switch_RefVol9_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)Vol_item.RefVol10:
-                    if (SystemInfor((int)FormItem.Switch_RefVol10_STM, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)Vol_item.VolOffset1:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset1_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)Vol_item.VolOffset2:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset2_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)Vol_item.VolOffset3:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset3_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)Vol_item.VolOffset4:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset4_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)Vol_item.VolOffset5:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset5_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)Vol_item.VolOffset6:
-                    if (SystemInfor((int)FormItem.Switch_VolOffset6_STM, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
                 // Adds 50 choices, "100 rpm" through "5000 rpm" in steps of 100.
-                case (int)Vol_item.CsFanRange:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         string temp = (i * 100) + " rpm";
@@ -482,8 +482,8 @@ namespace CommandCenter.MB.H310 {
                     break;
                 // Switch_Dimm_Profile has no body and falls through, so it adds the same four
                 // fan-duty percentages as Switch_OC_vCore_Level.
-                case (int)Vol_item.Switch_Dimm_Profile:                  
-                case (int)Vol_item.Switch_OC_vCore_Level:
+                case (int)SYSTEMINFOR.CPUFan:                  
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -702,60 +702,60 @@ namespace CommandCenter.MB.H310 {
             string Result = "";
             switch (info)
             {
-                case (int)FormItem.Label_cpu_vender_STM: Result = "Intel";break;
-                case (int)FormItem.Label_cpu_model_STM:Result = sMB;break;
-                case (int)FormItem.Label_cpu_temp_vender_STM:Result = "Intel";break;
-                case (int)FormItem.Label_cpu_temp_model_STM: Result = sMB; break;
-                case (int)FormItem.Label_temp_vender_STM:Result = "Nuvoton";break;
-                case (int)FormItem.Label_BCLK_STM: Result = "CPU Ratio";break;
-                case (int)FormItem.Label_Vol1_STM:Result = "1";break;
-                case (int)FormItem.Label_Vol2_STM: Result = "1";break;
+                case (int)SYSTEMINFOR.NBVender: Result = "Intel";break;
+                case (int)SYSTEMINFOR.NBChip:Result = sMB;break;
+                case (int)SYSTEMINFOR.SBVender:Result = "Intel";break;
+                case (int)SYSTEMINFOR.SBChip: Result = sMB; break;
+                case (int)SYSTEMINFOR.SUPERIOVender:Result = "Nuvoton";break;
+                case (int)SYSTEMINFOR.Ratio: Result = "CPU Ratio";break;
+                case (int)SYSTEMINFOR.GPUFrequency:Result = "1";break;
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: Result = "1";break;
                 // Items checked with sMB.Contains("Z3") appear only when the board string holds
                 // "Z3". Otherwise they return "" and stay hidden.
-                case (int)FormItem.Label_Vol3_STM:Result = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";break;
-                case (int)FormItem.Label_Vol4_STM:Result = "1";break;
-                case (int)FormItem.Label_Vol1_1_STM: Result = "1";break;
+                case (int)SYSTEMINFOR.BaseClock:Result = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";break;
+                case (int)SYSTEMINFOR.ShowHWVol1:Result = "1";break;
+                case (int)SYSTEMINFOR.ShowHWGPU: Result = "1";break;
 
-                case (int)FormItem.Label_Vol5_STM:
+                case (int)SYSTEMINFOR.Vol1:
                     Result = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)FormItem.Label_Vol6_STM:
+                case (int)SYSTEMINFOR.Vol6:
                     Result = "DRAM voltage";
                     break;
-                case (int)FormItem.Label_Ref_Vol_STM: 
+                case (int)SYSTEMINFOR.DDRVREF: 
                     Result = "DDR VREF";
                     break;
-                case (int)FormItem.Label_Vol7_STM:
+                case (int)SYSTEMINFOR.RefVol5:
                     Result = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)FormItem.Label_Vol9_STM:
+                case (int)SYSTEMINFOR.RefVol7:
                     Result = "PCH voltage";
                     break;
 
-                case (int)FormItem.Label_Vol1_2_STM: 
+                case (int)SYSTEMINFOR.HMVol2: 
                     Result = "DRAM voltage";break;
-                case (int)FormItem.Label_Vol2_1_STM: 
+                case (int)SYSTEMINFOR.HMVol3: 
                     Result = "CPU IO voltage";break;
-                case (int)FormItem.Label_Vol3_1_STM: 
+                case (int)SYSTEMINFOR.HMVol4: 
                     Result = "CPU SA voltage";break;
-                case (int)FormItem.Label_Vol4_1_STM: 
+                case (int)SYSTEMINFOR.HMVol5: 
                     Result = "PCH voltage";break;
 
-                case (int)FormItem.Label_Cs_Fail_STM: 
+                case (int)SYSTEMINFOR.CPUFan: 
                     Result = "CPU fan 1";break;
-                case (int)FormItem.Label_Sys_Fail_STM: 
+                case (int)SYSTEMINFOR.SysFan1: 
                     Result = "SYS fan 1"; break;
-                case (int)FormItem.Label_Sys_Fail_2_STM:
+                case (int)SYSTEMINFOR.SysFan2:
                     Result = "SYS fan 2"; break;
 
-                case (int)FormItem.Label_Speed1_STM:Result = "1";break;
-                case (int)FormItem.Label_Speed_MB_STM: Result = sMB.Contains("Z3") ? "1" : ""; break;
-                case (int)FormItem.Label_GT_BCLK_STM:Result = "";break;
-                case (int)FormItem.Label_temp1_STM:Result = "CPU";break;
-                case (int)FormItem.Label_temp2_STM:Result = "System";break;
-                case (int)FormItem.Label_temp3_STM:Result = "MOS";break;
-                case (int)FormItem.Label_Audio1_STM:Result = "Realtek";break;
-                case (int)FormItem.Label_Audio1_1_STM: Result = "Realtek"; break;
+                case (int)SYSTEMINFOR.OverClockPage:Result = "1";break;
+                case (int)SYSTEMINFOR.OCGeniePage: Result = sMB.Contains("Z3") ? "1" : ""; break;
+                case (int)SYSTEMINFOR.LEDPage:Result = "";break;
+                case (int)SYSTEMINFOR.CPUTemp:Result = "CPU";break;
+                case (int)SYSTEMINFOR.SYSTemp:Result = "System";break;
+                case (int)SYSTEMINFOR.NBTemp:Result = "MOS";break;
+                case (int)SYSTEMINFOR.EtherNetID:Result = "Realtek";break;
+                case (int)SYSTEMINFOR.SoundID: Result = "Realtek"; break;
                 // This id is matched by raw number instead of a FormItem name.
                 case 82: Result = "1"; break;
 
