@@ -106,19 +106,19 @@ namespace CommandCenter.MB.Z370
         {
             // A non-empty SystemInfor result means the board offers the setting, and an empty
             // string means it does not. Every table build is gated the same way.
-            if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_FBCLK_CHECK) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_NONFRB_CHECK) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
             // CPU_VOL_GT_CHECK only returns text when sMB contains "Z3", so DDRRef5 is only filled
             // on those boards.
-            if (SystemInfor((int)INFORMATION_NAME.CPU_VOL_GT_CHECK) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();   
             }
@@ -313,95 +313,95 @@ namespace CommandCenter.MB.Z370
 
             switch (Vol)
             {
-                case (int)SETTING_CODE.VOL1:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_FBCLK_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)SETTING_CODE.VOL2:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_RING_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case (int)SETTING_CODE.VOL3:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_MRC_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case (int)SETTING_CODE.VOL4:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_GT_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case (int)SETTING_CODE.VOL5:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_IO_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case (int)SETTING_CODE.VOL6:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_VOL_NONFRB_CHECK) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)SETTING_CODE.REFVOL:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case (int)SETTING_CODE.REFVOL2:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL2_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case (int)SETTING_CODE.REFVOL3:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL3_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case (int)SETTING_CODE.REFVOL4:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL4_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case (int)SETTING_CODE.REFVOL5:
-                    if (SystemInfor((int)INFORMATION_NAME.CPU_VOL_GT_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)SETTING_CODE.REFVOL6:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL6_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case (int)SETTING_CODE.REFVOL7:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL7_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case (int)SETTING_CODE.REFVOL8:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL8_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case (int)SETTING_CODE.REFVOL9:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL9_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case (int)SETTING_CODE.REFVOL10:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_REF_VOL10_CHECK) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET1:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL1_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET2:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL2_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET3:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL3_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET4:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL4_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET5:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL5_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)SETTING_CODE.VOLOFFSET6:
-                    if (SystemInfor((int)INFORMATION_NAME.SYSTEM_OFFSET_VOL6_CHECK) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
-                case (int)SETTING_CODE.FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Produces the fixed strings "100 rpm" through "5000 rpm" in steps of 100,
                     // which is 50 entries.
                     for (idx = 1; idx <= 50; idx++)
@@ -410,11 +410,11 @@ namespace CommandCenter.MB.Z370
                         csFanThreshold.Add(s);
                     }
                     break;
-                case (int)SETTING_CODE.FAN_SPEED2:
+                case (int)SYSTEMINFOR.IGDFrequency:
                     break;
                 // Both pump codes share one duty list, ordered from 100 down to 25.
-                case (int)SETTING_CODE.PUMP_SPEED:
-                case (int)SETTING_CODE.PUMP_SPEED2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -641,142 +641,142 @@ namespace CommandCenter.MB.Z370
             string ret = "";
             switch (info)
             {
-                case (int)INFORMATION_NAME.I2C_CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     ret = "Intel";
                     break;
-                case (int)INFORMATION_NAME.I2C_DRAM_VENDOR:
+                case (int)SYSTEMINFOR.NBChip:
                     // The DRAM vendor and device both report the board name held in sMB.
                     ret = sMB;
                     break;
-                case (int)INFORMATION_NAME.I2C_PLLRegs_DEVICE:
+                case (int)SYSTEMINFOR.SBVender:
                     ret = "Intel";
                     break;
-                case (int)INFORMATION_NAME.I2C_DRAM_DEVICE:
+                case (int)SYSTEMINFOR.SBChip:
                     ret = sMB;
                     break;
-                case (int)INFORMATION_NAME.I2C_FANREAD_DEVICE:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     ret = "Nuvoton";
                     break;
-                case (int)INFORMATION_NAME.I2C_FANREAD_DEVICE_MODEL:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     ret = "NCT6795D";
                     break;
-                case (int)INFORMATION_NAME.CPU1_INFORMATION:
+                case (int)SYSTEMINFOR.Ratio:
                     ret = "CPU Ratio";
                     break;
-                case (int)INFORMATION_NAME.CPU1_CACHE_RATIO_CHECK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.CPU_FEATREG_UPDATE_CHECK:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.CPU1_CLOCK_CHECK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Several entries depend on sMB containing "Z3". On other board names they
                     // return "", which also stops the GT table from being built.
                     ret = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)INFORMATION_NAME.CPU_RATIO_PLLTH1190_CHECK:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.CPU_RATIO_I2CSMBUS_CHECK:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     ret = "1";
                     break;
 
-                case (int)INFORMATION_NAME.CPU_VOL_VR12_CHECK:
+                case (int)SYSTEMINFOR.Vol1:
                     ret = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)INFORMATION_NAME.CPU_VOL_VID_CHECK:
+                case (int)SYSTEMINFOR.Vol2:
                     ret = "SA voltage";
                     break;
-                case (int)INFORMATION_NAME.CPU_VOL_PCIEDIMM_CHECK:
+                case (int)SYSTEMINFOR.Vol3:
                     ret = "IO voltage";
                     break;
-                case (int)INFORMATION_NAME.CPU_VOL_CAPLLFDC_CHECK:
+                case (int)SYSTEMINFOR.Vol5:
                     ret = "PLL OC voltage";
                     break;
-                case (int)INFORMATION_NAME.SYSTEM_VOL_MAIN_CHECK:
+                case (int)SYSTEMINFOR.Vol6:
                     ret = "DRAM voltage";
                     break;
-                case (int)INFORMATION_NAME.SYSTEM_DDR_REF_VOL_CHECK:
+                case (int)SYSTEMINFOR.DDRVREF:
                     ret = "DDR VREF";
                     break;
-                case (int)INFORMATION_NAME.CPU_VOL_GT_CHECK:
+                case (int)SYSTEMINFOR.RefVol5:
                     ret = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)INFORMATION_NAME.PCH_VOL_MAIN_CHECK:
+                case (int)SYSTEMINFOR.RefVol7:
                     ret = "PCH voltage";
                     break;
-                case (int)INFORMATION_NAME.PCH_VOL_VCCST_CHECK:
+                case (int)SYSTEMINFOR.RefVol8:
                     ret = "ST PLL voltage";
                     break;
                 //VR12SetMinVolatageTHreshold V
-                case (int)INFORMATION_NAME.VR12_MIN_GT:
+                case (int)SYSTEMINFOR.HMVol1:
                     ret = "GT voltage";
                     break;
-                case (int)INFORMATION_NAME.VR12_MIN_DRAM:
+                case (int)SYSTEMINFOR.HMVol2:
                     ret = "DRAM voltage";
                     break;
-                case (int)INFORMATION_NAME.VR12_MIN_IO:
+                case (int)SYSTEMINFOR.HMVol3:
                     ret = "CPU IO voltage";
                     break;
-                case (int)INFORMATION_NAME.VR12_MIN_SA:
+                case (int)SYSTEMINFOR.HMVol4:
                     ret = "CPU SA voltage";
                     break;
-                case (int)INFORMATION_NAME.VR12_MIN_PCH_IO:
+                case (int)SYSTEMINFOR.HMVol5:
                     ret = "PCH voltage";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT1:
+                case (int)SYSTEMINFOR.CPUFan:
                     ret = "CPU fan 1";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     ret = "PUMP fan 1";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT3:
+                case (int)SYSTEMINFOR.SysFan1:
                     ret = "SYS fan 1";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT4:
+                case (int)SYSTEMINFOR.SysFan2:
                     ret = "SYS fan 2";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT5:
+                case (int)SYSTEMINFOR.SysFan3:
                     ret = "SYS fan 3";
                     break;
-                case (int)INFORMATION_NAME.FAN_SENSOR_INPUT6:
+                case (int)SYSTEMINFOR.SysFan4:
                     ret = "SYS fan 4";
                     break;
-                case (int)INFORMATION_NAME.PMIC_VOLRAIL_VDDQ:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.PMIC_VOLRAIL_REF:
+                case (int)SYSTEMINFOR.OverClockPage:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.PMIC_VOLRAIL_MAIN:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     ret = sMB.Contains("Z3") ? "1" : "";
                     break;
                 // Fan control mode entries return "" on purpose, which reports these modes as not
                 // available on this board.
-                case (int)INFORMATION_NAME.FAN_CTRLMOD:
+                case (int)SYSTEMINFOR.LEDPage:
                     ret = "";
                     break;
-                case (int)INFORMATION_NAME.SYSTEM_FAN_TH:
+                case (int)SYSTEMINFOR.SYSTemp:
                     ret = "System";
                     break;
-                case (int)INFORMATION_NAME.CPU_FAN_TH:
+                case (int)SYSTEMINFOR.CPUTemp:
                     ret = "CPU";
                     break;
-                case (int)INFORMATION_NAME.SYSTEM_FAN_CTRLMOD_CHECK:
+                case (int)SYSTEMINFOR.NBTemp:
                     ret = "";
                     break;
-                case (int)INFORMATION_NAME.I2C_CPU_CHAR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     ret = "Intel";
                     break;
-                case (int)INFORMATION_NAME.I2C_CPU_CHAR_DEVICE:
+                case (int)SYSTEMINFOR.SoundID:
                     ret = "Realtek";
                     break;
-                case (int)INFORMATION_NAME.PMIC_3V3_STBY:
+                case (int)SYSTEMINFOR.SensorPage:
                     ret = "1";
                     break;
-                case (int)INFORMATION_NAME.PCH_VOLRAIL_IO_5V0_VR12A:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)INFORMATION_NAME.PCH_VOLRAIL_3V3COREWELL_3V3_STBY:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
                 default:
                     break;
