@@ -750,191 +750,191 @@ namespace CommandCenter.MB.Z370
             string val = "";
             switch (info)
             {
-                case (int)SYSTEM_INFORMATION.CPU_MANUFACURE_BRAND:
+                case (int)SYSTEMINFOR.NBVender:
                     val = "Intel";
                     break;
 
                 /**
                  * Host Bus
                  */
-                case (int)SYSTEM_INFORMATION.CPU_HOST_BUS_BRAND:
+                case (int)SYSTEMINFOR.NBChip:
                     val = sMB;
                     break;
 
                 /**
                  * Clock Generator
                  */
-                case (int)SYSTEM_INFORMATION.CPU_CLOCK_GEN_BRAND:
+                case (int)SYSTEMINFOR.SBVender:
                     val = "Intel";
                     break;
 
                 /**
                  * Clock Generator
                  */
-                case (int)SYSTEM_INFORMATION.CLOCK_GEN_BRAND:
+                case (int)SYSTEMINFOR.SBChip:
                     val = sMB;
                     break;
 
                 /**
                  * Super I/O
                  */
-                case (int)SYSTEM_INFORMATION.SUPER_IO_BRAND:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     val = "Nuvoton";
                     break;
 
                 /**
                  * HW Monitor
                  */
-                case (int)SYSTEM_INFORMATION.HW_MONITOR_MODEL:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     val = "NCT6795D";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     val = "CPU Ratio";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_BASE_CLK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_BCLK:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_BASE_CLK_BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // This label appears only when sMB contains "Z3". The same rule applies to the
                     // core voltage, GT voltage and DRAM frequency items.
                     val = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)SYSTEM_INFORMATION.MEMORY_BASE_CLK:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.MEMORY_FREQ_:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_CORE_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol1:
                     val = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_SYSTEM_AGENT_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol2:
                     val = "SA voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_IO_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol3:
                     val = "IO voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_PLL_OC_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol5:
                     val = "PLL OC voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_DRAM_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol6:
                     val = "DRAM voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_DRAM_REF_VOLTAGE:
+                case (int)SYSTEMINFOR.DDRVREF:
                     val = "DDR VREF";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_GT_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol5:
                     val = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_PCH_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     val = "PCH voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_PLL_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol8:
                     val = "ST PLL voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_DRAM_MEMORY_VOLTAGE:
+                case (int)SYSTEMINFOR.HMVol1:
                     val = "GT voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_DRAM_VOLTAGE_:
+                case (int)SYSTEMINFOR.HMVol2:
                     val = "DRAM voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_IO_VOLTAGE_:
+                case (int)SYSTEMINFOR.HMVol3:
                     val = "CPU IO voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_SA_VOLTAGE:
+                case (int)SYSTEMINFOR.HMVol4:
                     val = "CPU SA voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.CPU_PCH_VOLTAGE_:
+                case (int)SYSTEMINFOR.HMVol5:
                     val = "PCH voltage";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_1:
+                case (int)SYSTEMINFOR.CPUFan:
                     val = "CPU fan 1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     val = "PUMP fan 1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_3:
+                case (int)SYSTEMINFOR.SysFan1:
                     val = "SYS fan 1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_4:
+                case (int)SYSTEMINFOR.SysFan2:
                     val = "SYS fan 2";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_5:
+                case (int)SYSTEMINFOR.SysFan3:
                     val = "SYS fan 3";
                     break;
 
-                case (int)SYSTEM_INFORMATION.SMART_FAN_6:
+                case (int)SYSTEMINFOR.SysFan4:
                     val = "SYS fan 4";
                     break;
 
-                case (int)SYSTEM_INFORMATION.BCLK_OC_INC_MIN:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.BCLK_OC_INC_MAX:
+                case (int)SYSTEMINFOR.OverClockPage:
                     val = "1";
                     break;
 
-                case (int)SYSTEM_INFORMATION.DRAM_FREQ_:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     val = sMB.Contains("Z3") ? "1" : "";
                     break;
 
-                case (int)SYSTEM_INFORMATION.ACPI_OPTION:
+                case (int)SYSTEMINFOR.LEDPage:
                     val = "";
                     break;
 
-                case (int)SYSTEM_INFORMATION.NORTH_CHIP_NAME:
+                case (int)SYSTEMINFOR.CPUTemp:
                     val = "CPU";
                     break;
 
-                case (int)SYSTEM_INFORMATION.EAST_CHIP_NAME:
+                case (int)SYSTEMINFOR.SYSTemp:
                     val = "System";
                     break;
 
-                case (int)SYSTEM_INFORMATION.WEST_CHIP_NAME:
+                case (int)SYSTEMINFOR.NBTemp:
                     val = "";
                     break;
 
                 /**
                 * Host Bus for Intel
                 */
-                case (int)SYSTEM_INFORMATION.CPU_NB_BRAND:
+                case (int)SYSTEMINFOR.EtherNetID:
                     val = "Intel";
                     break;
 
-                case (int)SYSTEM_INFORMATION.EAST_CHIP_BRAND:
+                case (int)SYSTEMINFOR.SoundID:
                     val = "Realtek";
                     break;
 
-                case (int)SYSTEM_INFORMATION.RAID:
+                case (int)SYSTEMINFOR.SensorPage:
                     val = "1";
                     break;
             }
