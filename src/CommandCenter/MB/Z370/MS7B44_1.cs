@@ -11,11 +11,11 @@ namespace CommandCenter.MB.Z370
         /// </summary>
         public MS7B44_1()
         {
-            if (SystemInfor((int)VOLTAGE_CONTROL.IA_CORE_LDO_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
-            if (SystemInfor((int)VOLTAGE_CONTROL.VCCIO91) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
-            if (SystemInfor((int)VOLTAGE_CONTROL.SPARE5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -194,95 +194,95 @@ namespace CommandCenter.MB.Z370
 
             switch (Vol)
             {
-                case (int)VOLTAGE_CONTROL.IA_CORE_LDO_VOLTAGE:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.IA_CORE_LDO_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)VOLTAGE_CONTROL.SA_MC_VOLTAGE:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.SA_MC_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case (int)VOLTAGE_CONTROL.RING_VOLTAGE:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.RING_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case (int)VOLTAGE_CONTROL.GT_VOLTAGE:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.GT_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case (int)VOLTAGE_CONTROL.GT_UNSLA_VOLTAGE:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.GT_UNSLA_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCIO91:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCIO91) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)VOLTAGE_CONTROL.DDR_REF:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.DDR_REF) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_CFG50:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_CFG50) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_CHA1:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_CHA1) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_CHA2:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_CHA2) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case (int)VOLTAGE_CONTROL.SPARE5:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.SPARE5) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCSA_L00:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCSA_L00) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCIO00:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCIO00) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case (int)VOLTAGE_CONTROL.PMOS_CORE3:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.PMOS_CORE3) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCSA_L10:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCSA_L10) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCIO10:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCIO10) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_OFFSET1:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_OFFSET1) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)VOLTAGE_CONTROL.VCCINAUX:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.VCCINAUX) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_OFFSET3:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_OFFSET3) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_OFFSET4:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_OFFSET4) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_OFFSET5:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_OFFSET5) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)VOLTAGE_CONTROL.OC_OFFSET6:
-                    if (SystemInfor((int)VOLTAGE_CONTROL.OC_OFFSET6) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
-                case (int)MONITORING_INFORMATION.FAN_CHA1:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 threshold entries, "100 rpm" to "5000 rpm".
                     for (i = 1; i <= 50; i++)
                     {
@@ -290,10 +290,10 @@ namespace CommandCenter.MB.Z370
                         csFanThreshold.Add(rpm);
                     }
                     break;
-                case (int)FAN_SPEED_CONTROL.CPU_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
                 // CPU and pump fans share the same percentage presets, listed from highest to
                 // lowest.
-                case (int)FAN_SPEED_CONTROL.PUMP_FAN:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -514,143 +514,143 @@ namespace CommandCenter.MB.Z370
             switch (info)
             {
                 //Monitoring Information
-                case (int)MONITORING_INFORMATION.FSB_Monitor:
+                case (int)SYSTEMINFOR.NBVender:
                     Resultstr = "Intel";
                     break;
-                case (int)MONITORING_INFORMATION.FSB_Monitor2:
+                case (int)SYSTEMINFOR.NBChip:
                     Resultstr = sMB;
                     break;
-                case (int)MONITORING_INFORMATION.FSB_Monitor3:
+                case (int)SYSTEMINFOR.SBVender:
                     Resultstr = "Intel";
                     break;
-                case (int)MONITORING_INFORMATION.FSB_Monitor4:
+                case (int)SYSTEMINFOR.SBChip:
                     Resultstr = sMB;
                     break;
-                case (int)MONITORING_INFORMATION.CPU_Hwm_Vendor:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     Resultstr = "Nuvoton";
                     break;
-                case (int)MONITORING_INFORMATION.CPU_Hwm_Chip:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     Resultstr = "NCT6795D";
                     break;
                 //MB OffSet
-                case mb_info_str: //"CPU Ratio"
+                case (int)SYSTEMINFOR.Ratio: //"CPU Ratio"
                     Resultstr = "CPU Ratio";
                     break;
-                case mb_info_SMBUS_CPU_MONITOR: //"1"
+                case (int)SYSTEMINFOR.GPUFrequency: //"1"
                     Resultstr = "1";
                     break;
-                case mb_info_SMBUS_CPU_MONITOR_OFFSET: //"1"
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: //"1"
                     Resultstr = "1";
                     break;
-                case mb_info_BUS_SPEED_INITIAL: //"Base Clock (MHz)"
+                case (int)SYSTEMINFOR.BaseClock: //"Base Clock (MHz)"
                     // Labels gated on "Z3" are reported only when the board string sMB contains
                     // it. Otherwise the item reads as absent.
                     Resultstr = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case mb_info_OC_WRITE_ENABLED: //"1"
+                case (int)SYSTEMINFOR.ShowHWVol1: //"1"
                     Resultstr = "1";
                     break;
-                case mb_info_MSGBOX_OC_NOTICE: //"1"
+                case (int)SYSTEMINFOR.ShowHWGPU: //"1"
                     Resultstr = "1";
                     break;
                 //Voltage Control
-                case mb_info_VOLTAGE_A: //"CPU Core voltage"
+                case (int)SYSTEMINFOR.Vol1: //"CPU Core voltage"
                     Resultstr = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case mb_info_VOLTAGE_B: //"SA voltage"
+                case (int)SYSTEMINFOR.Vol2: //"SA voltage"
                     Resultstr = "SA voltage";
                     break;
-                case mb_info_VOLTAGE_C: //"IO voltage"
+                case (int)SYSTEMINFOR.Vol3: //"IO voltage"
                     Resultstr = "IO voltage";
                     break;
-                case mb_info_VOLTAGE_D: //"PLL OC voltage"
+                case (int)SYSTEMINFOR.Vol5: //"PLL OC voltage"
                     Resultstr = "PLL OC voltage";
                     break;
-                case mb_info_VOLTAGE_E: //"DRAM voltage"
+                case (int)SYSTEMINFOR.Vol6: //"DRAM voltage"
                     Resultstr = "DRAM voltage";
                     break;
-                case mb_info_VOLTAGE_F: //"DDR VREF"
+                case (int)SYSTEMINFOR.DDRVREF: //"DDR VREF"
                     Resultstr = "DDR VREF";
                     break;
-                case mb_info_VOLTAGE_G: //"GT voltage"
+                case (int)SYSTEMINFOR.RefVol5: //"GT voltage"
                     Resultstr = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case mb_info_VOLTAGE_I: //"PCH voltage"
+                case (int)SYSTEMINFOR.RefVol7: //"PCH voltage"
                     Resultstr = "PCH voltage";
                     break;
-                case mb_info_VOLTAGE_J:
+                case (int)SYSTEMINFOR.RefVol8:
                     Resultstr = "ST PLL voltage";
                     break;
-                case mb_info_VOLTAGE_OC_GT: //For OCT, "GT voltage"
+                case (int)SYSTEMINFOR.HMVol1: //For OCT, "GT voltage"
                     Resultstr = "GT voltage";
                     break;
-                case mb_info_VOLTAGE_OC_DRAM: //For OCT, "DRAM voltage"
+                case (int)SYSTEMINFOR.HMVol2: //For OCT, "DRAM voltage"
                     Resultstr = "DRAM voltage";
                     break;
-                case mb_info_VOLTAGE_OC_IO: //For OCT, "CPU IO voltage"
+                case (int)SYSTEMINFOR.HMVol3: //For OCT, "CPU IO voltage"
                     Resultstr = "CPU IO voltage";
                     break;
-                case mb_info_VOLTAGE_OC_SA: //For OCT, "CPU SA voltage"
+                case (int)SYSTEMINFOR.HMVol4: //For OCT, "CPU SA voltage"
                     Resultstr = "CPU SA voltage";
                     break;
-                case mb_info_VOLTAGE_OC_PCH: // For OCT, PCH voltage
+                case (int)SYSTEMINFOR.HMVol5: // For OCT, PCH voltage
                     Resultstr = "PCH voltage";
                     break;
                 //FAN Control
-                case mb_info_Fan_A: // "CPU fan 1"
+                case (int)SYSTEMINFOR.CPUFan: // "CPU fan 1"
                     Resultstr = "CPU fan 1";
                     break;
-                case mb_info_Fan_Pump: // "PUMP fan 1"
+                case (int)SYSTEMINFOR.CPUFan2: // "PUMP fan 1"
                     Resultstr = "PUMP fan 1";
                     break;
-                case mb_info_Fan_SYS1: // "SYS fan 1"
+                case (int)SYSTEMINFOR.SysFan1: // "SYS fan 1"
                     Resultstr = "SYS fan 1";
                     break;
-                case mb_info_Fan_SYS2: // "SYS fan 2"
+                case (int)SYSTEMINFOR.SysFan2: // "SYS fan 2"
                     Resultstr = "SYS fan 2";
                     break;
-                case mb_info_Fan_SYS3: // "SYS fan 3"
+                case (int)SYSTEMINFOR.SysFan3: // "SYS fan 3"
                     Resultstr = "SYS fan 3";
                     break;
                 //In Windows
-                case mb_info_SMBUS_Window_CPU_MONITOR: // "1"
+                case (int)SYSTEMINFOR.Fan2_4Pin: // "1"
                     Resultstr = "1";
                     break;
-                case mb_info_SMBUS_Window_CPU_MONITOR_OFFSET: // "1"
+                case (int)SYSTEMINFOR.OverClockPage: // "1"
                     Resultstr = "1";
                     break;
-                case mb_info_SMBUS_Window_CPU_MONITOR2_OFFSET: // "1"
+                case (int)SYSTEMINFOR.OCGeniePage: // "1"
                     Resultstr = sMB.Contains("Z3") ? "1" : "";
                     break;
                 // An empty result here is deliberate. It reads the same as an unsupported item.
-                case mb_info_BUS_SPEED_CHANGE_Value_Max: // ""
+                case (int)SYSTEMINFOR.LEDPage: // ""
                     Resultstr = "";
                     break;
-                case mb_info_CPU_Table_String: // "CPU"
+                case (int)SYSTEMINFOR.CPUTemp: // "CPU"
                     Resultstr = "CPU";
                     break;
-                case mb_info_MB_Table_String: // "System"
+                case (int)SYSTEMINFOR.SYSTemp: // "System"
                     Resultstr = "System";
                     break;
-                case mb_info_Vendor_value: // ""
+                case (int)SYSTEMINFOR.NBTemp: // ""
                     Resultstr = "";
                     break;
                 //CPU Fan Controller
-                case (int)MONITORING_INFORMATION.sCPU_Hwm_Chip:
+                case (int)SYSTEMINFOR.EtherNetID:
                     Resultstr = "Intel";
                     break;
                 //System Fan Controller
-                case (int)MONITORING_INFORMATION.sMB_Hwm_Chip:
+                case (int)SYSTEMINFOR.SoundID:
                     Resultstr = "Realtek";
                     break;
                 //Shutdown setting
-                case mb_info_Shutdown_Panic:
+                case (int)SYSTEMINFOR.SensorPage:
                     Resultstr = "1";
                     break;
                 // These two cases return "" and are reported as not present.
-                case mb_info_CPU_Critical_getcritmp:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case mb_info_CPU_Critical_setcritmp:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
             return Resultstr;
