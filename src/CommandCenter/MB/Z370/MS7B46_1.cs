@@ -71,13 +71,13 @@ namespace CommandCenter.MB.Z370
         /// </summary>
         public MS7B46_1()
         {
-            if (SystemInfor((int)CmdMsg.CPU_CORE_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
 
-            if (SystemInfor((int)CmdMsg.DRAM_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)CmdMsg.CPU_GT_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -259,95 +259,95 @@ namespace CommandCenter.MB.Z370
             string sfan;
             switch (Vol)
             {
-                case ((int)CmdMsg.CPU_CORE_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.CPU_CORE_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case ((int)CmdMsg.SA_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.SA_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case ((int)CmdMsg.IO_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.IO_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case ((int)CmdMsg.MAIN3P3V_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.MAIN3P3V_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case ((int)CmdMsg.PLL_OC_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.PLL_OC_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case ((int)CmdMsg.DRAM_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.DRAM_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case ((int)CmdMsg.DDR_VDD2_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.DDR_VDD2_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case ((int)CmdMsg.MAIN_VCC_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.MAIN_VCC_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case ((int)CmdMsg.VCCIN_AUX_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.VCCIN_AUX_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case ((int)CmdMsg.MAIN_12V_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.MAIN_12V_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case ((int)CmdMsg.CPU_GT_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.CPU_GT_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case ((int)CmdMsg.V_1P05SUS_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.V_1P05SUS_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case ((int)CmdMsg.AUX_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.AUX_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case ((int)CmdMsg.ST_PLL_VOLTAGE_OVERCLOCK):
-                    if (SystemInfor((int)CmdMsg.ST_PLL_VOLTAGE_OVERCLOCK) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case ((int)CmdMsg.MAIN_5V_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.MAIN_5V_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case ((int)CmdMsg.DDRVTT_OC_VOLTAGE):
-                    if (SystemInfor((int)CmdMsg.DDRVTT_OC_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case ((int)CmdMsg.CPU_CORE_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.CPU_CORE_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case ((int)CmdMsg.PLL_OC_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.PLL_OC_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case ((int)CmdMsg.SA_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.SA_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case ((int)CmdMsg.MAIN3P3V_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.MAIN3P3V_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case ((int)CmdMsg.CPU_GT_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.CPU_GT_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case ((int)CmdMsg.DRAM_VOLTAGE_OFFSET):
-                    if (SystemInfor((int)CmdMsg.DRAM_VOLTAGE_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
-                case ((int)CmdMsg.FAN_THRESHOLD):
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Produces 50 entries, from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -355,10 +355,10 @@ namespace CommandCenter.MB.Z370
                         csFanThreshold.Add(sfan);
                     }
                     break;
-                case ((int)CmdMsg.SYS_FAN1_SPEED):
+                case (int)SYSTEMINFOR.CPUFan:
                 // Both fans share the same four duty choices in descending order. The list is
                 // never cleared here, so every call appends four more entries.
-                case ((int)CmdMsg.PUMP_FAN1_SPEED):
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -565,138 +565,138 @@ namespace CommandCenter.MB.Z370
             string sRtn = "";
             switch (info)
             {
-                case ((int)CmdMsg.SB_CORE):
+                case (int)SYSTEMINFOR.NBVender:
                     sRtn = "Intel";
                     break;
-                case ((int)CmdMsg.SB_MODEL):
+                case (int)SYSTEMINFOR.NBChip:
                     sRtn = this.sMB;
                     break;
-                case ((int)CmdMsg.SB_CORE2):
+                case (int)SYSTEMINFOR.SBVender:
                     sRtn = "Intel";
                     break;
-                case ((int)CmdMsg.SB_MODEL2):
+                case (int)SYSTEMINFOR.SBChip:
                     sRtn = this.sMB;
                     break;
-                case ((int)CmdMsg.ITE_CORE):
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sRtn = "Nuvoton";
                     break;
-                case ((int)CmdMsg.ITE_MODEL):
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sRtn = "NCT6795D";
                     break;
-                case ((int)CmdMsg.CMLRATIO_MODE):
+                case (int)SYSTEMINFOR.Ratio:
                     sRtn = "CPU Ratio";
                     break;
-                case ((int)CmdMsg.CPU_BUS_CLOCK_RATIO):
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.IMCLRATIO_MODE):
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.CPU_BASE_CLOCK_RATIO):
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and the third fan pulse are offered
                     // only when the model string contains "Z3". On any other model they return "",
                     // and the constructor then skips the Vol1 and RefVol5 tables.
                     sRtn = this.sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case ((int)CmdMsg.ST_VOLTAGE_OVERCLOCK_RATIO):
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.GT_VOLTAGE_OVERCLOCK_RATIO):
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.CPU_CORE_VOLTAGE):
+                case (int)SYSTEMINFOR.Vol1:
                     sRtn = this.sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case ((int)CmdMsg.SA_VOLTAGE):
+                case (int)SYSTEMINFOR.Vol2:
                     sRtn = "SA voltage";
                     break;
-                case ((int)CmdMsg.IO_VOLTAGE):
+                case (int)SYSTEMINFOR.Vol3:
                     sRtn = "IO voltage";
                     break;
-                case ((int)CmdMsg.PLL_OC_VOLTAGE):
+                case (int)SYSTEMINFOR.Vol5:
                     sRtn = "PLL OC voltage";
                     break;
-                case ((int)CmdMsg.DRAM_VOLTAGE):
+                case (int)SYSTEMINFOR.Vol6:
                     sRtn = "DRAM voltage";
                     break;
-                case ((int)CmdMsg.DDR_VREF_VOLTAGE):
+                case (int)SYSTEMINFOR.DDRVREF:
                     sRtn = "DDR VREF";
                     break;
-                case ((int)CmdMsg.CPU_GT_VOLTAGE):
+                case (int)SYSTEMINFOR.RefVol5:
                     sRtn = this.sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case ((int)CmdMsg.AUX_VOLTAGE):
+                case (int)SYSTEMINFOR.RefVol7:
                     sRtn = "PCH voltage";
                     break;
-                case ((int)CmdMsg.ST_PLL_VOLTAGE_OVERCLOCK):
+                case (int)SYSTEMINFOR.RefVol8:
                     sRtn = "ST PLL voltage";
                     break;
-                case ((int)CmdMsg.VOL1_MESSAGE):
+                case (int)SYSTEMINFOR.HMVol1:
                     sRtn = "GT voltage";
                     break;
-                case ((int)CmdMsg.VOL2_MESSAGE):
+                case (int)SYSTEMINFOR.HMVol2:
                     sRtn = "DRAM voltage";
                     break;
-                case ((int)CmdMsg.VOL3_MESSAGE):
+                case (int)SYSTEMINFOR.HMVol3:
                     sRtn = "CPU IO voltage";
                     break;
-                case ((int)CmdMsg.VOL4_MESSAGE):
+                case (int)SYSTEMINFOR.HMVol4:
                     sRtn = "CPU SA voltage";
                     break;
-                case ((int)CmdMsg.VOL5_MESSAGE):
+                case (int)SYSTEMINFOR.HMVol5:
                     sRtn = "PCH voltage";
                     break;
-                case ((int)CmdMsg.SYS_FAN1_SPEED):
+                case (int)SYSTEMINFOR.CPUFan:
                     sRtn = "CPU fan 1";
                     break;
-                case ((int)CmdMsg.PUMP_FAN1_SPEED):
+                case (int)SYSTEMINFOR.CPUFan2:
                     sRtn = "PUMP fan 1";
                     break;
-                case ((int)CmdMsg.SYS_FAN2_SPEED):
+                case (int)SYSTEMINFOR.SysFan1:
                     sRtn = "SYS fan 1";
                     break;
-                case ((int)CmdMsg.SYS_FAN3_SPEED):
+                case (int)SYSTEMINFOR.SysFan2:
                     sRtn = "SYS fan 2";
                     break;
-                case ((int)CmdMsg.SYS_FAN4_SPEED):
+                case (int)SYSTEMINFOR.SysFan3:
                     sRtn = "SYS fan 3";
                     break;
-                case ((int)CmdMsg.SYS_FAN5_SPEED):
+                case (int)SYSTEMINFOR.SysFan4:
                     sRtn = "SYS fan 4";
                     break;
-                case ((int)CmdMsg.SYS_FAN1_PULSE):
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.SYS_FAN2_PULSE):
+                case (int)SYSTEMINFOR.OverClockPage:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.SYS_FAN3_PULSE):
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sRtn = this.sMB.Contains("Z3") ? "1" : "";
                     break;
-                case ((int)CmdMsg.CPU_TEMP):
+                case (int)SYSTEMINFOR.LEDPage:
                     sRtn = "";
                     break;
-                case ((int)CmdMsg.TEMP_SENSOR_NAME0):
+                case (int)SYSTEMINFOR.CPUTemp:
                     sRtn = "CPU";
                     break;
-                case ((int)CmdMsg.TEMP_SENSOR_NAME1):
+                case (int)SYSTEMINFOR.SYSTemp:
                     sRtn = "System";
                     break;
-                case ((int)CmdMsg.TEMP_SENSOR_NAME2):
+                case (int)SYSTEMINFOR.NBTemp:
                     sRtn = "";
                     break;
-                case ((int)CmdMsg.CPU):
+                case (int)SYSTEMINFOR.EtherNetID:
                     sRtn = "Intel";
                     break;
-                case ((int)CmdMsg.KBC):
+                case (int)SYSTEMINFOR.SoundID:
                     sRtn = "Realtek";
                     break;
-                case ((int)CmdMsg.PUMP_FAN1_PULSE):
+                case (int)SYSTEMINFOR.SensorPage:
                     sRtn = "1";
                     break;
-                case ((int)CmdMsg.CLOCKGEN):
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case ((int)CmdMsg.MEMORY_MODULE):
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
                 default:
                     break;
