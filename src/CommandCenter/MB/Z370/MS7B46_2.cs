@@ -10,15 +10,15 @@ namespace CommandCenter.MB.Z370 {
         public MS7B46_2() {
             // An empty label from SystemInfor means the setting is hidden on this board, so its
             // table is skipped. Vol1 and RefVol5 get a label only when sMB contains "Z3".
-            if (SystemInfor((int)Visable.Vol1) != "") {
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") {
                 buildVolTable1();
             }
             // Vol6 must be filled before buildRefVolTable2 runs, because that method reads
             // vt.Vol6[0]. Vol6 always has a label here, so the constructor always builds it.
-            if (SystemInfor((int)Visable.Vol6) != "") {
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") {
                 buildVolTable6();
             }
-            if (SystemInfor((int)Visable.RefVol5) != "") {
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") {
                 buildRefVolTable5();
             }
         }
@@ -275,141 +275,141 @@ namespace CommandCenter.MB.Z370 {
         /// </summary>
         private void buildTable(int Vol) {
             switch (Vol) {
-                case (int)Visable.Vol1: {
-                        if (SystemInfor((int)Visable.Vol1) != "")
+                case (int)SYSTEMINFOR.Vol1: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                             buildVolTable1();
                     }
                     break;
 
-                case (int)Visable.Vol2: {
-                        if (SystemInfor((int)Visable.Vol2) != "")
+                case (int)SYSTEMINFOR.Vol2: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                             buildVolTable2();
                     }
                     break;
 
-                case (int)Visable.Vol3: {
-                        if (SystemInfor((int)Visable.Vol3) != "")
+                case (int)SYSTEMINFOR.Vol3: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                             buildVolTable3();
                     }
                     break;
 
-                case (int)Visable.Vol4: {
-                        if (SystemInfor((int)Visable.Vol4) != "")
+                case (int)SYSTEMINFOR.Vol4: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                             buildVolTable4();
                     }
                     break;
 
-                case (int)Visable.Vol5: {
-                        if (SystemInfor((int)Visable.Vol5) != "")
+                case (int)SYSTEMINFOR.Vol5: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                             buildVolTable5();
                     }
                     break;
 
-                case (int)Visable.Vol6: {
-                        if (SystemInfor((int)Visable.Vol6) != "")
+                case (int)SYSTEMINFOR.Vol6: {
+                        if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                             buildVolTable6();
                     }
                     break;
 
-                case (int)Visable.RefVol: {
-                        if (SystemInfor((int)Visable.RefVol) != "")
+                case (int)SYSTEMINFOR.RefVol1: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                             buildRefVolTable();
                     }
                     break;
 
-                case (int)Visable.RefVol2: {
-                        if (SystemInfor((int)Visable.RefVol2) != "")
+                case (int)SYSTEMINFOR.RefVol2: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                             buildRefVolTable2();
                     }
                     break;
 
-                case (int)Visable.RefVol3: {
-                        if (SystemInfor((int)Visable.RefVol3) != "")
+                case (int)SYSTEMINFOR.RefVol3: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                             buildRefVolTable3();
                     }
                     break;
 
-                case (int)Visable.RefVol4: {
-                        if (SystemInfor((int)Visable.RefVol4) != "")
+                case (int)SYSTEMINFOR.RefVol4: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                             buildRefVolTable4();
                     }
                     break;
 
-                case (int)Visable.RefVol5: {
-                        if (SystemInfor((int)Visable.RefVol5) != "")
+                case (int)SYSTEMINFOR.RefVol5: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                             buildRefVolTable5();
                     }
                     break;
 
-                case (int)Visable.RefVol6: {
-                        if (SystemInfor((int)Visable.RefVol6) != "")
+                case (int)SYSTEMINFOR.RefVol6: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                             buildRefVolTable6();
                     }
                     break;
 
-                case (int)Visable.RefVol7: {
-                        if (SystemInfor((int)Visable.RefVol7) != "")
+                case (int)SYSTEMINFOR.RefVol7: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                             buildRefVolTable7();
                     }
                     break;
 
-                case (int)Visable.RefVol8: {
-                        if (SystemInfor((int)Visable.RefVol8) != "")
+                case (int)SYSTEMINFOR.RefVol8: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                             buildRefVolTable8();
                     }
                     break;
 
-                case (int)Visable.RefVol9: {
-                        if (SystemInfor((int)Visable.RefVol9) != "")
+                case (int)SYSTEMINFOR.RefVol9: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                             buildRefVolTable9();
                     }
                     break;
 
-                case (int)Visable.RefVol10: {
-                        if (SystemInfor((int)Visable.RefVol10) != "")
+                case (int)SYSTEMINFOR.RefVol10: {
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                             buildRefVolTable10();
                     }
                     break;
 
-                case (int)Visable.VolOffset1: {
-                        if (SystemInfor((int)Visable.VolOffset1) != "")
+                case (int)SYSTEMINFOR.Offset1: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                             buildVolOffsetTable1();
                     }
                     break;
 
-                case (int)Visable.VolOffset2: {
-                        if (SystemInfor((int)Visable.VolOffset2) != "")
+                case (int)SYSTEMINFOR.Offset2: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                             buildVolOffsetTable2();
                     }
                     break;
 
-                case (int)Visable.VolOffset3: {
-                        if (SystemInfor((int)Visable.VolOffset3) != "")
+                case (int)SYSTEMINFOR.Offset3: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                             buildVolOffsetTable3();
                     }
                     break;
 
-                case (int)Visable.VolOffset4: {
-                        if (SystemInfor((int)Visable.VolOffset4) != "")
+                case (int)SYSTEMINFOR.Offset4: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                             buildVolOffsetTable4();
                     }
                     break;
 
-                case (int)Visable.VolOffset5: {
-                        if (SystemInfor((int)Visable.VolOffset5) != "")
+                case (int)SYSTEMINFOR.Offset5: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                             buildVolOffsetTable5();
                     }
                     break;
 
-                case (int)Visable.VolOffset6: {
-                        if (SystemInfor((int)Visable.VolOffset6) != "")
+                case (int)SYSTEMINFOR.Offset6: {
+                        if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                             buildVolOffsetTable6();
                     }
                     break;
 
                 // This case has no label check: it always adds 50 choices, "100 rpm" to "5000 rpm"
                 // in steps of 100.
-                case (int)Visable.CSFanThreshold: {
+                case (int)SYSTEMINFOR.CPUFanThreshold: {
                         for (int i = 1; i <= 50; i++) {
                             string rpm = (i * 100).ToString() + " rpm";
                             csFanThreshold.Add(rpm);
@@ -419,8 +419,8 @@ namespace CommandCenter.MB.Z370 {
 
                 // CSFan1 and CSFan2 fill the same csFanCtl list. Building both appends the four
                 // duty choices twice.
-                case (int)Visable.CSFan1:
-                case (int)Visable.CSFan2: {
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2: {
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
                         csFanCtl.Add("50");
@@ -607,173 +607,173 @@ namespace CommandCenter.MB.Z370 {
         public override string SystemInfor(int info, int index = 0) {
             string DVP = "";
             switch (info) {
-                case (int)Visable.vMB_Chipset:
+                case (int)SYSTEMINFOR.NBVender:
                     DVP = "Intel";
                     break;
 
-                case (int)Visable.vMB_Vendor:
+                case (int)SYSTEMINFOR.NBChip:
                     DVP = sMB;
                     break;
 
-                case (int)Visable.vBIOS_Vendor:
+                case (int)SYSTEMINFOR.SBVender:
                     DVP = "Intel";
                     break;
 
-                case (int)Visable.vBIOS_Version:
+                case (int)SYSTEMINFOR.SBChip:
                     DVP = sMB;
                     break;
 
-                case (int)Visable.vSuperIO:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     DVP = "Nuvoton";
                     break;
 
-                case (int)Visable.vHWMonitor:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     DVP = "NCT6795D";
                     break;
 
-                case (int)Visable.CPURatio:
+                case (int)SYSTEMINFOR.Ratio:
                     DVP = "CPU Ratio";
                     break;
 
-                case (int)Visable.PLLRatio:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     // "1" here is a presence flag, not a label. The same holds for MemType,
                     // MemSpeed, DDRRatio, CSFanCtrl1/2, CSFanCtrlMode and OCSupport.
                     DVP = "1";
                     break;
 
-                case (int)Visable.MemType:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     DVP = "1";
                     break;
 
-                case (int)Visable.BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // The "Z3" test makes this setting depend on the board string. A board string
                     // without it hides BCLK, and in the same way Vol1, RefVol5 and CSFanCtrlMode.
                     DVP = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)Visable.MemSpeed:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     DVP = "1";
                     break;
 
-                case (int)Visable.DDRRatio:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     DVP = "1";
                     break;
 
-                case (int)Visable.Vol1:
+                case (int)SYSTEMINFOR.Vol1:
                     DVP = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
 
-                case (int)Visable.Vol2:
+                case (int)SYSTEMINFOR.Vol2:
                     DVP = "SA voltage";
                     break;
 
-                case (int)Visable.Vol3:
+                case (int)SYSTEMINFOR.Vol3:
                     DVP = "IO voltage";
                     break;
 
-                case (int)Visable.Vol5:
+                case (int)SYSTEMINFOR.Vol5:
                     DVP = "PLL OC voltage";
                     break;
 
-                case (int)Visable.Vol6:
+                case (int)SYSTEMINFOR.Vol6:
                     DVP = "DRAM voltage";
                     break;
 
-                case (int)Visable.Vol7:
+                case (int)SYSTEMINFOR.DDRVREF:
                     DVP = "DDR VREF";
                     break;
 
-                case (int)Visable.RefVol5:
+                case (int)SYSTEMINFOR.RefVol5:
                     DVP = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
 
-                case (int)Visable.RefVol7:
+                case (int)SYSTEMINFOR.RefVol7:
                     DVP = "PCH voltage";
                     break;
 
-                case (int)Visable.RefVol8:
+                case (int)SYSTEMINFOR.RefVol8:
                     DVP = "ST PLL voltage";
                     break;
 
-                case (int)Visable.VolOffsetName1:
+                case (int)SYSTEMINFOR.HMVol1:
                     DVP = "GT voltage";
                     break;
 
-                case (int)Visable.VolOffsetName2:
+                case (int)SYSTEMINFOR.HMVol2:
                     DVP = "DRAM voltage";
                     break;
 
-                case (int)Visable.VolOffsetName3:
+                case (int)SYSTEMINFOR.HMVol3:
                     DVP = "CPU IO voltage";
                     break;
 
-                case (int)Visable.VolOffsetName4:
+                case (int)SYSTEMINFOR.HMVol4:
                     DVP = "CPU SA voltage";
                     break;
 
-                case (int)Visable.VolOffsetName5:
+                case (int)SYSTEMINFOR.HMVol5:
                     DVP = "PCH voltage";
                     break;
 
-                case (int)Visable.CSFan1:
+                case (int)SYSTEMINFOR.CPUFan:
                     DVP = "CPU fan 1";
                     break;
 
-                case (int)Visable.CSFan2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     DVP = "PUMP fan 1";
                     break;
 
-                case (int)Visable.CSFan3:
+                case (int)SYSTEMINFOR.SysFan1:
                     DVP = "SYS fan 1";
                     break;
 
-                case (int)Visable.CSFan4:
+                case (int)SYSTEMINFOR.SysFan2:
                     DVP = "SYS fan 2";
                     break;
 
-                case (int)Visable.CSFan5:
+                case (int)SYSTEMINFOR.SysFan3:
                     DVP = "SYS fan 3";
                     break;
 
-                case (int)Visable.CSFan6:
+                case (int)SYSTEMINFOR.SysFan4:
                     DVP = "SYS fan 4";
                     break;
 
-                case (int)Visable.CSFanCtrl1:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     DVP = "1";
                     break;
 
-                case (int)Visable.CSFanCtrl2:
+                case (int)SYSTEMINFOR.OverClockPage:
                     DVP = "1";
                     break;
 
-                case (int)Visable.CSFanCtrlMode:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     DVP = sMB.Contains("Z3") ? "1" : "";
                     break;
 
-                case (int)Visable.CSFanThreshold:
+                case (int)SYSTEMINFOR.LEDPage:
                     // CSFanThreshold always has an empty label here, even though buildTable fills
                     // its choice list without checking a label.
                     DVP = "";
                     break;
 
-                case (int)Visable.CSTemp1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     DVP = "CPU";
                     break;
 
-                case (int)Visable.CSTemp2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     DVP = "System";
                     break;
 
-                case (int)Visable.vLAN_Vendor:
+                case (int)SYSTEMINFOR.EtherNetID:
                     DVP = "Intel";
                     break;
 
-                case (int)Visable.vAudio_Vendor:
+                case (int)SYSTEMINFOR.SoundID:
                     DVP = "Realtek";
                     break;
 
-                case (int)Visable.OCSupport:
+                case (int)SYSTEMINFOR.SensorPage:
                     DVP = "1";
                     break;
             }
