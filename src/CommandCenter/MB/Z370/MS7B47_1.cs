@@ -107,11 +107,11 @@ namespace CommandCenter.MB.Z370
         /// </summary>
         public MS7B47_1()
         {
-            if ((SystemInfor((int)ID_INFORMATION.RefVol_Vol_SLV_ID) != ""))
+            if ((SystemInfor((int)SYSTEMINFOR.Vol1) != ""))
                 buildVolTable1();
-            if ((SystemInfor((int)ID_INFORMATION.DDR_Vol_SLV_ID) != ""))
+            if ((SystemInfor((int)SYSTEMINFOR.Vol6) != ""))
                 buildVolTable6();
-            if ((SystemInfor((int)ID_INFORMATION.CPUSA_Vol_SLV_ID) != ""))
+            if ((SystemInfor((int)SYSTEMINFOR.RefVol5) != ""))
                 buildRefVolTable5();
         }
 
@@ -295,105 +295,105 @@ namespace CommandCenter.MB.Z370
         {
             switch (Vol)
             {
-                case (int)ID_INFORMATION.RefVol_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.RefVol_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol1:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol1) != ""))
                         buildVolTable1();
                     break;
-                case (int)ID_INFORMATION.Core_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.Core_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol2:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol2) != ""))
                         buildVolTable2();
                     break;
 
-                case (int)ID_INFORMATION.SA_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.SA_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol3:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol3) != ""))
                         buildVolTable3();
                     break;
-                case (int)ID_INFORMATION.IO_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.IO_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol4:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol4) != ""))
                         buildVolTable4();
                     break;
-                case (int)ID_INFORMATION.PLLOCOLV_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.PLLOCOLV_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol5:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol5) != ""))
                         buildVolTable5();
                     break;
-                case (int)ID_INFORMATION.DDR_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.DDR_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Vol6:
+                    if ((SystemInfor((int)SYSTEMINFOR.Vol6) != ""))
                         buildVolTable6();
                     break;
-                case (int)ID_INFORMATION.DDR_Ref_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.DDR_Ref_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol1:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol1) != ""))
                         buildRefVolTable();
                     break;
-                case (int)ID_INFORMATION.CPUGT_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.CPUGT_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol2:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol2) != ""))
                         buildRefVolTable2();
                     break;
-                case (int)ID_INFORMATION.DRAM_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.DRAM_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol3:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol3) != ""))
                         buildRefVolTable3();
                     break;
-                case (int)ID_INFORMATION.CPUIO_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.CPUIO_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol4:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol4) != ""))
                         buildRefVolTable4();
                     break;
-                case (int)ID_INFORMATION.CPUSA_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.CPUSA_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol5:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol5) != ""))
                         buildRefVolTable5();
                     break;
-                case (int)ID_INFORMATION.PCH_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.PCH_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol6:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol6) != ""))
                         buildRefVolTable6();
                     break;
-                case (int)ID_INFORMATION.ST_PLL_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.ST_PLL_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol7:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol7) != ""))
                         buildRefVolTable7();
                     break;
-                case (int)ID_INFORMATION.PCIE_VTT_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.PCIE_VTT_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol8:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol8) != ""))
                         buildRefVolTable8();
                     break;
-                case (int)ID_INFORMATION.CHA_DDR_REFA_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.CHA_DDR_REFA_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol9:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol9) != ""))
                         buildRefVolTable9();
                     break;
-                case (int)ID_INFORMATION.CHB_DDR_REFB_Vol_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.CHB_DDR_REFB_Vol_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.RefVol10:
+                    if ((SystemInfor((int)SYSTEMINFOR.RefVol10) != ""))
                         buildRefVolTable10();
                     break;
-                case (int)ID_INFORMATION.RefVol_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.RefVol_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset1:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset1) != ""))
                         buildVolOffsetTable1();
                     break;
-                case (int)ID_INFORMATION.Core_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.Core_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset2:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset2) != ""))
                         buildVolOffsetTable2();
                     break;
-                case (int)ID_INFORMATION.SA_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.SA_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset3:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset3) != ""))
                         buildVolOffsetTable3();
                     break;
-                case (int)ID_INFORMATION.IO_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.IO_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset4:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset4) != ""))
                         buildVolOffsetTable4();
                     break;
-                case (int)ID_INFORMATION.PLLOCOLV_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.PLLOCOLV_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset5:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset5) != ""))
                         buildVolOffsetTable5();
                     break;
-                case (int)ID_INFORMATION.DDR_VolOffset_SLV_ID:
-                    if ((SystemInfor((int)ID_INFORMATION.DDR_VolOffset_SLV_ID) != ""))
+                case (int)SYSTEMINFOR.Offset6:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset6) != ""))
                         buildVolOffsetTable6();
                     break;
-                case (int)ID_INFORMATION.PWMFanCtl:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan thresholds from 100 rpm to 5000 rpm in steps of 100. These strings are
                     // shown to the user and appended on every call.
                     for (int i = 1; i <= 50; i++)
                         csFanThreshold.Add(i * 100 + " rpm");
                     break;
-                case (int)ID_INFORMATION.fCPU_FanVal0ID:
+                case (int)SYSTEMINFOR.CPUFan:
                 // CPU and pump fans share a single duty list in percent, ordered from highest to
                 // lowest.
-                case (int)ID_INFORMATION.fPUMP_FanVal0ID:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -601,55 +601,55 @@ namespace CommandCenter.MB.Z370
             string ret = "";
             switch (info)
             {
-                case (int)ID_INFORMATION.cSysHighestCcID: ret = "Intel"; break;
-                case (int)ID_INFORMATION.cPlatformNameID: ret = sMB; break;
-                case (int)ID_INFORMATION.cPlatformVendorID: ret = "Intel"; break;
-                case (int)ID_INFORMATION.cPlatformModelID: ret = sMB; break;
-                case (int)ID_INFORMATION.cMonitorICVenderID: ret = "Nuvoton"; break;
-                case (int)ID_INFORMATION.cMonitorICModelID: ret = "NCT6795D"; break;
+                case (int)SYSTEMINFOR.NBVender: ret = "Intel"; break;
+                case (int)SYSTEMINFOR.NBChip: ret = sMB; break;
+                case (int)SYSTEMINFOR.SBVender: ret = "Intel"; break;
+                case (int)SYSTEMINFOR.SBChip: ret = sMB; break;
+                case (int)SYSTEMINFOR.SUPERIOVender: ret = "Nuvoton"; break;
+                case (int)SYSTEMINFOR.SUPERIOChip: ret = "NCT6795D"; break;
                 
-                case (int)ID_INFORMATION.CPU_Ratio_Slider_ID: ret = "CPU Ratio"; break;
-                case (int)ID_INFORMATION.MISC_Ctl_OverclockButton_ID: ret = "1"; break;
-                case (int)ID_INFORMATION.MISC_Ctl_ApplyButton_ID: ret = "1"; break;
-                case (int)ID_INFORMATION.FSB_Slider_ID: ret = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
-                case (int)ID_INFORMATION.MISC_Ctl_RevertButton_ID: ret = "1"; break;
-                case (int)ID_INFORMATION.PreListBox_ID: ret = "1"; break;
+                case (int)SYSTEMINFOR.Ratio: ret = "CPU Ratio"; break;
+                case (int)SYSTEMINFOR.GPUFrequency: ret = "1"; break;
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: ret = "1"; break;
+                case (int)SYSTEMINFOR.BaseClock: ret = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
+                case (int)SYSTEMINFOR.ShowHWVol1: ret = "1"; break;
+                case (int)SYSTEMINFOR.ShowHWGPU: ret = "1"; break;
 
-                case (int)ID_INFORMATION.Core_Vol_Slider_ID: ret = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;
-                case (int)ID_INFORMATION.SA_Vol_Slider_ID: ret = "SA voltage"; break;
-                case (int)ID_INFORMATION.IO_Vol_Slider_ID: ret = "IO voltage"; break;
-                case (int)ID_INFORMATION.PLLOCOLV_Vol_Slider_ID: ret = "PLL OC voltage"; break;
-                case (int)ID_INFORMATION.DDR_Vol_Slider_ID: ret = "DRAM voltage"; break;
-                case (int)ID_INFORMATION.DDR_Ref_Vol_Slider_ID: ret = "DDR VREF"; break;
+                case (int)SYSTEMINFOR.Vol1: ret = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;
+                case (int)SYSTEMINFOR.Vol2: ret = "SA voltage"; break;
+                case (int)SYSTEMINFOR.Vol3: ret = "IO voltage"; break;
+                case (int)SYSTEMINFOR.Vol5: ret = "PLL OC voltage"; break;
+                case (int)SYSTEMINFOR.Vol6: ret = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.DDRVREF: ret = "DDR VREF"; break;
                 
-                case (int)ID_INFORMATION.CPU_GFX_Vol_Slider_ID: ret = sMB.Contains("Z3") ? "GT voltage" : ""; break;
-                case (int)ID_INFORMATION.PCH_Core_Vol_Slider_ID: ret = "PCH voltage"; break;
-                case (int)ID_INFORMATION.ST_PLL_Vol_Slider_ID: ret = "ST PLL voltage"; break;
-                case (int)ID_INFORMATION.CPU_GT_Vol_Slider_ID: ret = "GT voltage"; break;
-                case (int)ID_INFORMATION.DRAM_Vol_Slider_ID: ret = "DRAM voltage"; break;
-                case (int)ID_INFORMATION.CPU_VCCIO_Vol_Slider_ID: ret = "CPU IO voltage"; break;
-                case (int)ID_INFORMATION.CPU_VCCSA_Vol_Slider_ID: ret = "CPU SA voltage"; break;
-                case (int)ID_INFORMATION.PCH_Vol_Slider_ID: ret = "PCH voltage"; break;
+                case (int)SYSTEMINFOR.RefVol5: ret = sMB.Contains("Z3") ? "GT voltage" : ""; break;
+                case (int)SYSTEMINFOR.RefVol7: ret = "PCH voltage"; break;
+                case (int)SYSTEMINFOR.RefVol8: ret = "ST PLL voltage"; break;
+                case (int)SYSTEMINFOR.HMVol1: ret = "GT voltage"; break;
+                case (int)SYSTEMINFOR.HMVol2: ret = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.HMVol3: ret = "CPU IO voltage"; break;
+                case (int)SYSTEMINFOR.HMVol4: ret = "CPU SA voltage"; break;
+                case (int)SYSTEMINFOR.HMVol5: ret = "PCH voltage"; break;
 
-                case (int)ID_INFORMATION.fCPU_FanVal0ID: ret = "CPU fan 1"; break;
-                case (int)ID_INFORMATION.fPUMP_FanVal0ID: ret = "PUMP fan 1"; break;
-                case (int)ID_INFORMATION.fSYS1_FanVal0ID: ret = "SYS fan 1"; break;
-                case (int)ID_INFORMATION.fSYS2_FanVal0ID: ret = "SYS fan 2"; break;
-                case (int)ID_INFORMATION.fSYS3_FanVal0ID: ret = "SYS fan 3"; break;
-                case (int)ID_INFORMATION.fSYS4_FanVal0ID: ret = "SYS fan 4"; break;
-                case (int)ID_INFORMATION.FAN_Ctl_Control: ret = "1"; break;
-                case (int)ID_INFORMATION.FAN_Ctl_Temperature: ret = "1"; break;
-                case (int)ID_INFORMATION.FAN_Threshold: ret = sMB.Contains("Z3") ? "1" : ""; break;
+                case (int)SYSTEMINFOR.CPUFan: ret = "CPU fan 1"; break;
+                case (int)SYSTEMINFOR.CPUFan2: ret = "PUMP fan 1"; break;
+                case (int)SYSTEMINFOR.SysFan1: ret = "SYS fan 1"; break;
+                case (int)SYSTEMINFOR.SysFan2: ret = "SYS fan 2"; break;
+                case (int)SYSTEMINFOR.SysFan3: ret = "SYS fan 3"; break;
+                case (int)SYSTEMINFOR.SysFan4: ret = "SYS fan 4"; break;
+                case (int)SYSTEMINFOR.Fan2_4Pin: ret = "1"; break;
+                case (int)SYSTEMINFOR.OverClockPage: ret = "1"; break;
+                case (int)SYSTEMINFOR.OCGeniePage: ret = sMB.Contains("Z3") ? "1" : ""; break;
 
-                case (int)ID_INFORMATION.ASM1061_State: ret = ""; break;
-                case (int)ID_INFORMATION.LAN_Frame_Checkbox: ret = "CPU"; break;
-                case (int)ID_INFORMATION.RD_Frame_Checkbox: ret = "System"; break;
-                case (int)ID_INFORMATION.WR_Frame_Checkbox: ret = ""; break;
-                case (int)ID_INFORMATION.HPET_State: ret = "Intel"; break;
-                case (int)ID_INFORMATION.MessageSignal_Detial: ret = "Realtek"; break;
-                case (int)ID_INFORMATION.DPCExe_Update_Time: ret = "1"; break;
+                case (int)SYSTEMINFOR.LEDPage: ret = ""; break;
+                case (int)SYSTEMINFOR.CPUTemp: ret = "CPU"; break;
+                case (int)SYSTEMINFOR.SYSTemp: ret = "System"; break;
+                case (int)SYSTEMINFOR.NBTemp: ret = ""; break;
+                case (int)SYSTEMINFOR.EtherNetID: ret = "Intel"; break;
+                case (int)SYSTEMINFOR.SoundID: ret = "Realtek"; break;
+                case (int)SYSTEMINFOR.SensorPage: ret = "1"; break;
 
-                case (int)ID_INFORMATION.ASPM_State: ret = ""; break;
+                case (int)SYSTEMINFOR.NewFlag: ret = ""; break;
             }
             return ret;
         }
