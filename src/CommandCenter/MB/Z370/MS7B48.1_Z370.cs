@@ -149,17 +149,17 @@ namespace CommandCenter.MB.Z370
         /// </summary>
         public MS7B48_1()
         {
-            if (SystemInfor((int)Info.Bios_Vcore) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)Info.Bios_GTxt) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)Info.Bios_CPU_PLL_OC_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -335,161 +335,161 @@ namespace CommandCenter.MB.Z370
 
             switch (Vol)
             {
-                case (int)Info.Bios_Vcore:
-                    if (SystemInfor((int)Info.Bios_Vcore) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)Info.Bios_VccSA:
-                    if (SystemInfor((int)Info.Bios_VccSA) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
 
-                case (int)Info.Bios_VccIO:
-                    if (SystemInfor((int)Info.Bios_VccIO) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
 
-                case (int)Info.Bios_VccSTG:
-                    if (SystemInfor((int)Info.Bios_VccSTG) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
 
-                case (int)Info.Bios_DRAMVolt:
-                    if (SystemInfor((int)Info.Bios_DRAMVolt) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
 
-                case (int)Info.Bios_GTxt:
-                    if (SystemInfor((int)Info.Bios_GTxt) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)Info.Bios_DDR_Ref:
-                    if (SystemInfor((int)Info.Bios_DDR_Ref) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_Vcore:
-                    if (SystemInfor((int)Info.Bios_CPU_Vcore) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_VccSA:
-                    if (SystemInfor((int)Info.Bios_CPU_VccSA) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_VccIO:
-                    if (SystemInfor((int)Info.Bios_CPU_VccIO) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_PLL_OC_Voltage:
-                    if (SystemInfor((int)Info.Bios_CPU_PLL_OC_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_VccSTG:
-                    if (SystemInfor((int)Info.Bios_CPU_VccSTG) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
 
-                case (int)Info.Bios_PCH_Vcore:
-                    if (SystemInfor((int)Info.Bios_PCH_Vcore) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
 
-                case (int)Info.Bios_GTxt_Offset:
-                    if (SystemInfor((int)Info.Bios_GTxt_Offset) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_GTxt:
-                    if (SystemInfor((int)Info.Bios_CPU_GTxt) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_DRAM_Vref:
-                    if (SystemInfor((int)Info.Bios_CPU_DRAM_Vref) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
 
-                case (int)Info.Bios_VccSA_Offset:
-                    if (SystemInfor((int)Info.Bios_VccSA_Offset) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
 
-                case (int)Info.Bios_VccIO_Offset:
-                    if (SystemInfor((int)Info.Bios_VccIO_Offset) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
 
-                case (int)Info.Bios_VccSTG_Offset:
-                    if (SystemInfor((int)Info.Bios_VccSTG_Offset) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
 
-                case (int)Info.Bios_DDR_Vref_Offset:
-                    if (SystemInfor((int)Info.Bios_DDR_Vref_Offset) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_PLL_Offset:
-                    if (SystemInfor((int)Info.Bios_CPU_PLL_Offset) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
 
-                case (int)Info.Bios_DRAMVolt_Offset:
-                    if ((SystemInfor((int)Info.Bios_DRAMVolt_Offset) != ""))
+                case (int)SYSTEMINFOR.Offset6:
+                    if ((SystemInfor((int)SYSTEMINFOR.Offset6) != ""))
                     {
                         buildVolOffsetTable6();
                     }
                     break;
 
-                case (int)Info.Bios_CPU_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         // Offers 100 to 5000 rpm in steps of 100, as text such as "100 rpm".
@@ -499,8 +499,8 @@ namespace CommandCenter.MB.Z370
                     break;
 
                 // Both fan settings share one duty list, 100 down to 25 percent.
-                case (int)Info.Bios_CPU_FAN_MODE:
-                case (int)Info.Bios_CPU_FAN_Ctl:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -714,64 +714,64 @@ namespace CommandCenter.MB.Z370
             string osInfor = "";
             switch (info)
             {
-                case (int)Info.Bios_CPU_SerPort: osInfor = "Intel"; break;
-                case (int)Info.Bios_CPU_SerPortBaud: osInfor = sMB; break;
-                case (int)Info.Bios_COM1_Mode: osInfor = "Intel"; break;
-                case (int)Info.Bios_COM1_SerPortBaud: osInfor = sMB; break;
-                case (int)Info.Bios_Chipset: osInfor = "Nuvoton"; break;
-                case (int)Info.Bios_System: osInfor = "NCT6795D"; break;
+                case (int)SYSTEMINFOR.NBVender: osInfor = "Intel"; break;
+                case (int)SYSTEMINFOR.NBChip: osInfor = sMB; break;
+                case (int)SYSTEMINFOR.SBVender: osInfor = "Intel"; break;
+                case (int)SYSTEMINFOR.SBChip: osInfor = sMB; break;
+                case (int)SYSTEMINFOR.SUPERIOVender: osInfor = "Nuvoton"; break;
+                case (int)SYSTEMINFOR.SUPERIOChip: osInfor = "NCT6795D"; break;
 
-                case (int)Info.Bios_Ratio: osInfor = "CPU Ratio"; break;                        // CPU Ratio
-                case (int)Info.Bios_MCU_X64_Ratio: osInfor = "1"; break;
-                case (int)Info.Bios_MCU_X32_Ratio: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.Ratio: osInfor = "CPU Ratio"; break;                        // CPU Ratio
+                case (int)SYSTEMINFOR.GPUFrequency: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: osInfor = "1"; break;
                 // These entries are empty unless the board string in sMB contains "Z3", which
                 // turns the related settings off.
-                case (int)Info.Bios_FSB_Frequeny: osInfor = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
-                case (int)Info.Bios_PCH_Straps: osInfor = "1"; break;
-                case (int)Info.Bios_C1AutoRate: osInfor = "1"; break;
-                case (int)Info.Bios_Vcore: osInfor = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;            // CPU Core voltage
-                case (int)Info.Bios_VccSA: osInfor = "SA voltage"; break;
-                case (int)Info.Bios_VccIO: osInfor = "IO voltage"; break;
+                case (int)SYSTEMINFOR.BaseClock: osInfor = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
+                case (int)SYSTEMINFOR.ShowHWVol1: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.ShowHWGPU: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.Vol1: osInfor = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;            // CPU Core voltage
+                case (int)SYSTEMINFOR.Vol2: osInfor = "SA voltage"; break;
+                case (int)SYSTEMINFOR.Vol3: osInfor = "IO voltage"; break;
                 // These label texts do not follow the Info names, for example Bios_DRAMVolt
                 // returns the PLL OC label, so each table must be matched to the label text and
                 // not to the enum name.
-                case (int)Info.Bios_DRAMVolt: osInfor = "PLL OC voltage"; break;
-                case (int)Info.Bios_GTxt: osInfor = "DRAM voltage"; break;
-                case (int)Info.Bios_DDR_Vref: osInfor = "DDR VREF"; break;
-                case (int)Info.Bios_CPU_PLL_OC_Voltage: osInfor = sMB.Contains("Z3") ? "GT voltage" : ""; break;
-                case (int)Info.Bios_PCH_Vcore: osInfor = "PCH voltage"; break;                      // PCH voltage
-                case (int)Info.Bios_GTxt_Offset: osInfor = "ST PLL voltage"; break;
+                case (int)SYSTEMINFOR.Vol5: osInfor = "PLL OC voltage"; break;
+                case (int)SYSTEMINFOR.Vol6: osInfor = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.DDRVREF: osInfor = "DDR VREF"; break;
+                case (int)SYSTEMINFOR.RefVol5: osInfor = sMB.Contains("Z3") ? "GT voltage" : ""; break;
+                case (int)SYSTEMINFOR.RefVol7: osInfor = "PCH voltage"; break;                      // PCH voltage
+                case (int)SYSTEMINFOR.RefVol8: osInfor = "ST PLL voltage"; break;
 
-                case (int)Info.Bios_System_Vcore: osInfor = "GT voltage"; break;
-                case (int)Info.Bios_CPU_DRAMVolt: osInfor = "DRAM voltage"; break;
-                case (int)Info.Bios_CPU_VccST: osInfor = "CPU IO voltage"; break;
-                case (int)Info.Bios_CPU_SA_Voltage: osInfor = "CPU SA voltage"; break;
-                case (int)Info.Bios_CPU_PLL_Voltage: osInfor = "PCH voltage"; break;
+                case (int)SYSTEMINFOR.HMVol1: osInfor = "GT voltage"; break;
+                case (int)SYSTEMINFOR.HMVol2: osInfor = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.HMVol3: osInfor = "CPU IO voltage"; break;
+                case (int)SYSTEMINFOR.HMVol4: osInfor = "CPU SA voltage"; break;
+                case (int)SYSTEMINFOR.HMVol5: osInfor = "PCH voltage"; break;
 
-                case (int)Info.Bios_CPU_FAN_MODE: osInfor = "CPU fan 1"; break;
-                case (int)Info.Bios_CPU_FAN_Ctl: osInfor = "PUMP fan 1"; break;
-                case (int)Info.Bios_SYS_FAN1: osInfor = "SYS fan 1"; break;
-                case (int)Info.Bios_SYS_FAN2: osInfor = "SYS fan 2"; break;
-                case (int)Info.Bios_SYS_FAN3: osInfor = "SYS fan 3"; break;
-                case (int)Info.Bios_SYS_FAN4: osInfor = "SYS fan 4"; break;
+                case (int)SYSTEMINFOR.CPUFan: osInfor = "CPU fan 1"; break;
+                case (int)SYSTEMINFOR.CPUFan2: osInfor = "PUMP fan 1"; break;
+                case (int)SYSTEMINFOR.SysFan1: osInfor = "SYS fan 1"; break;
+                case (int)SYSTEMINFOR.SysFan2: osInfor = "SYS fan 2"; break;
+                case (int)SYSTEMINFOR.SysFan3: osInfor = "SYS fan 3"; break;
+                case (int)SYSTEMINFOR.SysFan4: osInfor = "SYS fan 4"; break;
 
-                case (int)Info.Bios_CPU_Duty: osInfor = "1"; break;
-                case (int)Info.Bios_TDC_Vcc_Current_Limit: osInfor = "1"; break;
-                case (int)Info.Bios_TDC_VccSTG_Current_Limit: osInfor = sMB.Contains("Z3") ? "1" : ""; break;
-                case (int)Info.Bios_TurboVoltMode: osInfor = ""; break;
-                case (int)Info.Bios_SAOCMode: osInfor = "CPU"; break;
-                case (int)Info.Bios_IOOCMode: osInfor = "System"; break;
-                case (int)Info.Bios_VccSTGOCMode: osInfor = ""; break;
-                case (int)Info.Bios_Chipset_DRAM_op: osInfor = "Intel"; break;
-                case (int)Info.Bios_CPU_DRAM_op: osInfor = "Realtek"; break;
+                case (int)SYSTEMINFOR.Fan2_4Pin: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.OverClockPage: osInfor = "1"; break;
+                case (int)SYSTEMINFOR.OCGeniePage: osInfor = sMB.Contains("Z3") ? "1" : ""; break;
+                case (int)SYSTEMINFOR.LEDPage: osInfor = ""; break;
+                case (int)SYSTEMINFOR.CPUTemp: osInfor = "CPU"; break;
+                case (int)SYSTEMINFOR.SYSTemp: osInfor = "System"; break;
+                case (int)SYSTEMINFOR.NBTemp: osInfor = ""; break;
+                case (int)SYSTEMINFOR.EtherNetID: osInfor = "Intel"; break;
+                case (int)SYSTEMINFOR.SoundID: osInfor = "Realtek"; break;
 
                 // These return the empty string, so the matching settings count as unavailable.
-                case (int)Info.Bios_Vccclk3: break;
-                case (int)Info.Bios_Ram_Ref_Offset: break;
-                case (int)Info.Bios_Vccclk4: break;
-                case (int)Info.Bios_Vccclk5: break;
-                case (int)Info.Bios_DDR_Ctrl: break;
-                case (int)Info.Bios_SYS_FAN_MODE: break;
+                case (int)SYSTEMINFOR.PWMSVID: break;
+                case (int)SYSTEMINFOR.DIMMNum: break;
+                case (int)SYSTEMINFOR.CPUVcoreOffset: break;
+                case (int)SYSTEMINFOR.SensorPage: break;
+                case (int)SYSTEMINFOR.NewFlag: break;
+                case (int)SYSTEMINFOR.NewBIOS: break;
             }
             return osInfor;
         }
