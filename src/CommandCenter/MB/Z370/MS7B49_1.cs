@@ -108,13 +108,13 @@ namespace CommandCenter.MB.Z370
 		{	
 			// An empty label means the board does not offer this control. For VOLTAGE_CONTROL6
 			// that is the case whenever sMB does not contain "Z3".
-			if(SystemInfor((int)INFO.VOLTAGE_CONTROL6,0) != ""){	
+			if(SystemInfor((int)SYSTEMINFOR.Vol1,0) != ""){	
 				buildVolTable1();
 			}	
-			if(SystemInfor((int)INFO.VOLTAGE_CONTROL11,0) != ""){	
+			if(SystemInfor((int)SYSTEMINFOR.Vol6,0) != ""){	
 				buildVolTable6();
 			}		
-			if(SystemInfor((int)INFO.VOLTAGE_CONTROL17,0) != ""){	
+			if(SystemInfor((int)SYSTEMINFOR.RefVol5,0) != ""){	
 				buildRefVolTable5();
 			}
 		}
@@ -300,139 +300,139 @@ namespace CommandCenter.MB.Z370
             {
                 // Each case checks its label again. For controls with no case in SystemInfor (9,
                 // 13 to 16, 18, 21 to 28) the label is empty, so their tables are not built.
-                case (int)INFO.VOLTAGE_CONTROL6:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL6, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL7:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL7, 0) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL8:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL8, 0) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL9:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL9, 0) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL10:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL10, 0) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL11:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL11, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL13:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL13, 0) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL14:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL14, 0) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL15:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL15, 0) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL16:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL16, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL17:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL17, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL18:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL18, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL19:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL19, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL20:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL20, 0) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL21:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL21, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL22:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL22, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL23:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL23, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL24:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL24, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL25:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL25, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL26:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL26, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL27:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL27, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL28:
-                    if (SystemInfor((int)INFO.VOLTAGE_CONTROL28, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
-                case (int)INFO.VOLTAGE_CONTROL29:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Threshold choices from 100 rpm to 5000 rpm in steps of 100, giving 50
                     // strings.
                     for (i = 1; i <= 50; ++i)
@@ -443,8 +443,8 @@ namespace CommandCenter.MB.Z370
                     break;
                 // Both fan controls share one list of duty steps. The list is appended on each
                 // call, so building for both fans adds the four steps twice.
-                case (int)INFO.FAN_CONTROL1:
-                case (int)INFO.FAN_CONTROL2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -658,31 +658,31 @@ namespace CommandCenter.MB.Z370
             switch (info)
             {
 
-                case (int)INFO.BIOS_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     strInfor = "Intel";
                     break;
 
-                case (int)INFO.BIOS_VERSION:
+                case (int)SYSTEMINFOR.NBChip:
                     strInfor = sMB;
                     break;
-                case (int)INFO.BIOS_RELEASE_DATE:
+                case (int)SYSTEMINFOR.SBVender:
                     strInfor = "Intel";
                     break;
 
-                case (int)INFO.BOARD_MANUFACTURER:
+                case (int)SYSTEMINFOR.SBChip:
                     strInfor = sMB;
                     break;
-                case (int)INFO.SUPER_IO:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     strInfor = "Nuvoton";
                     break;
 
-                case (int)INFO.HW_MONITOR:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     strInfor = "NCT6795D";
                     break;
-                case (int)INFO.FSB_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     strInfor = "CPU Ratio";
                     break;
-                case (int)INFO.FSB_FREQ:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Several entries depend on sMB containing "Z3". If sMB has no "Z3", those
                     // features report "" and their tables are skipped.
                     if (sMB.Contains("Z3"))
@@ -690,123 +690,123 @@ namespace CommandCenter.MB.Z370
                     else
                         strInfor = "";
                     break;
-                case (int)INFO.CPU_VOLTAGE_FRONT:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     strInfor = "1";
                     break;
-                case (int)INFO.CPU_L2_RATIO:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     strInfor = "1";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL32:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     strInfor = "1";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL35:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     strInfor = "1";
                     break;
-                case (int)INFO.MEMORY_TIMING:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     strInfor = "1";
                     break;
-                case (int)INFO.GPU_VOLTAGE:
+                case (int)SYSTEMINFOR.OverClockPage:
                     strInfor = "1";
                     break;
                 // buildTable and the constructor both gate the core voltage table on this label.
-                case (int)INFO.VOLTAGE_CONTROL6:
+                case (int)SYSTEMINFOR.Vol1:
                     if (sMB.Contains("Z3"))
                         strInfor = "CPU Core voltage";
                     else
                         strInfor = "";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL7:
+                case (int)SYSTEMINFOR.Vol2:
                     strInfor = "SA voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL8:
+                case (int)SYSTEMINFOR.Vol3:
                     strInfor = "IO voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL10:
+                case (int)SYSTEMINFOR.Vol5:
                     strInfor = "PLL OC voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL11:
+                case (int)SYSTEMINFOR.Vol6:
                     strInfor = "DRAM voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL12:
+                case (int)SYSTEMINFOR.DDRVREF:
                     strInfor = "DDR VREF";
                     break;
                 // VOLTAGE_CONTROL17 feeds buildRefVolTable5, which builds the DDRRef5 list even
                 // though the label reads GT voltage.
-                case (int)INFO.VOLTAGE_CONTROL17:
+                case (int)SYSTEMINFOR.RefVol5:
                     if (sMB.Contains("Z3"))
                         strInfor = "GT voltage";
                     else
                         strInfor = "";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL19:
+                case (int)SYSTEMINFOR.RefVol7:
                     strInfor = "PCH voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL20:
+                case (int)SYSTEMINFOR.RefVol8:
                     strInfor = "ST PLL voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL38:
+                case (int)SYSTEMINFOR.HMVol1:
                     strInfor = "GT voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL39:
+                case (int)SYSTEMINFOR.HMVol2:
                     strInfor = "DRAM voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL40:
+                case (int)SYSTEMINFOR.HMVol3:
                     strInfor = "CPU IO voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL41:
+                case (int)SYSTEMINFOR.HMVol4:
                     strInfor = "CPU SA voltage";
                     break;
-                case (int)INFO.VOLTAGE_CONTROL42:
+                case (int)SYSTEMINFOR.HMVol5:
                     strInfor = "PCH voltage";
                     break;
-                case (int)INFO.FAN_CONTROL1:
+                case (int)SYSTEMINFOR.CPUFan:
                     strInfor = "CPU fan 1";
                     break;
-                case (int)INFO.FAN_CONTROL2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     strInfor = "PUMP fan 1";
                     break;
-                case (int)INFO.FAN_CONTROL3:
+                case (int)SYSTEMINFOR.SysFan1:
                     strInfor = "SYS fan 1";
                     break;
-                case (int)INFO.FAN_CONTROL4:
+                case (int)SYSTEMINFOR.SysFan2:
                     strInfor = "SYS fan 2";
                     break;
-                case (int)INFO.FAN_CONTROL5:
+                case (int)SYSTEMINFOR.SysFan3:
                     strInfor = "SYS fan 3";
                     break;
-                case (int)INFO.FAN_CONTROL6:
+                case (int)SYSTEMINFOR.SysFan4:
                     strInfor = "SYS fan 4";
                     break;
-                case (int)INFO.CPU_OC_RATIO:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     if (sMB.Contains("Z3"))
                         strInfor = "1";
                     else
                         strInfor = "";
                     break;
-                case (int)INFO.TEMPERATURE_UNIT:
+                case (int)SYSTEMINFOR.LEDPage:
                     strInfor = "";
                     break;
 
-                case (int)INFO.PACKAGE_TEMPERATURE0:
+                case (int)SYSTEMINFOR.CPUTemp:
                     strInfor = "CPU";
                     break;
-                case (int)INFO.PACKAGE_TEMPERATURE1:
+                case (int)SYSTEMINFOR.SYSTemp:
                     strInfor = "System";
                     break;
-                case (int)INFO.SENitivity_MODE:
+                case (int)SYSTEMINFOR.NBTemp:
                     strInfor = "";
                     break;
 
-                case (int)INFO.CHIPSET_VENDOR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     strInfor = "Intel";
                     break;
-                case (int)INFO.LAN_VENDOR:
+                case (int)SYSTEMINFOR.SoundID:
                     strInfor = "Realtek";
                     break;
-                case (int)INFO.VOLTAGE_OFFSET_CONTROL:
+                case (int)SYSTEMINFOR.SensorPage:
                     strInfor = "1";
                     break;
-                case (int)INFO.VOLTAGE_OFFSET_CONTROL1:
+                case (int)SYSTEMINFOR.NewFlag:
                     strInfor = "";
                     break;
 
