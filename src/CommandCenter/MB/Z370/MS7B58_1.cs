@@ -139,15 +139,15 @@ namespace CommandCenter.MB.Z370
         {
 
 
-            if (SystemInfor((int)eSI.SI_CPU_Core_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)eSI.SI_DRAM_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)eSI.SI_GT_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
 
@@ -335,161 +335,161 @@ namespace CommandCenter.MB.Z370
             int ifan;
             switch (Vol)
             {
-                case (int)eSI.SI_CPU_Core_Voltage:
-                    if (SystemInfor((int)eSI.SI_CPU_Core_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)eSI.SI_SA_Voltage:
-                    if (SystemInfor((int)eSI.SI_SA_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
 
-                case (int)eSI.SI_IO_Voltage:
-                    if (SystemInfor((int)eSI.SI_IO_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
 
-                case (int)eSI.SI_MCH_AVDDQ_VREF:
-                    if (SystemInfor((int)eSI.SI_MCH_AVDDQ_VREF) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
 
-                case (int)eSI.SI_PLL_OC_Voltage:
-                    if (SystemInfor((int)eSI.SI_PLL_OC_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
 
-                case (int)eSI.SI_DRAM_Voltage:
-                    if (SystemInfor((int)eSI.SI_DRAM_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)eSI.SI_MCH_DDR0_VREF:
-                    if (SystemInfor((int)eSI.SI_MCH_DDR0_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
 
-                case (int)eSI.SI_DIMM_VDDQ_VREF:
-                    if (SystemInfor((int)eSI.SI_DIMM_VDDQ_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
 
-                case (int)eSI.SI_DIMM_VTT_VREF:
-                    if (SystemInfor((int)eSI.SI_DIMM_VTT_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
 
-                case (int)eSI.SI_Internal_GFX_Voltage:
-                    if (SystemInfor((int)eSI.SI_Internal_GFX_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
 
-                case (int)eSI.SI_GT_Voltage:
-                    if (SystemInfor((int)eSI.SI_GT_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)eSI.SI_MCH_AVTT_VREF:
-                    if (SystemInfor((int)eSI.SI_MCH_AVTT_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
 
-                case (int)eSI.SI_PCH_Voltage:
-                    if (SystemInfor((int)eSI.SI_PCH_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
 
-                case (int)eSI.SI_STPLL:
-                    if (SystemInfor((int)eSI.SI_STPLL) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
 
-                case (int)eSI.SI_CPU_AVDD1_VREF:
-                    if (SystemInfor((int)eSI.SI_CPU_AVDD1_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
 
-                case (int)eSI.SI_CPU_AVDD2_VREF:
-                    if (SystemInfor((int)eSI.SI_CPU_AVDD2_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)eSI.SI_CPU_PLL:
-                    if (SystemInfor((int)eSI.SI_CPU_PLL) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
 
-                case (int)eSI.SI_MCH_DDR1_VREF:
-                    if (SystemInfor((int)eSI.SI_MCH_DDR1_VREF) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
 
-                case (int)eSI.SI_SOC_OPI_DRV_N:
-                    if (SystemInfor((int)eSI.SI_SOC_OPI_DRV_N) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
 
-                case (int)eSI.SI_VCCIO:
-                    if (SystemInfor((int)eSI.SI_VCCIO) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
 
-                case (int)eSI.SI_AVDD_FUSE:
-                    if (SystemInfor((int)eSI.SI_AVDD_FUSE) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
 
-                case (int)eSI.SI_VCCIO_DLY:
-                    if (SystemInfor((int)eSI.SI_VCCIO_DLY) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
 
 
-                case (int)eSI.SI_CPU_FAN_CTRL:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
 
                     // Gives 50 strings from "100 rpm" to "5000 rpm".
                     for (ifan = 1; ifan <= 50; ifan++)
@@ -502,8 +502,8 @@ namespace CommandCenter.MB.Z370
 
                 // CPU and pump fan speed share one list of duty levels, so triggering both cases
                 // adds the four entries twice.
-                case (int)eSI.SI_CPU_FAN_SPEED:
-                case (int)eSI.SI_PUMP_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -715,137 +715,137 @@ namespace CommandCenter.MB.Z370
             string output = "";
             switch (info)
             {
-                case (int)eSI.SI_vendor:
+                case (int)SYSTEMINFOR.NBVender:
                     output = "Intel";
                     break;
-                case (int)eSI.SI_model:
+                case (int)SYSTEMINFOR.NBChip:
                     output = sMB;
                     break;
-                case (int)eSI.SI_SB_vendor:
+                case (int)SYSTEMINFOR.SBVender:
                     output = "Intel";
                     break;
-                case (int)eSI.SI_SB_model:
+                case (int)SYSTEMINFOR.SBChip:
                     output = sMB;
                     break;
-                case (int)eSI.SI_HWmonitor_vendor:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     output = "Nuvoton";
                     break;
-                case (int)eSI.SI_HWmonitor_model:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     output = "NCT6795D";
                     break;
-                case (int)eSI.SI_CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     output = "CPU Ratio";
                     break;
-                case (int)eSI.SI_SA_RATIO:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     output = "1";
                     break;
-                case (int)eSI.SI_IO_RATIO:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     output = "1";
                     break;
-                case (int)eSI.SI_CPU_OC:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Core voltage, GT voltage, base clock and GFX minimum ratio appear only when
                     // the model string sMB contains "Z3". Otherwise they return "", and the
                     // constructor skips building their tables.
                     output = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
                     break;
-                case (int)eSI.SI_DDR_RATIO:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     output = "1";
                     break;
-                case (int)eSI.SI_ECC_RATIO:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     output = "1";
                     break;
-                case (int)eSI.SI_CPU_Core_Voltage:
+                case (int)SYSTEMINFOR.Vol1:
                     output = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)eSI.SI_SA_Voltage:
+                case (int)SYSTEMINFOR.Vol2:
                     output = "SA voltage";
                     break;
-                case (int)eSI.SI_IO_Voltage:
+                case (int)SYSTEMINFOR.Vol3:
                     output = "IO voltage";
                     break;
-                case (int)eSI.SI_PLL_OC_Voltage:
+                case (int)SYSTEMINFOR.Vol5:
                     output = "PLL OC voltage";
                     break;
-                case (int)eSI.SI_DRAM_Voltage:
+                case (int)SYSTEMINFOR.Vol6:
                     output = "DRAM voltage";
                     break;
-                case (int)eSI.SI_DDR_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     output = "DDR VREF";
                     break;
-                case (int)eSI.SI_GT_Voltage:
+                case (int)SYSTEMINFOR.RefVol5:
                     output = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)eSI.SI_PCH_Voltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     output = "PCH voltage";
                     break;
-                case (int)eSI.SI_STPLL:
+                case (int)SYSTEMINFOR.RefVol8:
                     output = "ST PLL voltage";
                     break;
-                case (int)eSI.SI_GT_VOLTAGE_:
+                case (int)SYSTEMINFOR.HMVol1:
                     output = "GT voltage";
                     break;
-                case (int)eSI.SI_DDR_VOLTAGE_:
+                case (int)SYSTEMINFOR.HMVol2:
                     output = "DRAM voltage";
                     break;
-                case (int)eSI.SI_CPU_IO:
+                case (int)SYSTEMINFOR.HMVol3:
                     output = "CPU IO voltage";
                     break;
-                case (int)eSI.SI_CPU_SA:
+                case (int)SYSTEMINFOR.HMVol4:
                     output = "CPU SA voltage";
                     break;
-                case (int)eSI.SI_PCH_FavLED_Mode:
+                case (int)SYSTEMINFOR.HMVol5:
                     output = "PCH voltage";
                     break;
-                case (int)eSI.SI_CPU_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
                     output = "CPU fan 1";
                     break;
-                case (int)eSI.SI_PUMP_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan2:
                     output = "PUMP fan 1";
                     break;
-                case (int)eSI.SI_SYS_FAN1_SPEED:
+                case (int)SYSTEMINFOR.SysFan1:
                     output = "SYS fan 1";
                     break;
-                case (int)eSI.SI_SYS_FAN2_SPEED:
+                case (int)SYSTEMINFOR.SysFan2:
                     output = "SYS fan 2";
                     break;
-                case (int)eSI.SI_SYS_FAN3_SPEED:
+                case (int)SYSTEMINFOR.SysFan3:
                     output = "SYS fan 3";
                     break;
-                case (int)eSI.SI_SYS_FAN4_SPEED:
+                case (int)SYSTEMINFOR.SysFan4:
                     output = "SYS fan 4";
                     break;
-                case (int)eSI.SI_Core_Ratio:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     output = "1";
                     break;
-                case (int)eSI.SI_GT_PLL_Ratio:
+                case (int)SYSTEMINFOR.OverClockPage:
                     output = "1";
                     break;
-                case (int)eSI.SI_Internal_GFX_MIN_Ratio:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     output = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case (int)eSI.SI_PCIE_OC:
+                case (int)SYSTEMINFOR.LEDPage:
                     output = "";
                     break;
-                case (int)eSI.SI_MAX_Core_Voltage_Offset:
+                case (int)SYSTEMINFOR.CPUTemp:
                     output = "CPU";
                     break;
-                case (int)eSI.SI_MAX_GPU_Voltage_Offset:
+                case (int)SYSTEMINFOR.SYSTemp:
                     output = "System";
                     break;
-                case (int)eSI.SI_PROCHOT_RESPONSE:
+                case (int)SYSTEMINFOR.NBTemp:
                     output = "";
                     break;
-                case (int)eSI.SI_LAN_vendor:
+                case (int)SYSTEMINFOR.EtherNetID:
                     output = "Intel";
                     break;
-                case (int)eSI.SI_Audio_vendor:
+                case (int)SYSTEMINFOR.SoundID:
                     output = "Realtek";
                     break;
-                case (int)eSI.SI_Analog_DMI_Setting:
+                case (int)SYSTEMINFOR.SensorPage:
                     output = "1";
                     break;
-                case (int)eSI.SI_Tjmax:
-                case (int)eSI.SI_SA_PLL_VOLTAGE:
+                case (int)SYSTEMINFOR.NewFlag:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
             return output;
