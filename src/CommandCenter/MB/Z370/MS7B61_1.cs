@@ -298,73 +298,73 @@ namespace CommandCenter.MB.Z370
         {
             switch (Vol)
             {
-                case (int)SIGNAL_INFO.VOL1_INFO:
+                case (int)SYSTEMINFOR.Vol1:
                     if (SystemInfor(6, 0) != "") buildVolTable1();
                     break;
-                case (int)SIGNAL_INFO.VOL2_INFO:
+                case (int)SYSTEMINFOR.Vol2:
                     if (SystemInfor(7, 0) != "") buildVolTable2();
                     break;
-                case (int)SIGNAL_INFO.VOL3_INFO:
+                case (int)SYSTEMINFOR.Vol3:
                     if (SystemInfor(8, 0) != "") buildVolTable3();
                     break;
-                case (int)SIGNAL_INFO.VOL4_INFO:
+                case (int)SYSTEMINFOR.Vol4:
                     if (SystemInfor(9, 0) != "") buildVolTable4();
                     break;
-                case (int)SIGNAL_INFO.VOL5_INFO:
+                case (int)SYSTEMINFOR.Vol5:
                     if (SystemInfor(10, 0) != "") buildVolTable5();
                     break;
-                case (int)SIGNAL_INFO.VOL6_INFO:
+                case (int)SYSTEMINFOR.Vol6:
                     if (SystemInfor(11, 0) != "") buildVolTable6();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF:        
+                case (int)SYSTEMINFOR.RefVol1:        
                     if (SystemInfor(13, 0) != "") buildRefVolTable();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF2:
+                case (int)SYSTEMINFOR.RefVol2:
                     if (SystemInfor(14, 0) != "") buildRefVolTable2();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF3:
+                case (int)SYSTEMINFOR.RefVol3:
                     if (SystemInfor(15, 0) != "") buildRefVolTable3();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF4:
+                case (int)SYSTEMINFOR.RefVol4:
                     if (SystemInfor(16, 0) != "") buildRefVolTable4();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF5:
+                case (int)SYSTEMINFOR.RefVol5:
                     if (SystemInfor(17, 0) != "") buildRefVolTable5();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF6:
+                case (int)SYSTEMINFOR.RefVol6:
                     if (SystemInfor(18, 0) != "") buildRefVolTable6();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF7:
+                case (int)SYSTEMINFOR.RefVol7:
                     if (SystemInfor(19, 0) != "") buildRefVolTable7();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF8:
+                case (int)SYSTEMINFOR.RefVol8:
                     if (SystemInfor(20, 0) != "") buildRefVolTable8();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF9:
+                case (int)SYSTEMINFOR.RefVol9:
                     if (SystemInfor(21, 0) != "") buildRefVolTable9();
                     break;
-                case (int)SIGNAL_INFO.DDR_REF10:
+                case (int)SYSTEMINFOR.RefVol10:
                     if (SystemInfor(22, 0) != "") buildRefVolTable10();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET1_INFO:
+                case (int)SYSTEMINFOR.Offset1:
                     if (SystemInfor(23, 0) != "") buildVolOffsetTable1();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET2_INFO:
+                case (int)SYSTEMINFOR.Offset2:
                     if (SystemInfor(24, 0) != "") buildVolOffsetTable2();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET3_INFO:
+                case (int)SYSTEMINFOR.Offset3:
                     if (SystemInfor(25, 0) != "") buildVolOffsetTable3();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET4_INFO:
+                case (int)SYSTEMINFOR.Offset4:
                     if (SystemInfor(26, 0) != "") buildVolOffsetTable4();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET5_INFO:
+                case (int)SYSTEMINFOR.Offset5:
                     if (SystemInfor(27, 0) != "") buildVolOffsetTable5();
                     break;
-                case (int)SIGNAL_INFO.VOL_OFFSET6_INFO:
+                case (int)SYSTEMINFOR.Offset6:
                     if (SystemInfor(28, 0) != "") buildVolOffsetTable6();
                     break;
-                case (int)SIGNAL_INFO.FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fifty choices, from "100 rpm" to "5000 rpm" in 100 rpm steps.
                     for (int i = 1; i <= 50; i++)
                     {
@@ -374,8 +374,8 @@ namespace CommandCenter.MB.Z370
                     break;
                 // Both fans share one list of duty choices. Each call appends the four strings
                 // again.
-                case (int)SIGNAL_INFO.FAN1_EQUIP:
-                case (int)SIGNAL_INFO.FAN2_EQUIP:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -583,135 +583,135 @@ namespace CommandCenter.MB.Z370
             string data = "";
             switch (info)
             {
-                case (int)SIGNAL_INFO.CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     data = "Intel";
                     break;
-                case (int)SIGNAL_INFO.CPU_MODEL:
+                case (int)SYSTEMINFOR.NBChip:
                     data = sMB;
                     break;
-                case (int)SIGNAL_INFO.CPU_ARCHITEC:
+                case (int)SYSTEMINFOR.SBVender:
                     data = "Intel";
                     break;
-                case (int)SIGNAL_INFO.MB_MODEL:
+                case (int)SYSTEMINFOR.SBChip:
                     data = sMB;
                     break;
-                case (int)SIGNAL_INFO.MB_MANUFACT:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     data = "Nuvoton";
                     break;
-                case (int)SIGNAL_INFO.MB_TYPE:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     data = "NCT6795D";
                     break;
-                case (int)SIGNAL_INFO.UI_FSB:
+                case (int)SYSTEMINFOR.Ratio:
                     data = "CPU Ratio";
                     break;
-                case (int)SIGNAL_INFO.FSB_LBOUND:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.FSB_HBOUND:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.FSB_INTERVAL:
+                case (int)SYSTEMINFOR.BaseClock:
                     data = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";                    
                     break;
-                case (int)SIGNAL_INFO.FSB_OC:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.FSB_INTERVAL_OC:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.VOL1_INFO:
+                case (int)SYSTEMINFOR.Vol1:
                     data = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)SIGNAL_INFO.VOL2_INFO:
+                case (int)SYSTEMINFOR.Vol2:
                     data = "SA voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL3_INFO:
+                case (int)SYSTEMINFOR.Vol3:
                     data = "IO voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL5_INFO:
+                case (int)SYSTEMINFOR.Vol5:
                     data = "PLL OC voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL6_INFO:
+                case (int)SYSTEMINFOR.Vol6:
                     data = "DRAM voltage";
                     break;
-                case (int)SIGNAL_INFO.DDR_VREF_INFO:
+                case (int)SYSTEMINFOR.DDRVREF:
                     data = "DDR VREF";
                     break;
-                case (int)SIGNAL_INFO.DDR_REF5:
+                case (int)SYSTEMINFOR.RefVol5:
                     data = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)SIGNAL_INFO.DDR_REF7:
+                case (int)SYSTEMINFOR.RefVol7:
                     data = "PCH voltage";
                     break;
-                case (int)SIGNAL_INFO.DDR_REF8:
+                case (int)SYSTEMINFOR.RefVol8:
                     data = "ST PLL voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL1_NAME:
+                case (int)SYSTEMINFOR.HMVol1:
                     data = "GT voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL5_NAME:
+                case (int)SYSTEMINFOR.HMVol2:
                     data = "DRAM voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL3_NAME:
+                case (int)SYSTEMINFOR.HMVol3:
                     data = "CPU IO voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL2_NAME:
+                case (int)SYSTEMINFOR.HMVol4:
                     data = "CPU SA voltage";
                     break;
-                case (int)SIGNAL_INFO.VOL6_NAME:
+                case (int)SYSTEMINFOR.HMVol5:
                     data = "PCH voltage";
                     break;
-                case (int)SIGNAL_INFO.FAN1_EQUIP:
+                case (int)SYSTEMINFOR.CPUFan:
                     data = "CPU fan 1";
                     break;
-                case (int)SIGNAL_INFO.FAN2_EQUIP:
+                case (int)SYSTEMINFOR.CPUFan2:
                     data = "PUMP fan 1";
                     break;
-                case (int)SIGNAL_INFO.FAN3_EQUIP:
+                case (int)SYSTEMINFOR.SysFan1:
                     data = "SYS fan 1";
                     break;
-                case (int)SIGNAL_INFO.FAN4_EQUIP:
+                case (int)SYSTEMINFOR.SysFan2:
                     data = "SYS fan 2";
                     break;
-                case (int)SIGNAL_INFO.FAN5_EQUIP:
+                case (int)SYSTEMINFOR.SysFan3:
                     data = "SYS fan 3";
                     break;
-                case (int)SIGNAL_INFO.FAN6_EQUIP:
+                case (int)SYSTEMINFOR.SysFan4:
                     data = "SYS fan 4";
                     break;
-                case (int)SIGNAL_INFO.FAN_THRESHOLD_INTERVAL:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.FAN_THRESHOLD_INTERVAL_OC:
+                case (int)SYSTEMINFOR.OverClockPage:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.FAN_THRESHOLD_INDEX:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     data = sMB.Contains("Z3") ? "1" : "";                    
                     break;
-                case (int)SIGNAL_INFO.FAN_SETTING:
+                case (int)SYSTEMINFOR.LEDPage:
                     data = "";
                     break;
-                case (int)SIGNAL_INFO.FAN1_NAME:
+                case (int)SYSTEMINFOR.CPUTemp:
                     data = "CPU";
                     break;
-                case (int)SIGNAL_INFO.FAN3_NAME:
+                case (int)SYSTEMINFOR.SYSTemp:
                     data = "System";
                     break;
-                case (int)SIGNAL_INFO.FAN_SETTING_INFO:
+                case (int)SYSTEMINFOR.NBTemp:
                     data = "";
                     break;
-                case (int)SIGNAL_INFO.CPU_VEN_INDEX:
+                case (int)SYSTEMINFOR.EtherNetID:
                     data = "Intel";
                     break;
-                case (int)SIGNAL_INFO.NIC_VEN_INDEX:
+                case (int)SYSTEMINFOR.SoundID:
                     data = "Realtek";
                     break;
-                case (int)SIGNAL_INFO.FSB_VAL:
+                case (int)SYSTEMINFOR.SensorPage:
                     data = "1";
                     break;
-                case (int)SIGNAL_INFO.DDR_REF_INDEX:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)SIGNAL_INFO.CPU_VOL_INDEX:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
             return data;
