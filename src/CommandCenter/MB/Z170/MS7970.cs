@@ -188,14 +188,12 @@ namespace CommandCenter.MB.Z170
 
             switch (check)
             {
-                case (int)VallyCtlCode.VOL_CTRL1: if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false) buildVolTable1(); break;
-                case (int)VallyCtlCode.VOL_CTRL6: if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false) buildVolTable6(); break;
-                // VOL_CTRL8 falls through and builds the same DDRRef5 table as VOL_CTRL12.
-                case (int)VallyCtlCode.VOL_CTRL8:
-                case (int)VallyCtlCode.VOL_CTRL12: if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false) buildRefVolTable5(); break;
+                case (int)SYSTEMINFOR.Vol1: if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false) buildVolTable1(); break;
+                case (int)SYSTEMINFOR.Vol6: if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false) buildVolTable6(); break;
+                case (int)SYSTEMINFOR.RefVol5: if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false) buildRefVolTable5(); break;
 
                 //---------- Build Fan Threshold Table (Align with Stage 3 MB)
-                case (int)VallyCtlCode.FAN_BASIC_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // This gives 50 entries, from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     {
@@ -205,9 +203,9 @@ namespace CommandCenter.MB.Z170
                     break;
 
                 //------------------------ Pre-Define fan control
-                case (int)VallyCtlCode.FAN_MANUAL_SPEED1:
+                case (int)SYSTEMINFOR.CPUFan:
                 // Both manual fan codes share these four choices, from 100 down to 25.
-                case (int)VallyCtlCode.FAN_MANUAL_SPEED2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -257,63 +255,63 @@ namespace CommandCenter.MB.Z170
                 case 78: infor = "NCT6793D"; break;
 
                 //----------------------------------- CPU clock --------------------------------
-                case (int)VallyCtlCode.CPU_Ratio_curr: infor = "CPU Ratio"; break;
-                case (int)VallyCtlCode.CPU_Ratio_stat_index + 0: infor = "1"; break;
-                case (int)VallyCtlCode.CPU_Ratio_stat_index + 1: infor = "1"; break;
+                case (int)SYSTEMINFOR.Ratio: infor = "CPU Ratio"; break;
+                case (int)SYSTEMINFOR.GPUFrequency: infor = "1"; break;
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: infor = "1"; break;
 
 
-                case (int)VallyCtlCode.FSB_curr: infor = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";break;
+                case (int)SYSTEMINFOR.BaseClock: infor = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";break;
                 case 32: infor = "1"; break;
                 case 35: infor = "1"; break;
                 //--------------------------------------------------------------------------------
 
-                case (int)VallyCtlCode.VOL_CTRL1: infor = sMB.Contains("Z1") ? "CPU Core voltage" : "";
+                case (int)SYSTEMINFOR.Vol1: infor = sMB.Contains("Z1") ? "CPU Core voltage" : "";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL2: infor = "SA voltage";
+                case (int)SYSTEMINFOR.Vol2: infor = "SA voltage";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL3: infor = "IO voltage";
+                case (int)SYSTEMINFOR.Vol3: infor = "IO voltage";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL5: infor = "PLL OC voltage";
+                case (int)SYSTEMINFOR.Vol5: infor = "PLL OC voltage";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL6: infor = "DRAM voltage";
+                case (int)SYSTEMINFOR.Vol6: infor = "DRAM voltage";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL7: infor = "DDR VREF";
+                case (int)SYSTEMINFOR.DDRVREF: infor = "DDR VREF";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL12: infor = sMB.Contains("Z1") ? "GT voltage" : "";
+                case (int)SYSTEMINFOR.RefVol5: infor = sMB.Contains("Z1") ? "GT voltage" : "";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL14: infor = "PCH voltage";
+                case (int)SYSTEMINFOR.RefVol7: infor = "PCH voltage";
                     break;
-                case (int)VallyCtlCode.VOL_CTRL15: infor = "ST PLL Voltage";
+                case (int)SYSTEMINFOR.RefVol8: infor = "ST PLL Voltage";
                     break;
-			    case(int)VallyCtlCode.VolRef5_1:infor="GT voltage";break;
-			    case(int)VallyCtlCode.VolRef5_2:infor="DRAM voltage";break;
-			    case(int)VallyCtlCode.VolRef5_3:infor="CPU IO voltage";break;
-			    case(int)VallyCtlCode.VolRef5_4:infor="CPU SA voltage";break;
-                case (int)VallyCtlCode.FAN1_curr: infor = "CPU fan 1";
+			    case(int)SYSTEMINFOR.HMVol1:infor="GT voltage";break;
+			    case(int)SYSTEMINFOR.HMVol2:infor="DRAM voltage";break;
+			    case(int)SYSTEMINFOR.HMVol3:infor="CPU IO voltage";break;
+			    case(int)SYSTEMINFOR.HMVol4:infor="CPU SA voltage";break;
+                case (int)SYSTEMINFOR.CPUFan: infor = "CPU fan 1";
                     break;
-                case (int)VallyCtlCode.FAN2_curr: infor = "CPU fan 2";
+                case (int)SYSTEMINFOR.CPUFan2: infor = "CPU fan 2";
                     break;
-                case (int)VallyCtlCode.FAN3_curr: infor = "System fan 1";
+                case (int)SYSTEMINFOR.SysFan1: infor = "System fan 1";
                     break;
-                case (int)VallyCtlCode.FAN4_curr: infor = "System fan 2";
+                case (int)SYSTEMINFOR.SysFan2: infor = "System fan 2";
                     break;
-                case (int)VallyCtlCode.FAN5_curr: infor = "System fan 3";
+                case (int)SYSTEMINFOR.SysFan3: infor = "System fan 3";
                     break;
-                case (int)VallyCtlCode.FAN_ACC_STATE + 1: infor = "1";
+                case (int)SYSTEMINFOR.OverClockPage: infor = "1";
                     break;
-                case (int)VallyCtlCode.FAN_ACC_STATE + 2: infor = sMB.Contains("Z1") ? "1" : ""; 
+                case (int)SYSTEMINFOR.OCGeniePage: infor = sMB.Contains("Z1") ? "1" : ""; 
                     break;
                 case 82: infor = "1";
                     break;
-                case (int)VallyCtlCode.CPU_TEMP_curr: infor = "CPU";
+                case (int)SYSTEMINFOR.CPUTemp: infor = "CPU";
                     break;
-                case (int)VallyCtlCode.SYS_TEMP_curr: infor = "System";
+                case (int)SYSTEMINFOR.SYSTemp: infor = "System";
                     break;
-                case (int)VallyCtlCode.FAN1_TEMPSRC: infor = "";
+                case (int)SYSTEMINFOR.NBTemp: infor = "";
                     break;
-                case (int)VallyCtlCode.CPU_PCH_TEMPSRC: infor = "Realtek";
+                case (int)SYSTEMINFOR.EtherNetID: infor = "Realtek";
                     break;
-                case (int)VallyCtlCode.MB_SYS_TEMPSRC: infor = "Realtek";
+                case (int)SYSTEMINFOR.SoundID: infor = "Realtek";
                     break;
             }
             return infor;
@@ -323,8 +321,7 @@ namespace CommandCenter.MB.Z170
     }
 
     /// <summary>
-    /// This profile uses the same tables and labels as MS7970_1, except that VOL_CTRL8 does not
-    /// build DDRRef5 here.
+    /// This profile uses the same tables and labels as MS7970_1.
     /// </summary>
     class MS7970_2 : Mainboard
     {
@@ -496,12 +493,12 @@ namespace CommandCenter.MB.Z170
 
             switch (check)
             {
-                case (int)VallyCtlCode.VOL_CTRL1: if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false) buildVolTable1(); break;
-                case (int)VallyCtlCode.VOL_CTRL6: if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false) buildVolTable6(); break;
-                case (int)VallyCtlCode.VOL_CTRL12: if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false) buildRefVolTable5(); break;
+                case (int)SYSTEMINFOR.Vol1: if (SystemInfor(6).Equals("", StringComparison.Ordinal) == false) buildVolTable1(); break;
+                case (int)SYSTEMINFOR.Vol6: if (SystemInfor(11).Equals("", StringComparison.Ordinal) == false) buildVolTable6(); break;
+                case (int)SYSTEMINFOR.RefVol5: if (SystemInfor(17).Equals("", StringComparison.Ordinal) == false) buildRefVolTable5(); break;
 
                 //---------- Build Fan Threshold Table (Align with Stage 3 MB)
-                case (int)VallyCtlCode.FAN_BASIC_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         string value = (i * 100) + " rpm";
@@ -510,8 +507,8 @@ namespace CommandCenter.MB.Z170
                     break;
 
                 //------------------------ Pre-Define fan control
-                case (int)VallyCtlCode.FAN_MANUAL_SPEED1:
-                case (int)VallyCtlCode.FAN_MANUAL_SPEED2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -561,54 +558,54 @@ namespace CommandCenter.MB.Z170
                 case 78: infor = "NCT6793D"; break;
 
                 //----------------------------------- CPU clock --------------------------------
-                case (int)VallyCtlCode.CPU_Ratio_curr: infor = "CPU Ratio"; break;
-                case (int)VallyCtlCode.CPU_Ratio_stat_index + 0: infor = "1"; break;
-                case (int)VallyCtlCode.CPU_Ratio_stat_index + 1: infor = "1"; break;
+                case (int)SYSTEMINFOR.Ratio: infor = "CPU Ratio"; break;
+                case (int)SYSTEMINFOR.GPUFrequency: infor = "1"; break;
+                case (int)SYSTEMINFOR.GPUFrequencyMAX: infor = "1"; break;
 
 
-                case (int)VallyCtlCode.FSB_curr: infor = sMB.Contains("Z1") ? "Base Clock (MHz)" : ""; break;
+                case (int)SYSTEMINFOR.BaseClock: infor = sMB.Contains("Z1") ? "Base Clock (MHz)" : ""; break;
                 case 32: infor = "1"; break;
                 case 35: infor = "1"; break;
                 //--------------------------------------------------------------------------------
 
-                case (int)VallyCtlCode.VOL_CTRL1: infor = sMB.Contains("Z1") ? "CPU Core voltage" : ""; break;
-                case (int)VallyCtlCode.VOL_CTRL2: infor = "SA voltage"; break;
-                case (int)VallyCtlCode.VOL_CTRL3: infor = "IO voltage"; break;
-                case (int)VallyCtlCode.VOL_CTRL5: infor = "PLL OC voltage"; break;
-                case (int)VallyCtlCode.VOL_CTRL6: infor = "DRAM voltage"; break;
-                case (int)VallyCtlCode.VOL_CTRL7: infor = "DDR VREF"; break;
-                case (int)VallyCtlCode.VOL_CTRL12: infor = sMB.Contains("Z1") ? "GT voltage" : ""; break;
-                case (int)VallyCtlCode.VOL_CTRL14: infor = "PCH voltage"; break;
-                case (int)VallyCtlCode.VOL_CTRL15: infor = "ST PLL Voltage"; break;
-                case (int)VallyCtlCode.VolRef5_1: infor = "GT voltage"; break;
-                case (int)VallyCtlCode.VolRef5_2: infor = "DRAM voltage"; break;
-                case (int)VallyCtlCode.VolRef5_3: infor = "CPU IO voltage"; break;
-                case (int)VallyCtlCode.VolRef5_4: infor = "CPU SA voltage"; break;
-                case (int)VallyCtlCode.FAN1_curr: infor = "CPU fan 1";
+                case (int)SYSTEMINFOR.Vol1: infor = sMB.Contains("Z1") ? "CPU Core voltage" : ""; break;
+                case (int)SYSTEMINFOR.Vol2: infor = "SA voltage"; break;
+                case (int)SYSTEMINFOR.Vol3: infor = "IO voltage"; break;
+                case (int)SYSTEMINFOR.Vol5: infor = "PLL OC voltage"; break;
+                case (int)SYSTEMINFOR.Vol6: infor = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.DDRVREF: infor = "DDR VREF"; break;
+                case (int)SYSTEMINFOR.RefVol5: infor = sMB.Contains("Z1") ? "GT voltage" : ""; break;
+                case (int)SYSTEMINFOR.RefVol7: infor = "PCH voltage"; break;
+                case (int)SYSTEMINFOR.RefVol8: infor = "ST PLL Voltage"; break;
+                case (int)SYSTEMINFOR.HMVol1: infor = "GT voltage"; break;
+                case (int)SYSTEMINFOR.HMVol2: infor = "DRAM voltage"; break;
+                case (int)SYSTEMINFOR.HMVol3: infor = "CPU IO voltage"; break;
+                case (int)SYSTEMINFOR.HMVol4: infor = "CPU SA voltage"; break;
+                case (int)SYSTEMINFOR.CPUFan: infor = "CPU fan 1";
                     break;
-                case (int)VallyCtlCode.FAN2_curr: infor = "CPU fan 2";
+                case (int)SYSTEMINFOR.CPUFan2: infor = "CPU fan 2";
                     break;
-                case (int)VallyCtlCode.FAN3_curr: infor = "System fan 1";
+                case (int)SYSTEMINFOR.SysFan1: infor = "System fan 1";
                     break;
-                case (int)VallyCtlCode.FAN4_curr: infor = "System fan 2";
+                case (int)SYSTEMINFOR.SysFan2: infor = "System fan 2";
                     break;
-                case (int)VallyCtlCode.FAN5_curr: infor = "System fan 3";
+                case (int)SYSTEMINFOR.SysFan3: infor = "System fan 3";
                     break;
-                case (int)VallyCtlCode.FAN_ACC_STATE + 1: infor = "1";
+                case (int)SYSTEMINFOR.OverClockPage: infor = "1";
                     break;
-                case (int)VallyCtlCode.FAN_ACC_STATE + 2: infor = sMB.Contains("Z1") ? "1" : "";
+                case (int)SYSTEMINFOR.OCGeniePage: infor = sMB.Contains("Z1") ? "1" : "";
                     break;
                 case 82: infor = "1";
                     break;
-                case (int)VallyCtlCode.CPU_TEMP_curr: infor = "CPU";
+                case (int)SYSTEMINFOR.CPUTemp: infor = "CPU";
                     break;
-                case (int)VallyCtlCode.SYS_TEMP_curr: infor = "System";
+                case (int)SYSTEMINFOR.SYSTemp: infor = "System";
                     break;
-                case (int)VallyCtlCode.FAN1_TEMPSRC: infor = "";
+                case (int)SYSTEMINFOR.NBTemp: infor = "";
                     break;
-                case (int)VallyCtlCode.CPU_PCH_TEMPSRC: infor = "Realtek";
+                case (int)SYSTEMINFOR.EtherNetID: infor = "Realtek";
                     break;
-                case (int)VallyCtlCode.MB_SYS_TEMPSRC: infor = "Realtek";
+                case (int)SYSTEMINFOR.SoundID: infor = "Realtek";
                     break;
             }
             return infor;

@@ -251,147 +251,147 @@ namespace CommandCenter.MB.Z170
 
             switch (info)
             {
-                case (int)DLLCallIO.CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     ret = "Intel";
                     break;
-                case (int)DLLCallIO.CPU_BRAND:
+                case (int)SYSTEMINFOR.NBChip:
                     ret = sMB;
                     break;
-                case (int)DLLCallIO.userCPUVENDOR:
+                case (int)SYSTEMINFOR.SBVender:
                     ret = "Intel";
                     break;
-                case (int)DLLCallIO.userCPUBRAND:
+                case (int)SYSTEMINFOR.SBChip:
                     ret = sMB;
                     break;
-                case (int)DLLCallIO.MBVENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     ret = "Nuvoton";
                     break;
-                case (int)DLLCallIO.MBNAME:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     ret = "NCT6793D";
                     break;
-                case (int)DLLCallIO.LABEL_CPUMulti:
+                case (int)SYSTEMINFOR.Ratio:
                     ret = "CPU Ratio";
                     break;
-                case (int)DLLCallIO.LABEL_BCLK:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_PEGCLK:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_BaseClock:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock label only when sMB contains "Z1".
                     ret = sMB.Contains("Z1") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)DLLCallIO.LABEL_MAXCPUMul:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_MISC:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_CPUVcore:
+                case (int)SYSTEMINFOR.Vol1:
                     // Not gated on "Z1" on this board, so this label is always present.
                     ret = "CPU Core voltage";
                     break;
-                case (int)DLLCallIO.LABEL_SAVcore:
+                case (int)SYSTEMINFOR.Vol2:
                     ret = "SA voltage";
                     break;
-                case (int)DLLCallIO.LABEL_IOVcore:
+                case (int)SYSTEMINFOR.Vol3:
                     ret = "IO voltage";
                     break;
-                case (int)DLLCallIO.LABEL_PLLVcore:
+                case (int)SYSTEMINFOR.Vol4:
                     ret = "PLL voltage";
                     break;
-                case (int)DLLCallIO.LABEL_PLLVcore1:
+                case (int)SYSTEMINFOR.Vol5:
                     ret = "PLL OC voltage";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMVol:
+                case (int)SYSTEMINFOR.Vol6:
                     ret = "DRAM voltage";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     ret = "DDR VREF";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMVPP:
+                case (int)SYSTEMINFOR.RefVol1:
                     ret = "DRAM VPP voltage";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMV_CHA:
+                case (int)SYSTEMINFOR.RefVol2:
                     ret = "DRAM CH__A VREF (V)";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMV_CHB:
+                case (int)SYSTEMINFOR.RefVol3:
                     ret = "DRAM CH__B VREF (V)";
                     break;
-                case (int)DLLCallIO.LABEL_5VSB:
+                case (int)SYSTEMINFOR.RefVol4:
                     ret = "ST voltage";
                     break;
-                case (int)DLLCallIO.LABEL_VIDGT:
+                case (int)SYSTEMINFOR.RefVol5:
                     ret = "GT voltage";
                     break;
-                case (int)DLLCallIO.LABEL_5VSB2:
+                case (int)SYSTEMINFOR.RefVol6:
                     ret = "ST V6 voltage";
                     break;
 
 
                 ///Naming Voltage
-                case (int)DLLCallIO.LABEL_PCHVcore:
+                case (int)SYSTEMINFOR.RefVol7:
                     ret = "PCH voltage";
                     break;
-                case (int)DLLCallIO.LABEL_PLLVcore2:
+                case (int)SYSTEMINFOR.RefVol8:
                     ret = "PCH CLK voltage";
                     break;
-                case (int)DLLCallIO.LABEL_GTVcore:
+                case (int)SYSTEMINFOR.HMVol1:
                     ret = "GT voltage";
                     break;
-                case (int)DLLCallIO.LABEL_DRAMVol2:
+                case (int)SYSTEMINFOR.HMVol2:
                     ret = "DRAM voltage";
                     break;
-                case (int)DLLCallIO.LABEL_IOVcore2:
+                case (int)SYSTEMINFOR.HMVol3:
                     ret = "CPU IO voltage";
                     break;
-                case (int)DLLCallIO.LABEL_SAVcore2:
+                case (int)SYSTEMINFOR.HMVol4:
                     ret = "CPU SA voltage";
                     break;
 
 
 
 
-                case (int)DLLCallIO.LABEL_CPUfan0:
+                case (int)SYSTEMINFOR.CPUFan:
                     ret = "CPU fan 1";
                     break;
-                case (int)DLLCallIO.LABEL_CPUfan1:
+                case (int)SYSTEMINFOR.CPUFan2:
                     ret = "CPU fan 2";
                     break;
-                case (int)DLLCallIO.LABEL_SYSfan0:
+                case (int)SYSTEMINFOR.SysFan1:
                     ret = "System fan 1";
                     break;
-                case (int)DLLCallIO.LABEL_SYSfan1:
+                case (int)SYSTEMINFOR.SysFan2:
                     ret = "System fan 2";
                     break;
-                case (int)DLLCallIO.LABEL_SYSfan2:
+                case (int)SYSTEMINFOR.SysFan3:
                     ret = "System fan 3";
                     break;
-                case (int)DLLCallIO.LABEL_Vcore:
+                case (int)SYSTEMINFOR.OverClockPage:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_VcoreP:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     ret = sMB.Contains("Z1") ? "1" : "";
                     break;
-                case (int)DLLCallIO.LABEL_GT:
+                case (int)SYSTEMINFOR.SensorPage:
                     ret = "1";
                     break;
-                case (int)DLLCallIO.LABEL_CPU_Temp:
+                case (int)SYSTEMINFOR.CPUTemp:
                     ret = "CPU";
                     break;
-                case (int)DLLCallIO.LABEL_MB_Temp:
+                case (int)SYSTEMINFOR.SYSTemp:
                     ret = "System";
                     break;
-                case (int)DLLCallIO.LABEL_T_Sensor:
+                case (int)SYSTEMINFOR.NBTemp:
                     ret = "";
                     break;
-                case (int)DLLCallIO.LABEL_LanControllerInternet:
+                case (int)SYSTEMINFOR.EtherNetID:
                     // This board reports a different internet LAN controller name from its
                     // user-defined one.
                     ret = "Killer";
                     break;
-                case (int)DLLCallIO.LABEL_LanControllerUserDefine:
+                case (int)SYSTEMINFOR.SoundID:
                     ret = "Realtek";
                     break;
 
