@@ -115,14 +115,14 @@ namespace CommandCenter.MB.H370
         /// </summary>
         public MS7B16_1()
         { 
-            if (SystemInfor((int)Select_INFO.VOLINFO6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             { buildVolTable1(); }
 
 
-            if (SystemInfor((int)Select_INFO.VOLINFO11, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             { buildVolTable6(); }
         
-            if (SystemInfor((int)Select_INFO.REFVOLINFO17, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             { buildRefVolTable5(); }
 
   
@@ -290,100 +290,100 @@ namespace CommandCenter.MB.H370
         {
             switch (Vol)
             {
-                case (int)Select_INFO.VOLINFO6:
+                case (int)SYSTEMINFOR.Vol1:
                     // Vol1 is also built in the constructor under the same test, so calling this
                     // again on "Z3" adds a second copy.
-                    if (SystemInfor((int)Select_INFO.VOLINFO6, 0) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     {   buildVolTable1(); }
                     break;
-                case (int)Select_INFO.VOLINFO7:
-                    if (SystemInfor((int)Select_INFO.VOLINFO7, 0) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "")
                     {   buildVolTable2();}
                     break;
-                case (int)Select_INFO.VOLINFO8:
-                    if (SystemInfor((int)Select_INFO.VOLINFO8, 0) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "")
                     {   buildVolTable3();}
                     break;
-                case (int)Select_INFO.VOLINFO9:
-                    if (SystemInfor((int)Select_INFO.VOLINFO9, 0) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "")
                     {   buildVolTable4();   }
                     break;
-                case (int)Select_INFO.VOLINFO10:
-                    if (SystemInfor((int)Select_INFO.VOLINFO10, 0) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "")
                     {   buildVolTable5();    }
                     break;
-                case (int)Select_INFO.VOLINFO11:
-                    if (SystemInfor((int)Select_INFO.VOLINFO11, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     {   buildVolTable6();    }
                     break;
 
-                case (int)Select_INFO.REFVOLINFO13:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO13, 0) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "")
                     {   buildRefVolTable();  }
                     break;
-                case (int)Select_INFO.REFVOLINFO14:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO14, 0) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "")
                     {   buildRefVolTable2();   }
                     break;
-                case (int)Select_INFO.REFVOLINFO15:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO15, 0) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "")
                     { buildRefVolTable3(); }
                     break;
-                case (int)Select_INFO.REFVOLINFO16:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO16, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {buildRefVolTable4();}
                     break;
-                case (int)Select_INFO.REFVOLINFO17:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO17, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {buildRefVolTable5();}
                     break;
-                case (int)Select_INFO.REFVOLINFO18:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO18, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     { buildRefVolTable6(); }
                     break;
-                case (int)Select_INFO.REFVOLINFO19:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO19, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     { buildRefVolTable7(); }
                     break;
-                case (int)Select_INFO.REFVOLINFO20:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO20, 0) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "")
                     { buildRefVolTable8(); }
                     break;
-                case (int)Select_INFO.REFVOLINFO21:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO21, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     { buildRefVolTable9(); }
                     break;
-                case (int)Select_INFO.REFVOLINFO22:
-                    if (SystemInfor((int)Select_INFO.REFVOLINFO22, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     { buildRefVolTable10(); }
                     break;
 
-                case (int)Select_INFO.VOLOFFSET1:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET1, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     { buildVolOffsetTable1(); }
                     break;
-                case (int)Select_INFO.VOLOFFSET2:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET2, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     { buildVolOffsetTable2(); }
                     break;
-                case (int)Select_INFO.VOLOFFSET3:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET3, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     { buildVolOffsetTable3(); }
                     break;
-                case (int)Select_INFO.VOLOFFSET4:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET4, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     { buildVolOffsetTable4(); }
                     break;
-                case (int)Select_INFO.VOLOFFSET5:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET5, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     { buildVolOffsetTable5(); }
                     break;
-                case (int)Select_INFO.VOLOFFSET6:
-                    if (SystemInfor((int)Select_INFO.VOLOFFSET6, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     { buildVolOffsetTable6(); }
                     break;
                 // 50 labels, "100 rpm" through "5000 rpm".
-                case (int)Select_INFO.FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     int I=0;
                     string csTmp="";
                     for (I = 1; I <= 50; I++)
@@ -395,71 +395,71 @@ namespace CommandCenter.MB.H370
 
                 // FAN_CTL and CPU_FAN_DUTY1 fill the same list, so requesting both gives the four
                 // duty values twice.
-                case (int)Select_INFO.FAN_CTL:
-                case (int)Select_INFO.CPU_FAN_DUTY1:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100"); 
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY2:
+                case (int)SYSTEMINFOR.IGDFrequency:
 
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY3:
+                case (int)SYSTEMINFOR.NewShowVoltage:
 
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY4:
+                case (int)SYSTEMINFOR.ShowHWVol1:
 
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY5:
+                case (int)SYSTEMINFOR.ShowHWVol3:
 
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY6:
+                case (int)SYSTEMINFOR.ShowHWPlus:
 
                     break;
-                case (int)Select_INFO.CPU_FAN_DUTY7:
+                case (int)SYSTEMINFOR.ShowHWGPU:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY1:
+                case (int)SYSTEMINFOR.ShowHWSA:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY2:
+                case (int)SYSTEMINFOR.ShowHWNB:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY3:
+                case (int)SYSTEMINFOR.HMVol1:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY4:
+                case (int)SYSTEMINFOR.HMVol2:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY5:
+                case (int)SYSTEMINFOR.HMVol3:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY6:
+                case (int)SYSTEMINFOR.HMVol4:
 
                     break;
-                case (int)Select_INFO.PUMP_FAN_DUTY7:
+                case (int)SYSTEMINFOR.HMVol5:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY1:
+                case (int)SYSTEMINFOR.HMVol6:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY2:
+                case (int)SYSTEMINFOR.HMVol7:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY3:
+                case (int)SYSTEMINFOR.BVCoreToVCCIN:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY4:
+                case (int)SYSTEMINFOR.DisableFanControl:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY5:
+                case (int)SYSTEMINFOR.DisableFanControl1:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY6:
+                case (int)SYSTEMINFOR.DisableFanControl2:
 
                     break;
-                case (int)Select_INFO.SYS_FAN_DUTY7:
+                case (int)SYSTEMINFOR.DisableFanControl3:
 
                     break;
 
@@ -639,137 +639,137 @@ namespace CommandCenter.MB.H370
             string strTmp = "";
             switch (info)
             {
-                case (int)Select_INFO.CPU_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     strTmp = "Intel";
                     break;
-                case (int)Select_INFO.MB_NAME:
+                case (int)SYSTEMINFOR.NBChip:
                     strTmp = sMB;
                     break;
-                case (int)Select_INFO.CPU_CHIPSET:
+                case (int)SYSTEMINFOR.SBVender:
                     strTmp = "Intel";
                     break;
-                case (int)Select_INFO.BIOS_NAME:
+                case (int)SYSTEMINFOR.SBChip:
 		            strTmp = sMB;
 		            break;
-                case (int)Select_INFO.HARDWARE_MONITOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     strTmp = "Nuvoton";
                     break;
-                case (int)Select_INFO.HARDWARE_MONITOR2:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     strTmp = "NCT6797D";
                     break;
-                case (int)Select_INFO.RATIO_INFOX:
+                case (int)SYSTEMINFOR.Ratio:
                     strTmp = "CPU Ratio";
                     break;
-                case (int)Select_INFO.eATXPWRLED:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.WatchDog:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.BCLKCTL1:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Items that test sMB for "Z3" appear only on those board variants.
                     strTmp = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)Select_INFO.SPREAD_END:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.gBN:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.VOLINFO6:
+                case (int)SYSTEMINFOR.Vol1:
                     strTmp = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)Select_INFO.VOLINFO7:
+                case (int)SYSTEMINFOR.Vol2:
                     strTmp = "SA voltage";
                     break;
-                case (int)Select_INFO.VOLINFO8:
+                case (int)SYSTEMINFOR.Vol3:
                     strTmp = "IO voltage";
                     break;
-                case (int)Select_INFO.VOLINFO10:
+                case (int)SYSTEMINFOR.Vol5:
                     strTmp = "PLL OC voltage";
                     break;
-                case (int)Select_INFO.VOLINFO11:
+                case (int)SYSTEMINFOR.Vol6:
                     strTmp = "DRAM voltage";
                     break;
-                case (int)Select_INFO.REFVOLINFO12:
+                case (int)SYSTEMINFOR.DDRVREF:
                     strTmp = "DDR VREF";
                     break;
-                case (int)Select_INFO.REFVOLINFO17:
+                case (int)SYSTEMINFOR.RefVol5:
                     strTmp = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)Select_INFO.VOLINFO19:
+                case (int)SYSTEMINFOR.RefVol7:
                     strTmp = "PCH voltage";
                     break;
-                case (int)Select_INFO.VOLINFO20:
+                case (int)SYSTEMINFOR.RefVol8:
                     strTmp = "ST PLL voltage";
                     break;
-                case (int)Select_INFO.REFVOLINFO39:
+                case (int)SYSTEMINFOR.HMVol2:
                     strTmp = "DRAM voltage";
                     break;
-                case (int)Select_INFO.REFVOLINFO40:
+                case (int)SYSTEMINFOR.HMVol3:
                     strTmp = "CPU IO voltage";
                     break;
-                case (int)Select_INFO.REFVOLINFO41:
+                case (int)SYSTEMINFOR.HMVol4:
                     strTmp = "CPU SA voltage";
                     break;
-                case (int)Select_INFO.REFVOLINFO42:
+                case (int)SYSTEMINFOR.HMVol5:
                     strTmp = "PCH voltage";
                     break;
-                case (int)Select_INFO.FAN1_INFO:
+                case (int)SYSTEMINFOR.CPUFan:
                     strTmp = "CPU fan 1";
                     break;
-                case (int)Select_INFO.FAN2_INFO:
+                case (int)SYSTEMINFOR.CPUFan2:
                     strTmp = "PUMP fan 1";
                     break;
-                case (int)Select_INFO.FAN3_INFO:
+                case (int)SYSTEMINFOR.SysFan1:
                     strTmp = "SYS fan 1";
                     break;
-                case (int)Select_INFO.FAN4_INFO:
+                case (int)SYSTEMINFOR.SysFan2:
                     strTmp = "SYS fan 2";
                     break;
-                case (int)Select_INFO.FAN5_INFO:
+                case (int)SYSTEMINFOR.SysFan3:
                     strTmp = "SYS fan 3";
                     break;
-                case (int)Select_INFO.FAN6_INFO:
+                case (int)SYSTEMINFOR.SysFan4:
                     strTmp = "SYS fan 4";
                     break;
-                case (int)Select_INFO.FAN7_INFO:
+                case (int)SYSTEMINFOR.SysFan5:
 		            strTmp = "SYS fan 5";
 		            break;
-                case (int)Select_INFO.VRM_OC_GUARD:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.EXTGFXOC:
+                case (int)SYSTEMINFOR.OverClockPage:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.OC_POWER_CTL:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     strTmp = sMB.Contains("Z3")?"1":"";
                     break;
-                case (int)Select_INFO.PROCHOT:
+                case (int)SYSTEMINFOR.LEDPage:
                     strTmp = "";
                     break;
-                case (int)Select_INFO.PM_FAN_DUTY_CH1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     strTmp = "CPU";
                     break;
-                case (int)Select_INFO.PM_FAN_DUTY_CH2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     strTmp = "System";
                     break;
-                case (int)Select_INFO.PM_FAN_DUTY_CH3:
+                case (int)SYSTEMINFOR.NBTemp:
                     strTmp = "";
                     break;
-                case (int)Select_INFO.LAN_CTL:
+                case (int)SYSTEMINFOR.EtherNetID:
                     strTmp = "Intel";
                     break;
-                case (int)Select_INFO.AUDIOINFO:
+                case (int)SYSTEMINFOR.SoundID:
                     strTmp = "Realtek";
                     break;
-                case (int)Select_INFO.LEDINFO2:
+                case (int)SYSTEMINFOR.SensorPage:
                     strTmp = "1";
                     break;
-                case (int)Select_INFO.ASUS_SW_BLOCK:
+                case (int)SYSTEMINFOR.NewFlag:
 
                     break;
-                case (int)Select_INFO.TVB_INFO:
+                case (int)SYSTEMINFOR.NewBIOS:
 
                     break;
             }
