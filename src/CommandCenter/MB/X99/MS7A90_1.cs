@@ -163,10 +163,10 @@ namespace CommandCenter.MB.X99
                 buildVolTable2();
             }
 
-            if (SystemInfor((int)IS.VOL.VOL6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                 buildVolTable6();
  
-            if (SystemInfor((int)IS.VOL.REF_VOL6, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                 buildRefVolTable5();
         }
         #endregion
@@ -438,97 +438,97 @@ namespace CommandCenter.MB.X99
             switch (Vol)
             {
                 // INFORMATION is the label key for the first rail, so it drives buildVolTable1.
-                case (int)IS.VOL.INFORMATION:
-                    if (SystemInfor((int)IS.VOL.INFORMATION, 00) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 00) != "")
                         buildVolTable1();
                     break;
-                case (int)IS.VOL.VOL2:
-                    if (SystemInfor((int)IS.VOL.VOL2, 00) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 00) != "")
                         buildVolTable2();
                     break;
-                case (int)IS.VOL.VOL3:
-                    if (SystemInfor((int)IS.VOL.VOL3, 00) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 00) != "")
                         buildVolTable3();
                     break;
-                case (int)IS.VOL.VOL4:
-                    if (SystemInfor((int)IS.VOL.VOL4, 00) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 00) != "")
                         buildVolTable4();
                     break;
-                case (int)IS.VOL.VOL5:
-                    if (SystemInfor((int)IS.VOL.VOL5, 00) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 00) != "")
                         buildVolTable5();
                     break;
-                case (int)IS.VOL.VOL6:
-                    if (SystemInfor((int)IS.VOL.VOL6, 00) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 00) != "")
                         buildVolTable6();
                     break;
-                case (int)IS.VOL.REF_VOL2:
-                    if (SystemInfor((int)IS.VOL.REF_VOL2, 00) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 00) != "")
                         buildRefVolTable();
                     break;
-                case (int)IS.VOL.REF_VOL3:
-                    if (SystemInfor((int)IS.VOL.REF_VOL3, 00) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 00) != "")
                         buildRefVolTable2();
                     break;
-                case (int)IS.VOL.REF_VOL4:
-                    if (SystemInfor((int)IS.VOL.REF_VOL4, 00) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 00) != "")
                         buildRefVolTable3();
                     break;
-                case (int)IS.VOL.REF_VOL5:
-                    if (SystemInfor((int)IS.VOL.REF_VOL5, 00) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 00) != "")
                         buildRefVolTable4();
                     break;
-                case (int)IS.VOL.REF_VOL6:
-                    if (SystemInfor((int)IS.VOL.REF_VOL6, 00) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 00) != "")
                         buildRefVolTable5();
                     break;
-                case (int)IS.VOL.REF_VOL7:
-                    if (SystemInfor((int)IS.VOL.REF_VOL7, 00) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 00) != "")
                         buildRefVolTable6();
                     break;
-                case (int)IS.VOL.REF_VOL8:
-                    if (SystemInfor((int)IS.VOL.REF_VOL8, 00) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 00) != "")
                         buildRefVolTable7();
                     break;
-                case (int)IS.VOL.REF_VOL9:
-                    if (SystemInfor((int)IS.VOL.REF_VOL9, 00) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 00) != "")
                         buildRefVolTable8();
                     break;
-                case (int)IS.VOL.REF_VOL10:
-                    if (SystemInfor((int)IS.VOL.REF_VOL10, 00) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 00) != "")
                         buildRefVolTable9();
                     break;
-                case (int)IS.VOL.REF_VOL11:
-                    if (SystemInfor((int)IS.VOL.REF_VOL11, 00) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 00) != "")
                         buildRefVolTable10();
                     break;
-                case (int)IS.VOL.VOL_OFFSET1:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET1, 00) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 00) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)IS.VOL.VOL_OFFSET2:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET2, 00) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 00) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)IS.VOL.VOL_OFFSET3:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET3, 00) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 00) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)IS.VOL.VOL_OFFSET4:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET4, 00) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 00) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)IS.VOL.VOL_OFFSET5:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET5, 00) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 00) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)IS.VOL.VOL_OFFSET6:
-                    if (SystemInfor((int)IS.VOL.VOL_OFFSET6, 00) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 00) != "")
                         buildVolOffsetTable6();
                     break;
                 // Fan threshold choices from 100 rpm to 5000 rpm in steps of 100, 50 entries. Each
                 // call appends to the list again.
-                case (int)IS.Thresh.CPU_FAN_SPPED:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         str = i * 100 + " rpm";
@@ -537,8 +537,8 @@ namespace CommandCenter.MB.X99
                     break;
                 // Fan-control percentages offered only for the first two fan headers, listed from
                 // highest to lowest.
-                case (int)IS.FAN.SYS_FAN1:
-                case (int)IS.FAN.SYS_FAN2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -795,167 +795,167 @@ namespace CommandCenter.MB.X99
             string str = "";
             switch (info)
             {
-                case (int)IS.Vendor.CPU_INTEL:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)IS.Vendor.SYSTEM:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)IS.CLOCK_XTAL.BUS:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)IS.CLOCK_XTAL.SYSTEM:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)IS.Vendor.CHIP_SYSTEM:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)IS.Chip.NUVOTON:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6792D";
                     break;
-                case (int)IS.CLOCK_XTAL.SYSTEM2:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)IS.CLOCK_XTAL.BUS2:
+                case (int)SYSTEMINFOR.BaseClock:
                     str = "Base Clock (MHz)";
                     break;
-                case (int)IS.CLOCK_XTAL.CPU_CLOCK2:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)IS.VOL.INFORMATION:
+                case (int)SYSTEMINFOR.Vol1:
                     // This label switches with the CPU name in the same way buildVolTable1 chooses
                     // between the core table and the SVID table.
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "CPU Core voltage" : "VCCIN voltage";
                     break;
-                case (int)IS.VOL.VOL2:
+                case (int)SYSTEMINFOR.Vol2:
                     // An empty label on KabyLake stops buildTable from building this channel.
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "CPU Core voltage";
                     break;
-                case (int)IS.VOL.VOL3:
+                case (int)SYSTEMINFOR.Vol3:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "ST V6 voltage" : "Ring voltage";
                     break;
-                case (int)IS.VOL.VOL4:
+                case (int)SYSTEMINFOR.Vol4:
                     str = "IO voltage";
                     break;
-                case (int)IS.VOL.VOL5:
+                case (int)SYSTEMINFOR.Vol5:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM CH_A/B (V)";
                     break;
-                case (int)IS.VOL.VOL6:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM CH_C/D (V)";
                     break;
-                case (int)IS.VOL.REF_VOL1:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)IS.VOL.REF_VOL2:
+                case (int)SYSTEMINFOR.RefVol1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM VPP CH_A/B (V)";
                     break;
-                case (int)IS.VOL.REF_VOL3:
+                case (int)SYSTEMINFOR.RefVol2:
                     str = "DRAM VPP CH_C/D (V)";
                     break;
-                case (int)IS.VOL.REF_VOL4:
+                case (int)SYSTEMINFOR.RefVol3:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "DRAM VREF CH_C (V)" : "DRAM VREF CH_A (V)";
                     break;
-                case (int)IS.VOL.REF_VOL5:
+                case (int)SYSTEMINFOR.RefVol4:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "DRAM VREF CH_D (V)" : "DRAM VREF CH_B (V)";
                     break;
-                case (int)IS.VOL.REF_VOL7:
+                case (int)SYSTEMINFOR.RefVol6:
                     // These checks look for "SkyLake" rather than "KabyLake". That matches the
                     // condition inside buildRefVolTable6 and buildRefVolTable7.
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake")) ? "DRAM VREF CH_C (V)" : "PLL voltage";
                     break;
-                case (int)IS.VOL.REF_VOL8:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake")) ? "DRAM VREF CH_D (V)" : "PLL OC voltage";
                     break;
-                case (int)IS.VOL.REF_VOL9:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "SA voltage";
                     break;
-                case (int)IS.VOL.REF_VOL10:
+                case (int)SYSTEMINFOR.RefVol9:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake")) ? "" : "ST voltage";
                     break;
-                case (int)IS.VOL.REF_VOL11:
+                case (int)SYSTEMINFOR.RefVol10:
                     str = "PCH voltage";
                     break;
-                case (int)IS.VOL.VOL_OFFSET1:
+                case (int)SYSTEMINFOR.Offset1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "CPU Core voltage offset";
                     break;
-                case (int)IS.VOL.VOL_OFFSET2:
+                case (int)SYSTEMINFOR.Offset2:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Ring voltage offset";
                     break;
-                case (int)IS.VOL.VOL_OFFSET4:
+                case (int)SYSTEMINFOR.Offset4:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Uncore voltage offset";
                     break;
                 // Threshold labels use the IS.Thresh keys, which are separate from the IS.VOL keys
                 // above.
-                case (int)IS.Thresh.VCCIN_INFORMATION:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "VCCIN voltage";
                     break;
-                case (int)IS.Thresh.VOL4:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "IO voltage";
                     break;
-                case (int)IS.Thresh.VOL5:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM CH_A/B voltage";
                     break;
-                case (int)IS.Thresh.VOL6:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "DRAM CH_C/D voltage";
                     break;
-                case (int)IS.Thresh.REF_VOL9:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "SA voltage";
                     break;
-                case (int)IS.Thresh.REF_VOL10:
+                case (int)SYSTEMINFOR.HMVol6:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Ring voltage";
                     break;
-                case (int)IS.FAN.SYS_FAN1:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)IS.FAN.SYS_FAN2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)IS.FAN.SYS_FAN3:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "SYS fan 1";
                     break;
-                case (int)IS.FAN.SYS_FAN4:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "SYS fan 2";
                     break;
-                case (int)IS.FAN.SYS_FAN5:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "SYS fan 3";
                     break;
-                case (int)IS.FAN.SYS_FAN6:
+                case (int)SYSTEMINFOR.SysFan4:
                     str = "SYS fan 4";
                     break;
-                case (int)IS.Temper.EC_TEMP1:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)IS.Temper.EC_TEMP2:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = "1";
                     break;
-                case (int)IS.Temper.CPU_TEMP2:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     break;
-                case (int)IS.Temper.SYSTEM_TEMP2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     break;
-                case (int)IS.Temper.PCH_TEMP2:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     break;
 
-                case (int)IS.Traffic.SUP_LAN_CHIP:
+                case (int)SYSTEMINFOR.EtherNetID:
                     str = "Intel";
                     break;
-                case (int)IS.Traffic.SUP_LLI_CHIP:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     break;
 
                 #region No Support
 
                 // Unsupported keys fall through with the empty string, which marks them as absent.
-                case (int)IS.MB_VERSION.BIOS_PLATFORM:
-                case (int)IS.MB_VERSION.BIOS_VERSION:
-                case (int)IS.MB_VERSION.BIOS_DATE:
-                case (int)IS.MB_VERSION.MCU_VERSION:
-                case (int)IS.MB_VERSION.EC_VERSION:
-                case (int)IS.MB_VERSION.SUPPORT_OC_GENIE:
-                case (int)IS.MB_VERSION.SUPPORT_EZ_XMP:
-                case (int)IS.Temper.PCH_TEMP1:
+                case (int)SYSTEMINFOR.GPUFrequency:
+                case (int)SYSTEMINFOR.PWMSVID:
+                case (int)SYSTEMINFOR.DIMMNum:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
+                case (int)SYSTEMINFOR.SensorPage:
+                case (int)SYSTEMINFOR.NewFlag:
+                case (int)SYSTEMINFOR.NewBIOS:
+                case (int)SYSTEMINFOR.LEDPage:
                     break;
 
                 #endregion

@@ -155,11 +155,11 @@ namespace CommandCenter.MB.X99
             }
             // The DIMM and REF_VOL5 lists are built here whenever their labels are non-empty;
             // buildTable can append to the same lists again.
-            if (SystemInfor((int)MAINBOARD_INFO.DIMM_VOL_NAME) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)MAINBOARD_INFO.REF_VOL5_NAME) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -417,92 +417,88 @@ namespace CommandCenter.MB.X99
             string tmp;
             switch (Vol)
             {
-                case (int)MAINBOARD_INFO.CPU_VOL_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.CPU_VOL_NAME) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)MAINBOARD_INFO.DMI_VOL_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.DMI_VOL_NAME) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case (int)MAINBOARD_INFO.CPU_SA_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.CPU_SA_NAME) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_1_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.NVIDIA_1_NAME) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case (int)MAINBOARD_INFO.DIMM_VOL_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.DIMM_VOL_NAME) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)MAINBOARD_INFO.PL3_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.PL3_NAME) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                // The PL4_NAME, T_Stop and NCTF cases test the PL3_NAME label, not their own, so
-                // all three follow the PL3_NAME result.
-                case (int)MAINBOARD_INFO.PL4_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.PL3_NAME) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case (int)MAINBOARD_INFO.T_Stop:
-                    if (SystemInfor((int)MAINBOARD_INFO.PL3_NAME) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case (int)MAINBOARD_INFO.NCTF:
-                    if (SystemInfor((int)MAINBOARD_INFO.PL3_NAME) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case (int)MAINBOARD_INFO.REF_VOL5_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.REF_VOL5_NAME) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)MAINBOARD_INFO.TSENSOR_TIME:
-                    if (SystemInfor((int)MAINBOARD_INFO.TSENSOR_TIME) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case (int)MAINBOARD_INFO.TSENSOR_OVERTEMP:
-                    if (SystemInfor((int)MAINBOARD_INFO.TSENSOR_OVERTEMP) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case (int)MAINBOARD_INFO.IMON_SLOPE:
-                    if (SystemInfor((int)MAINBOARD_INFO.IMON_SLOPE) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                // FAN_CTRL_MODE builds through buildRefVolTable10, which fills the same DDRRef9
-                // lists as the IMON_SLOPE case.
-                case (int)MAINBOARD_INFO.FAN_CTRL_MODE:
-                    if (SystemInfor((int)MAINBOARD_INFO.FAN_CTRL_MODE) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case (int)MAINBOARD_INFO.AC_TC_CURRENT:
-                    if (SystemInfor((int)MAINBOARD_INFO.AC_TC_CURRENT) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)MAINBOARD_INFO.DC_TC_CURRENT:
-                    if (SystemInfor((int)MAINBOARD_INFO.DC_TC_CURRENT) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)MAINBOARD_INFO.VOL_OFFSET3_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.VOL_OFFSET3_NAME) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)MAINBOARD_INFO.VOL_OFFSET4_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.VOL_OFFSET4_NAME) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)MAINBOARD_INFO.VOL_OFFSET5_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.VOL_OFFSET5_NAME) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)MAINBOARD_INFO.VOL_OFFSET6_NAME:
-                    if (SystemInfor((int)MAINBOARD_INFO.VOL_OFFSET6_NAME) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
                 // Fan threshold labels run from "100 rpm" to "5000 rpm" in steps of 100.
-                case (int)MAINBOARD_INFO.FAN_ST1:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         tmp = (i * 100) + " rpm";
@@ -511,8 +507,8 @@ namespace CommandCenter.MB.X99
                     break;
                 // Both fixed-fan options share one percentage list in falling order, so it is
                 // built once for whichever case arrives.
-                case (int)MAINBOARD_INFO.CPU_FAN_FIXED:
-                case (int)MAINBOARD_INFO.CH_FAN_FIXED:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -772,7 +768,7 @@ namespace CommandCenter.MB.X99
         }
 
         /// <summary>
-        /// Appends to the DDRRef9 lists. Codes 40 down to 1 give 60000 to 99000, because the
+        /// Fills the DDRRef10 lists. Codes 40 down to 1 give 60000 to 99000, because the
         /// divisor is still -39 and each code adds 1000. Codes 128 to 228 then give 100000 to
         /// 200000.
         /// </summary>
@@ -782,16 +778,16 @@ namespace CommandCenter.MB.X99
 
             do
             {
-                vt.DDRRef9ToSMBVal.Add(i);
-                vt.DDRRef9.Add(60000 + Math.Abs(((i - 40) * (99000 - 60000) / (0x0081 - 0x00A8))));
+                vt.DDRRef10ToSMBVal.Add(i);
+                vt.DDRRef10.Add(60000 + Math.Abs(((i - 40) * (99000 - 60000) / (0x0081 - 0x00A8))));
                 // Exit is tested after the decrement, so code 0 is never added.
                 i--;
             } while (i != 0);
 
             for (int j = 128; j <= 228; j++)
             {
-                vt.DDRRef9ToSMBVal.Add(j);
-                vt.DDRRef9.Add(100000 + Math.Abs((j - 128) * (200000 - 100000) / 100));
+                vt.DDRRef10ToSMBVal.Add(j);
+                vt.DDRRef10.Add(100000 + Math.Abs((j - 128) * (200000 - 100000) / 100));
             }
 
         }
@@ -805,150 +801,150 @@ namespace CommandCenter.MB.X99
             string str = "";
             switch (info)
             {
-                case (int)MAINBOARD_INFO.PL1_NAME:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)MAINBOARD_INFO.MODEL_NAME:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)MAINBOARD_INFO.CPU_NAME:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)MAINBOARD_INFO.GPU_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)MAINBOARD_INFO.SH_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)MAINBOARD_INFO.SH_SERIES:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6792D";
                     break;
-                case (int)MAINBOARD_INFO.SUPPORT_VOL:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)MAINBOARD_INFO.BASE_CLOCK:
+                case (int)SYSTEMINFOR.BaseClock:
                     str = "Base Clock (MHz)";
                     break;
-                case (int)MAINBOARD_INFO.AC_TC_OFFSET:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)MAINBOARD_INFO.CPU_VOL_NAME:
+                case (int)SYSTEMINFOR.Vol1:
                     // The KabyLake check uses the same CPU_Real_Name substring test as the table
                     // builders, so labels and lists switch together.
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ?  "CPU Core voltage" : "VCCIN voltage";
                     break;
-                case (int)MAINBOARD_INFO.DMI_VOL_NAME:
+                case (int)SYSTEMINFOR.Vol2:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "CPU Core voltage";
                     break;
-                case (int)MAINBOARD_INFO.CPU_SA_NAME:
+                case (int)SYSTEMINFOR.Vol3:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Ring voltage";
                     break;
-                case (int)MAINBOARD_INFO.MCH_VOL_NAME:
+                case (int)SYSTEMINFOR.Vol4:
                     str = "IO voltage";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_1_NAME:
+                case (int)SYSTEMINFOR.Vol5:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM CH_A/B (V)";
                     break;
-                case (int)MAINBOARD_INFO.DIMM_VOL_NAME:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM CH_C/D (V)";
                     break;
-                case (int)MAINBOARD_INFO.PL2_NAME:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)MAINBOARD_INFO.PL3_NAME:
+                case (int)SYSTEMINFOR.RefVol1:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM VPP CH_A/B (V)";
                     break;
-                case (int)MAINBOARD_INFO.PL4_NAME:
+                case (int)SYSTEMINFOR.RefVol2:
                     str = "DRAM VPP CH_C/D (V)";
                     break;
-                case (int)MAINBOARD_INFO.T_Stop:
+                case (int)SYSTEMINFOR.RefVol3:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "DRAM VREF CH_C (V)" : "DRAM VREF CH_A (V)";
                     break;
-                case (int)MAINBOARD_INFO.NCTF:
+                case (int)SYSTEMINFOR.RefVol4:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "DRAM VREF CH_D (V)" : "DRAM VREF CH_B (V)";
                     break;
-                case (int)MAINBOARD_INFO.TSENSOR_TIME:
+                case (int)SYSTEMINFOR.RefVol6:
                     // These labels switch on "SkyLake", matching the SkyLake branches in
                     // buildRefVolTable6, buildRefVolTable7 and buildRefVolTable9.
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ? "DRAM VREF CH_C (V)" : "PLL voltage";
                     break;
-                case (int)MAINBOARD_INFO.TSENSOR_OVERTEMP:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ?  "DRAM VREF CH_D (V)" : "PLL OC voltage";
                     break;
-                case (int)MAINBOARD_INFO.IMON_GUARDBAND:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "SA voltage";
                     break;
-                case (int)MAINBOARD_INFO.IMON_SLOPE:
+                case (int)SYSTEMINFOR.RefVol9:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ? "" : "ST voltage";
                     break;
-                case (int)MAINBOARD_INFO.FAN_CTRL_MODE:
+                case (int)SYSTEMINFOR.RefVol10:
                     str = "PCH voltage";
                     break;
-                case (int)MAINBOARD_INFO.AC_TC_CURRENT:
+                case (int)SYSTEMINFOR.Offset1:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ?"" : "CPU Core voltage offset";
                     break;
-                case (int)MAINBOARD_INFO.DC_TC_CURRENT:
+                case (int)SYSTEMINFOR.Offset2:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Ring voltage offset";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_2_NAME:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "VCCIN voltage";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_4_NAME:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "IO voltage";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_5_NAME:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM CH_A/B voltage";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_6_NAME:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "DRAM CH_C/D voltage";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_7_NAME:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "SA voltage";
                     break;
-                case (int)MAINBOARD_INFO.CPU_FAN_FIXED:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)MAINBOARD_INFO.CH_FAN_FIXED:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)MAINBOARD_INFO.CPU_FAN_NAME:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "SYS fan 1";
                     break;
-                case (int)MAINBOARD_INFO.PUMP_FAN_NAME:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "SYS fan 2";
                     break;
-                case (int)MAINBOARD_INFO.SYSTEM_FAN_NAME:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "SYS fan 3";
                     break;
-                case (int)MAINBOARD_INFO.BATTERY_TC_CURRENT:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)MAINBOARD_INFO.NVIDIA_8_NAME:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = "1";
                     break;
-                case (int)MAINBOARD_INFO.PLATFORM_INFO:
+                case (int)SYSTEMINFOR.SensorPage:
                     str = "1";
                     break;
-                case (int)MAINBOARD_INFO.CPU_NAME_TEXT:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     break;
-                case (int)MAINBOARD_INFO.VCORE_TEXT:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     break;
-                case (int)MAINBOARD_INFO.VT_SENSOR_CONTROL:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     break;
-                case (int)MAINBOARD_INFO.VT_VENDOR_INTEL:
+                case (int)SYSTEMINFOR.EtherNetID:
                     str = "Intel";
                     break;
-                case (int)MAINBOARD_INFO.VT_VENDOR_REALTEK:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     break;
-                case (int)MAINBOARD_INFO.VT_REVISION:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     break;
-                case (int)MAINBOARD_INFO.PL2_WATT:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)MAINBOARD_INFO.PL3_WATT:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
             return str;

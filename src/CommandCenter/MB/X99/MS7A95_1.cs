@@ -147,9 +147,9 @@ namespace CommandCenter.MB.X99
 
 		// A non-empty label from SystemInfor is the gate for building a table. Vol11 always has a
 		// label, so Vol6 is always filled here.
-		if (SystemInfor((int)MBInfor.Vol11) != "") buildVolTable6();
+		if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6();
 
-		if (SystemInfor((int)MBInfor.DDRVREF5) != "") buildRefVolTable5();
+		if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5();
         }
 
 	/// <summary>
@@ -380,89 +380,87 @@ namespace CommandCenter.MB.X99
         {
                 switch (Vol)
                 {
-			case (int)MBInfor.Vol6:
-                                if (SystemInfor((int)MBInfor.Vol6) != "") buildVolTable1();
+			case (int)SYSTEMINFOR.Vol1:
+                                if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") buildVolTable1();
                                 break;
 
-			case (int)MBInfor.Vol7:
-                                if (SystemInfor((int)MBInfor.Vol7) != "") buildVolTable2();
+			case (int)SYSTEMINFOR.Vol2:
+                                if (SystemInfor((int)SYSTEMINFOR.Vol2) != "") buildVolTable2();
                                 break;
 
-			case (int)MBInfor.Vol8:
-                                if (SystemInfor((int)MBInfor.Vol8) != "") buildVolTable3();
+			case (int)SYSTEMINFOR.Vol3:
+                                if (SystemInfor((int)SYSTEMINFOR.Vol3) != "") buildVolTable3();
                                 break;
 
-                        case (int)MBInfor.Vol10:
-                                if (SystemInfor((int)MBInfor.Vol10) != "") buildVolTable5();
+                        case (int)SYSTEMINFOR.Vol5:
+                                if (SystemInfor((int)SYSTEMINFOR.Vol5) != "") buildVolTable5();
                                 break;
-			case (int)MBInfor.Vol11:
-                                if (SystemInfor((int)MBInfor.Vol11) != "") buildVolTable6();
-                                break;
-
-                        case (int)MBInfor.DDRVREF1:
-                                if (SystemInfor((int)MBInfor.DDRVREF1) != "") buildRefVolTable();
+			case (int)SYSTEMINFOR.Vol6:
+                                if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6();
                                 break;
 
-                        // DDRVREF2, 3 and 4 are gated on the DDRVREF1 label. That label is empty
-                        // for KabyLake, so on KabyLake these three tables stay empty.
-                        case (int)MBInfor.DDRVREF2:
-                                if (SystemInfor((int)MBInfor.DDRVREF1) != "") buildRefVolTable2();
+                        case (int)SYSTEMINFOR.RefVol1:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "") buildRefVolTable();
                                 break;
 
-                        case (int)MBInfor.DDRVREF3:
-                                if (SystemInfor((int)MBInfor.DDRVREF1) != "") buildRefVolTable3();
+                        case (int)SYSTEMINFOR.RefVol2:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "") buildRefVolTable2();
                                 break;
 
-                        case (int)MBInfor.DDRVREF4:
-                                if (SystemInfor((int)MBInfor.DDRVREF1) != "") buildRefVolTable4();
+                        case (int)SYSTEMINFOR.RefVol3:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "") buildRefVolTable3();
                                 break;
 
-                        case (int)MBInfor.DDRVREF5:
-                                if (SystemInfor((int)MBInfor.DDRVREF5) != "") buildRefVolTable5();
+                        case (int)SYSTEMINFOR.RefVol4:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "") buildRefVolTable4();
                                 break;
 
-                        case (int)MBInfor.DDRVREF6:
-                                if (SystemInfor((int)MBInfor.DDRVREF6) != "") buildRefVolTable6();
+                        case (int)SYSTEMINFOR.RefVol5:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5();
                                 break;
 
-                        case (int)MBInfor.DDRVREF7:
-                                if (SystemInfor((int)MBInfor.DDRVREF7) != "") buildRefVolTable7();
+                        case (int)SYSTEMINFOR.RefVol6:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "") buildRefVolTable6();
                                 break;
 
-                        case (int)MBInfor.DDRVREF9:
-                                if (SystemInfor((int)MBInfor.DDRVREF9) != "") buildRefVolTable9();
+                        case (int)SYSTEMINFOR.RefVol7:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "") buildRefVolTable7();
                                 break;
 
-                        case (int)MBInfor.DDRVREF10:
-                                if (SystemInfor((int)MBInfor.DDRVREF10) != "") buildRefVolTable10();
+                        case (int)SYSTEMINFOR.RefVol9:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "") buildRefVolTable9();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET1:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET1) != "") buildVolOffsetTable1();
+                        case (int)SYSTEMINFOR.RefVol10:
+                                if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "") buildRefVolTable10();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET2:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET2) != "") buildVolOffsetTable2();
+                        case (int)SYSTEMINFOR.Offset1:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset1) != "") buildVolOffsetTable1();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET3:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET3) != "") buildVolOffsetTable3();
+                        case (int)SYSTEMINFOR.Offset2:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset2) != "") buildVolOffsetTable2();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET4:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET4) != "") buildVolOffsetTable4();
+                        case (int)SYSTEMINFOR.Offset3:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset3) != "") buildVolOffsetTable3();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET5:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET5) != "") buildVolOffsetTable5();
+                        case (int)SYSTEMINFOR.Offset4:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset4) != "") buildVolOffsetTable4();
                                 break;
 
-                        case (int)MBInfor.VOLOFFSET6:
-                                if (SystemInfor((int)MBInfor.VOLOFFSET6) != "") buildVolOffsetTable6();
+                        case (int)SYSTEMINFOR.Offset5:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset5) != "") buildVolOffsetTable5();
+                                break;
+
+                        case (int)SYSTEMINFOR.Offset6:
+                                if (SystemInfor((int)SYSTEMINFOR.Offset6) != "") buildVolOffsetTable6();
                                 break;
 
                         // Fills 50 threshold entries from "100 rpm" to "5000 rpm".
-                        case (int)MBInfor.FANREF:
+                        case (int)SYSTEMINFOR.CPUFanThreshold:
                                 for (int i = 1; i <= 50; ++i)
                                 {
                                         string temp = i * 100 + " rpm";
@@ -472,8 +470,8 @@ namespace CommandCenter.MB.X99
 
                         // Both controllers share one csFanCtl list, so it gets the four entries
                         // once for each case that is asked for.
-                        case (int)MBInfor.FWFAN_CONT_1:
-                        case (int)MBInfor.FWFAN_CONT_2:
+                        case (int)SYSTEMINFOR.CPUFan:
+                        case (int)SYSTEMINFOR.CPUFan2:
                                 csFanCtl.Add("100");
                                 csFanCtl.Add("75");
                                 csFanCtl.Add("50");
@@ -667,20 +665,20 @@ namespace CommandCenter.MB.X99
 
 	/// <summary>
 	/// Raw values 0x28 down to 0x01 map to 60000..99000, then 0x80..0xE4 map to 100000..200000,
-	/// each in steps of 1000. The entries are added to the DDRRef9 lists.
+	/// each in steps of 1000. The entries are added to the DDRRef10 lists.
 	/// </summary>
 	private void buildRefVolTable10()
 	{
 		for(int i=0x28; i >= 0x01; --i)
                 {
-                        vt.DDRRef9ToSMBVal.Add(i);
-                        vt.DDRRef9.Add(60000 + Math.Abs(((long)i - 0x28) * (99000 - (long)60000)/(0x01-0x28)));
+                        vt.DDRRef10ToSMBVal.Add(i);
+                        vt.DDRRef10.Add(60000 + Math.Abs(((long)i - 0x28) * (99000 - (long)60000)/(0x01-0x28)));
                 }
 
 		for(int i=0x80 ; i <= 0xE4 ; ++i)
 		{
-			vt.DDRRef9ToSMBVal.Add((byte)i);
-			vt.DDRRef9.Add( 100000 + Math.Abs(((long)i - 0x80) * (200000 - (long)100000))/(0xE4 - 0x80));
+			vt.DDRRef10ToSMBVal.Add((byte)i);
+			vt.DDRRef10.Add( 100000 + Math.Abs(((long)i - 0x80) * (200000 - (long)100000))/(0xE4 - 0x80));
 		}
 	}
 
@@ -692,118 +690,118 @@ namespace CommandCenter.MB.X99
         {
                 switch (info)
                 {
-                        case (int)MBInfor.CPU_PROVIDER:
+                        case (int)SYSTEMINFOR.NBVender:
                                 return "Intel";
 
-                        case (int)MBInfor.FW_PROVIDER:
+                        case (int)SYSTEMINFOR.NBChip:
                                 return sMB;
 
-                        case (int)MBInfor.PCH_PROVIDER:
+                        case (int)SYSTEMINFOR.SBVender:
                                 return "Intel";
 
-                        case (int)MBInfor.FWPCH_PROVIDER:
+                        case (int)SYSTEMINFOR.SBChip:
                                 return sMB;
 
-                        case (int)MBInfor.NCT_PROVIDER:
+                        case (int)SYSTEMINFOR.SUPERIOVender:
                                 return "Nuvoton";
 
-                        case (int)MBInfor.NCT_MODEL:
+                        case (int)SYSTEMINFOR.SUPERIOChip:
                                 return "NCT6792D";
 
-                        case (int)MBInfor.FW_PHASE:
+                        case (int)SYSTEMINFOR.GPUFrequencyMAX:
                                 return "1";
                         // clock
-                        case (int)MBInfor.FSB_ITEM:
+                        case (int)SYSTEMINFOR.BaseClock:
                                 return "Base Clock (MHz)";
 
-                        case (int)MBInfor.PLLREF_CONT:
+                        case (int)SYSTEMINFOR.ShowHWVol1:
                                 return "1";
 
-                        case (int)MBInfor.Vol6:
+                        case (int)SYSTEMINFOR.Vol1:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "CPU Core voltage" : "VCCIN voltage";
-                        case (int)MBInfor.Vol7:
+                        case (int)SYSTEMINFOR.Vol2:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "CPU Core voltage";
-                        case (int)MBInfor.Vol8:
+                        case (int)SYSTEMINFOR.Vol3:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "Ring voltage";
-                        case (int)MBInfor.Vol9:
+                        case (int)SYSTEMINFOR.Vol4:
                                 return "IO voltage";
-                        case (int)MBInfor.Vol10:
+                        case (int)SYSTEMINFOR.Vol5:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "DRAM CH_A/B (V)";
-                        case (int)MBInfor.Vol11:
+                        case (int)SYSTEMINFOR.Vol6:
                                 return "DRAM CH_C/D (V)";
-                        case (int)MBInfor.DDRVREF0:
+                        case (int)SYSTEMINFOR.DDRVREF:
                                 return "DDR VREF";
-                        case (int)MBInfor.DDRVREF1:
+                        case (int)SYSTEMINFOR.RefVol1:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "DRAM VPP CH_A/B (V)";
-                        case (int)MBInfor.DDRVREF2:
+                        case (int)SYSTEMINFOR.RefVol2:
                                 return "DRAM VPP CH_C/D (V)";
-                        case (int)MBInfor.DDRVREF3:
+                        case (int)SYSTEMINFOR.RefVol3:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "DRAM VREF CH_C (V)" : "DRAM VREF CH_A (V)";
-			case (int)MBInfor.DDRVREF4:
+			case (int)SYSTEMINFOR.RefVol4:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "DRAM VREF CH_D (V)" : "DRAM VREF CH_B (V)";
-                        case (int)MBInfor.DDRVREF6:
+                        case (int)SYSTEMINFOR.RefVol6:
                                 // The DDRVREF6 and DDRVREF7 labels are keyed on "SkyLake", while
                                 // most other labels test "KabyLake". buildRefVolTable6 and
                                 // buildRefVolTable7 switch their layout on the same SkyLake test.
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake"))? "DRAM VREF CH_C (V)" : "PLL voltage";
-                        case (int)MBInfor.DDRVREF7:
+                        case (int)SYSTEMINFOR.RefVol7:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake"))? "DRAM VREF CH_D (V)" : "PLL OC voltage";
-                        case (int)MBInfor.DDRVREF8:
+                        case (int)SYSTEMINFOR.RefVol8:
                                 return "SA voltage";
 
-                        case (int)MBInfor.DDRVREF9:
+                        case (int)SYSTEMINFOR.RefVol9:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake"))? "" : "ST voltage";
-                        case (int)MBInfor.DDRVREF10:
+                        case (int)SYSTEMINFOR.RefVol10:
                                 return "PCH voltage";
 
-                        case (int)MBInfor.VOLOFFSET1:
+                        case (int)SYSTEMINFOR.Offset1:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "CPU Core voltage offset";
-                        case (int)MBInfor.VOLOFFSET2:
+                        case (int)SYSTEMINFOR.Offset2:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "Ring voltage offset";
 
-                        case (int)MBInfor.TVOL6:
+                        case (int)SYSTEMINFOR.HMVol1:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "VCCIN voltage";
-                        case (int)MBInfor.TVOL7:
+                        case (int)SYSTEMINFOR.HMVol2:
                                 return "IO voltage";
-                        case (int)MBInfor.TVOL8:
+                        case (int)SYSTEMINFOR.HMVol3:
                                 return (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake"))? "" : "DRAM CH_A/B voltage";
-                        case (int)MBInfor.TVOL9:
+                        case (int)SYSTEMINFOR.HMVol4:
                                 return "DRAM CH_C/D voltage";
-                        case (int)MBInfor.TVOL10:
+                        case (int)SYSTEMINFOR.HMVol5:
                                 return "SA voltage";
                         // fan
-                        case (int)MBInfor.FAN1_INDEX:
+                        case (int)SYSTEMINFOR.CPUFan:
                                 return "CPU fan 1";
-                        case (int)MBInfor.FAN2_INDEX:
+                        case (int)SYSTEMINFOR.CPUFan2:
                                 return "PUMP fan 1";
-                        case (int)MBInfor.FAN3_INDEX:
+                        case (int)SYSTEMINFOR.SysFan1:
                                 return "SYS fan 1";
-			case (int)MBInfor.FAN4_INDEX:
+			case (int)SYSTEMINFOR.SysFan2:
                                 return "SYS fan 2";
-			case (int)MBInfor.FAN5_INDEX:
+			case (int)SYSTEMINFOR.SysFan3:
                                 return "SYS fan 3";
 
-                        case (int)MBInfor.FANBOOST_CONT:
+                        case (int)SYSTEMINFOR.OverClockPage:
                                 return "1";
 
-                        case (int)MBInfor.FANBOOST_CONT2:
+                        case (int)SYSTEMINFOR.OCGeniePage:
                                 return "1";
 
-                        case (int)MBInfor.BOARD_INFO:
+                        case (int)SYSTEMINFOR.SensorPage:
                                 return "1";
 
-                        case (int)MBInfor.SEL_THIMMAL:
+                        case (int)SYSTEMINFOR.CPUTemp:
                                 return "CPU";
-                        case (int)MBInfor.SYSTEM_THIMMAL:
+                        case (int)SYSTEMINFOR.SYSTemp:
                                 return "System";
-                        case (int)MBInfor.TEMP3_THIMMAL:
+                        case (int)SYSTEMINFOR.NBTemp:
                                 return "";
 
                         // port
-                        case (int)MBInfor.BUS_INFO:
+                        case (int)SYSTEMINFOR.EtherNetID:
                                 return "Intel";
 
-                        case (int)MBInfor.BUS_INFO2:
+                        case (int)SYSTEMINFOR.SoundID:
                                 return "Realtek";
                 }
 

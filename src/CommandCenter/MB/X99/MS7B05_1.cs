@@ -130,11 +130,11 @@ namespace CommandCenter.MB.X99
             // A builder runs only when its rail has a non-empty label. For VccGtFA the label is
             // always non-empty, so buildVolTable6 always runs here. If buildTable is later called
             // for the same rail, Vol6 is filled a second time.
-            if (SystemInfor((int)INFOR.VccGtFA) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
             // VREFDDR is not a case in SystemInfor, so this label is empty and this branch does
             // not run as written.
-            if (SystemInfor((int)INFOR.VREFDDR) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -391,109 +391,109 @@ namespace CommandCenter.MB.X99
             int cnt;
             switch (Vol)
             {
-                case (int)INFOR.VccCor:
-                    if (SystemInfor((int)INFOR.VccCor) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)INFOR.VccRing:
-                    if (SystemInfor((int)INFOR.VccRing) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)INFOR.VccSA:
-                    if (SystemInfor((int)INFOR.VccSA) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
 
-                case (int)INFOR.VccGt:
-                    if (SystemInfor((int)INFOR.VccGt) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
 
-                case (int)INFOR.VccST:
-                    if (SystemInfor((int)INFOR.VccST) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
 
-                case (int)INFOR.VccGtFA:
-                    if (SystemInfor((int)INFOR.VccGtFA) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)INFOR.VCCDDRAB:
-                    if (SystemInfor((int)INFOR.VCCDDRAB) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
 
-                case (int)INFOR.VCCDDRCD:
-                    if (SystemInfor((int)INFOR.VCCDDRCD) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
 
-                case (int)INFOR.VPPDDRAB:
-                    if (SystemInfor((int)INFOR.VPPDDRAB) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
 
-                case (int)INFOR.VPPDDRCD:
-                    if (SystemInfor((int)INFOR.VPPDDRCD) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
 
-                case (int)INFOR.VREFDDR:
-                    if (SystemInfor((int)INFOR.VREFDDR) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)INFOR.VPLLAB:
-                    if (SystemInfor((int)INFOR.VPLLAB) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)INFOR.VPLLCD:
-                    if (SystemInfor((int)INFOR.VPLLCD) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
 
-                case (int)INFOR.VccIO:
-                    if (SystemInfor((int)INFOR.VccIO) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
 
-                case (int)INFOR.VccIO110:
-                    if (SystemInfor((int)INFOR.VccIO110) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
 
-                case (int)INFOR.VccST110:
-                    if (SystemInfor((int)INFOR.VccST110) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
@@ -503,42 +503,42 @@ namespace CommandCenter.MB.X99
                 // equal to the INFOR value that the caller passes for that offset or fan
                 // threshold.
                 case 23:
-                    if (SystemInfor((int)INFOR.VccCorOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
 
                 case 24:
-                    if (SystemInfor((int)INFOR.VccRingOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
 
                 case 25:
-                    if (SystemInfor((int)INFOR.VccUnCoreOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
 
                 case 26:
-                    if (SystemInfor((int)INFOR.VccIAOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
 
                 case 27:
-                    if (SystemInfor((int)INFOR.VccSAOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
 
                 case 28:
-                    if (SystemInfor((int)INFOR.VccGtOVOffset) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
@@ -553,8 +553,8 @@ namespace CommandCenter.MB.X99
                     }
                     break;
                 // Both fans share the same four duty levels, listed from highest to lowest.
-                case (int)INFOR.CPU_FAN1:
-                case (int)INFOR.PUMP1_FAN3:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -796,195 +796,195 @@ namespace CommandCenter.MB.X99
             switch (info)
             {
 
-                case (int)INFOR.CHIPNAMECLOCK:
+                case (int)SYSTEMINFOR.NBVender:
                     data = "Intel";
                     break;
 
-                case (int)INFOR.CHIPTYPECLOCK:
+                case (int)SYSTEMINFOR.NBChip:
                     data = sMB;
                     break;
 
-                case (int)INFOR.CHIPNAMEVOL:
+                case (int)SYSTEMINFOR.SBVender:
                     data = "Intel";
                     break;
 
-                case (int)INFOR.CHIPTYPEVOL:
+                case (int)SYSTEMINFOR.SBChip:
                     data = sMB;
                     break;
 
-                case (int)INFOR.CHIPNAMEFAN:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     data = "Nuvoton";
                     break;
 
-                case (int)INFOR.CHIPTYPEFAN:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     data = "NCT6792D";
                     break;
 
-                case (int)INFOR.LightingMBLEDNumber:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     data = "1";
                     break;
 
-                case (int)INFOR.BaseClockTIP:
+                case (int)SYSTEMINFOR.BaseClock:
                     data = "Base Clock (MHz)";
                     break;
 
-                case (int)INFOR.IsSupportLightingGR:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     data = "1";
                     break;
 
-                case (int)INFOR.VccCor:
+                case (int)SYSTEMINFOR.Vol1:
                     // Labels depend on the CPU name. KabyLake relabels rail 1 as core voltage and
                     // blanks several rails, which also stops their tables from being built.
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "CPU Core voltage" : "VCCIN voltage";
                     break;
 
-                case (int)INFOR.VccRing:
+                case (int)SYSTEMINFOR.Vol2:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "CPU Core voltage";
                     break;
 
-                case (int)INFOR.VccSA:
+                case (int)SYSTEMINFOR.Vol3:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Ring voltage";
                     break;
 
-                case (int)INFOR.VccGt:
+                case (int)SYSTEMINFOR.Vol4:
                     data = "IO voltage";
                     break;
 
-                case (int)INFOR.VccST:
+                case (int)SYSTEMINFOR.Vol5:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM CH_A/B (V)";
                     break;
 
-                case (int)INFOR.VccGtFA:
+                case (int)SYSTEMINFOR.Vol6:
                     data = "DRAM CH_C/D (V)";
                     break;
 
-                case (int)INFOR.VccGtUS:
+                case (int)SYSTEMINFOR.DDRVREF:
                     data = "DDR VREF";
                     break;
 
-                case (int)INFOR.VCCDDRAB:
+                case (int)SYSTEMINFOR.RefVol1:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM VPP CH_A/B (V)";
                     break;
 
-                case (int)INFOR.VCCDDRCD:
+                case (int)SYSTEMINFOR.RefVol2:
                     data = "DRAM VPP CH_C/D (V)";
                     break;
 
-                case (int)INFOR.VPPDDRAB:
+                case (int)SYSTEMINFOR.RefVol3:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "DRAM VREF CH_C (V)" : "DRAM VREF CH_A (V)";
                     break;
 
-                case (int)INFOR.VPPDDRCD:
+                case (int)SYSTEMINFOR.RefVol4:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "DRAM VREF CH_D (V)" : "DRAM VREF CH_B (V)";
                     break;
 
-                case (int)INFOR.VPLLAB:
+                case (int)SYSTEMINFOR.RefVol6:
                     // For VPLLAB and VPLLCD the label switch tests SkyLake, not KabyLake. This
                     // matches the branch in buildRefVolTable6 and buildRefVolTable7.
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ? "DRAM VREF CH_C (V)" : "PLL voltage";
                     break;
 
-                case (int)INFOR.VPLLCD:
+                case (int)SYSTEMINFOR.RefVol7:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ? "DRAM VREF CH_D (V)" : "PLL OC voltage";
                     break;
 
-                case (int)INFOR.VccIO:
+                case (int)SYSTEMINFOR.RefVol8:
                     data = "SA voltage";
                     break;
 
-                case (int)INFOR.VccIO110:
+                case (int)SYSTEMINFOR.RefVol9:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") ? "" : "ST voltage";
                     break;
 
-                case (int)INFOR.VccST110:
+                case (int)SYSTEMINFOR.RefVol10:
                     data = "PCH voltage";
                     break;
 
-                case (int)INFOR.VccCorOVOffset:
+                case (int)SYSTEMINFOR.Offset1:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "CPU Core voltage offset";
                     break;
 
-                case (int)INFOR.VccRingOVOffset:
+                case (int)SYSTEMINFOR.Offset2:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Ring voltage offset";
                     break;
 
-                case (int)INFOR.VccIAOVOffset:
+                case (int)SYSTEMINFOR.Offset4:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Uncore voltage offset";
                     break;
 
-                case (int)INFOR.HWMonVCCIN:
+                case (int)SYSTEMINFOR.HMVol1:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "VCCIN voltage";
                     break;
 
-                case (int)INFOR.HWMonVccIO:
+                case (int)SYSTEMINFOR.HMVol2:
                     data = "IO voltage";
                     break;
 
-                case (int)INFOR.HWMonDRAMAB:
+                case (int)SYSTEMINFOR.HMVol3:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "DRAM CH_A/B voltage";
                     break;
 
-                case (int)INFOR.HWMonDRAMCD:
+                case (int)SYSTEMINFOR.HMVol4:
                     data = "DRAM CH_C/D voltage";
                     break;
 
-                case (int)INFOR.HWMonVccSA:
+                case (int)SYSTEMINFOR.HMVol5:
                     data = "SA voltage";
                     break;
 
-                case (int)INFOR.HWMonVccRing:
+                case (int)SYSTEMINFOR.HMVol6:
                     data = MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake") ? "" : "Ring voltage";
                     break;
 
-                case (int)INFOR.CPU_FAN1:
+                case (int)SYSTEMINFOR.CPUFan:
                     data = "CPU fan 1";
                     break;
 
-                case (int)INFOR.PUMP1_FAN3:
+                case (int)SYSTEMINFOR.CPUFan2:
                     data = "PUMP fan 1";
                     break;
 
-                case (int)INFOR.SYS_FAN1:
+                case (int)SYSTEMINFOR.SysFan1:
                     data = "SYS fan 1";
                     break;
 
-                case (int)INFOR.SYS_FAN2:
+                case (int)SYSTEMINFOR.SysFan2:
                     data = "SYS fan 2";
                     break;
 
-                case (int)INFOR.SYS_FAN3:
+                case (int)SYSTEMINFOR.SysFan3:
                     data = "SYS fan 3";
                     break;
 
-                case (int)INFOR.SYS_FAN4:
+                case (int)SYSTEMINFOR.SysFan4:
                     data = "SYS fan 4";
                     break;
 
-                case (int)INFOR.CPU_OCNumber:
+                case (int)SYSTEMINFOR.OverClockPage:
                     data = "1";
                     break;
 
-                case (int)INFOR.LEDNumber:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     data = "1";
                     break;
 
-                case (int)INFOR.CPUThermalTuneItem:
+                case (int)SYSTEMINFOR.CPUTemp:
                     data = "CPU";
                     break;
 
-                case (int)INFOR.SYSThermalTuneItem:
+                case (int)SYSTEMINFOR.SYSTemp:
                     data = "System";
                     break;
 
-                case (int)INFOR.PumpThermalTuneItem:
+                case (int)SYSTEMINFOR.NBTemp:
                     data = "";
                     break;
 
-                case (int)INFOR.LANChip1:
+                case (int)SYSTEMINFOR.EtherNetID:
                     data = "Intel";
                     break;
 
-                case (int)INFOR.LANChip2:
+                case (int)SYSTEMINFOR.SoundID:
                     data = "Realtek";
                     break;
 

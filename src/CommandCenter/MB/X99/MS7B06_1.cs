@@ -629,161 +629,161 @@ namespace CommandCenter.MB.X99
             string str = "";
             switch (info)
             {
-                case (int)SYSTEMINFO.SuperIO_VID:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)SYSTEMINFO.SuperIO:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)SYSTEMINFO.PowerGEN_VID:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)SYSTEMINFO.PowerGEN:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)SYSTEMINFO.Nuvoton_VID:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)SYSTEMINFO.Nuvoton_Device:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6795D";
                     break;
 
-                case (int)CLOCKVOLTAGE.CpuRatio:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)CLOCKVOLTAGE.BaseClock:
+                case (int)SYSTEMINFOR.BaseClock:
                     str = "Base Clock (MHz)";
                     break;
-                case (int)CLOCKVOLTAGE.IntelTurboBoost:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)CLOCKVOLTAGE.VCCIN_Voltage:
+                case (int)SYSTEMINFOR.Vol1:
                     // On KabyLake this slot carries the core voltage, and the separate core, ring,
                     // offset and CH_A/B controls below report "" and stay hidden.
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "CPU Core voltage" : "VCCIN voltage";
                     break;
-                case (int)CLOCKVOLTAGE.CPU_CoreVoltage:
+                case (int)SYSTEMINFOR.Vol2:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "CPU Core voltage";
                     break;
-                case (int)CLOCKVOLTAGE.RingVoltage:
+                case (int)SYSTEMINFOR.Vol3:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Ring voltage";
                     break;
-                case (int)CLOCKVOLTAGE.IOVoltage:
+                case (int)SYSTEMINFOR.Vol4:
                     str = "IO voltage";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VoltageCHAB:
+                case (int)SYSTEMINFOR.Vol5:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM CH_A/B (V)";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VoltageCHCD:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM CH_C/D (V)";
                     break;
-                case (int)CLOCKVOLTAGE.DDRVDDQ_Voltage:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_DDR_VPP_CHAB:
+                case (int)SYSTEMINFOR.RefVol1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM VPP CH_A/B (V)";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_DDR_VPP_CHCD:
+                case (int)SYSTEMINFOR.RefVol2:
                     str = "DRAM VPP CH_C/D (V)";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VREF_CHAB:
+                case (int)SYSTEMINFOR.RefVol3:
                     // The label shifts channels by CPU. KabyLake shows CH_C/CH_D here, other CPUs
                     // CH_A/CH_B.
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "DRAM VREF CH_C (V)" : "DRAM VREF CH_A (V)";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VREF_CHCD:
+                case (int)SYSTEMINFOR.RefVol4:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "DRAM VREF CH_D (V)" : "DRAM VREF CH_B (V)";
                     break;
-                case (int)CLOCKVOLTAGE.PLL_Voltage:
+                case (int)SYSTEMINFOR.RefVol6:
                     // On SkyLake the PLL slots are relabelled as DRAM VREF CH_C/CH_D, matching the
                     // 500-step layout that buildRefVolTable6 and 7 use for SkyLake.
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") == true) ? "DRAM VREF CH_C (V)" : "PLL voltage";
                     break;
-                case (int)CLOCKVOLTAGE.PLL_OC_Voltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake") == true) ? "DRAM VREF CH_D (V)" : "PLL OC voltage";
                     break;
-                case (int)CLOCKVOLTAGE.SA_Voltage:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "SA voltage";
                     break;
-                case (int)CLOCKVOLTAGE.ST_Voltage:
+                case (int)SYSTEMINFOR.RefVol9:
                     // SkyLake hides the ST voltage control.
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("SkyLake")) ? "" : "ST voltage";
                     break;
-                case (int)CLOCKVOLTAGE.PCH_Voltage:
+                case (int)SYSTEMINFOR.RefVol10:
                     str = "PCH voltage";
                     break;
-                case (int)CLOCKVOLTAGE.CPU_CoreVoltageOffset:
+                case (int)SYSTEMINFOR.Offset1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "CPU Core voltage offset";
                     break;
-                case (int)CLOCKVOLTAGE.RingVoltageOffset:
+                case (int)SYSTEMINFOR.Offset2:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Ring voltage offset";
                     break;
-                case (int)CLOCKVOLTAGE.UncoreVoltageOffset:
+                case (int)SYSTEMINFOR.Offset4:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Uncore voltage offset";
                     break;
-                case (int)CLOCKVOLTAGE.VCCINAUX_Voltage:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "VCCIN voltage";
                     break;
-                case (int)CLOCKVOLTAGE.IOVoltage2:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "IO voltage";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VoltageCHAB2:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "DRAM CH_A/B voltage";
                     break;
-                case (int)CLOCKVOLTAGE.DRAM_VoltageCHCD2:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "DRAM CH_C/D voltage";
                     break;
-                case (int)CLOCKVOLTAGE.SA_Voltage2:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "SA voltage";
                     break;
-                case (int)CLOCKVOLTAGE.RingVoltage2:
+                case (int)SYSTEMINFOR.HMVol6:
                     str = (MOTHERBOARD_VARIABLE.CPU_Real_Name.Contains("KabyLake")) ? "" : "Ring voltage";
                     break;
-                case (int)HW_CTL.CpuFan:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)HW_CTL.PumpFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)HW_CTL.Fan1:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "SYS fan 1";
                     break;
-                case (int)HW_CTL.Fan2:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "SYS fan 2";
                     break;
-                case (int)HW_CTL.Fan3:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "SYS fan 3";
                     break;
-                case (int)HW_CTL.Fan4:
+                case (int)SYSTEMINFOR.SysFan4:
                     str = "SYS fan 4";
                     break;
-                case (int)HW_FSC.AcousticSeting:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     str = "1";
                     break;
-                case (int)HW_FSC.FanSystemCtl:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)HW_DLHEATSINK.En:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = "1";
                     break;
-                case (int)THERMAL_SENSOR.CPU: str = "CPU";
+                case (int)SYSTEMINFOR.CPUTemp: str = "CPU";
                     break;
-                case (int)THERMAL_SENSOR.System: str = "System";
+                case (int)SYSTEMINFOR.SYSTemp: str = "System";
                     break;
-                case (int)THERMAL_SENSOR.MOS: str = "MOS";
+                case (int)SYSTEMINFOR.NBTemp: str = "MOS";
                     break;
-                case (int)HW_ADVANCE.NorthBridge: str = "Intel";
+                case (int)SYSTEMINFOR.EtherNetID: str = "Intel";
                     break;
-                case (int)HW_ADVANCE.SouthBridge: str = "Intel";
+                case (int)SYSTEMINFOR.EtherNetID2: str = "Intel";
                     break;
-                case (int)HW_ADVANCE.Audio: str = "Realtek";
+                case (int)SYSTEMINFOR.SoundID: str = "Realtek";
                     break;
                 // These indices are matched but left empty, so the feature reads as absent.
-                case (int)FUNCTION_TYPE.Tuning_Mode:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     break;
-                case (int)TUNING_STEP.RunTime_Tuning:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)TUNING_STEP.ThreadA:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
             return str;
