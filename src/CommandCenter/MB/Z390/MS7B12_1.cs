@@ -673,124 +673,124 @@ namespace CommandCenter.MB.Z390
 
             switch (info)
             {
-                case (int)HelperSoftware.enumSystemInfor.SI_MAIN_BOARD://73:
+                case (int)SYSTEMINFOR.NBVender://73:
                     sResult = "Intel";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_model_name:
+                case (int)SYSTEMINFOR.NBChip:
                     sResult = sMB;
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_manufacturer://75
+                case (int)SYSTEMINFOR.SBVender://75
                     sResult = "Intel";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_revision://76
+                case (int)SYSTEMINFOR.SBChip://76
                     sResult = sMB;
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_Monitor:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sResult = "Nuvoton";
                     break;
                 case 4:
                     sResult = "CPU Ratio";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_ProtectedItems1:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_ProtectedItems2:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_BCLK_fq_multi_Tunning:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage and PSU PWM are offered only when the board name in
                     // sMB contains "Z3". Otherwise they return an empty string.
                     sResult = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_Max_BCLK_Ratio://32:
+                case (int)SYSTEMINFOR.ShowHWVol1://32:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_BCLK_fq_multi_Tunning1://35:
+                case (int)SYSTEMINFOR.ShowHWGPU://35:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_VCore:
+                case (int)SYSTEMINFOR.Vol1:
                     sResult = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_SA:
+                case (int)SYSTEMINFOR.Vol2:
                     sResult = "SA voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_IO:
+                case (int)SYSTEMINFOR.Vol3:
                     sResult = "IO voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_PLLOC:
+                case (int)SYSTEMINFOR.Vol5:
                     sResult = "PLL OC voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_DRAM:
+                case (int)SYSTEMINFOR.Vol6:
                     sResult = "DRAM voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sResult = "DDR VREF";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_DIMM:
+                case (int)SYSTEMINFOR.RefVol1:
                     sResult = "DRAM VPP voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_CH_A:
+                case (int)SYSTEMINFOR.RefVol2:
                     sResult = "DRAM CH__A VREF (V)";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_CH_B:
+                case (int)SYSTEMINFOR.RefVol3:
                     sResult = "DRAM CH__B VREF (V)";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_ST:
+                case (int)SYSTEMINFOR.RefVol4:
                     sResult = "ST PLL voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_PCH:
+                case (int)SYSTEMINFOR.RefVol7:
                     sResult = "PCH voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_DMI:
+                case (int)SYSTEMINFOR.RefVol9:
                     sResult = "DMI voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_DRAM_1_35V:
+                case (int)SYSTEMINFOR.HMVol2:
                     sResult = "DRAM voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_CPU_IO:
+                case (int)SYSTEMINFOR.HMVol3:
                     sResult = "CPU IO voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_CPU_SA:
+                case (int)SYSTEMINFOR.HMVol4:
                     sResult = "CPU SA voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.SI_PCH1:
+                case (int)SYSTEMINFOR.HMVol5:
                     sResult = "PCH voltage";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.CPU_Fan://52:
+                case (int)SYSTEMINFOR.CPUFan://52:
                     sResult = "CPU fan 1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.Pump_Fan://53:
+                case (int)SYSTEMINFOR.CPUFan2://53:
                     sResult = "PUMP fan 1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.System_Fan_1://54:
+                case (int)SYSTEMINFOR.SysFan1://54:
                     sResult = "SYS fan 1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.System_Fan_2://55:
+                case (int)SYSTEMINFOR.SysFan2://55:
                     sResult = "SYS fan 2";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.System_Fan_3://56:
+                case (int)SYSTEMINFOR.SysFan3://56:
                     sResult = "SYS fan 3";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.System_Fan_4://57:
+                case (int)SYSTEMINFOR.SysFan4://57:
                     sResult = "SYS fan 4";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.System_Fan_5://58:
+                case (int)SYSTEMINFOR.SysFan5://58:
                     sResult = "SYS fan 5";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.ExtPWM_PushFan:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.ChassisPWM:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sResult = "1";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.PSUPWM:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sResult = sMB.Contains("Z3") ? "1" : "";
                     // An empty string here marks the item as not supported on this board.
                     break;
-                case (int)HelperSoftware.enumSystemInfor.KillerDelayReg:
+                case (int)SYSTEMINFOR.LEDPage:
                     sResult = "";
                     break;
-                case (int)HelperSoftware.enumSystemInfor.Temp_CPU:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sResult = "CPU";
                     break;
                 case 70:

@@ -112,15 +112,15 @@ namespace CommandCenter.MB.Z390
         /// </summary>
         public MS7B17_1()
         {
-            if (SystemInfor((int)MainboardVol.CPU_CORE_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)MainboardVol.SA_VOLTAGE) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)MainboardVol.MEMVPP) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -310,134 +310,134 @@ namespace CommandCenter.MB.Z390
             // as empty leaves its table untouched.
             switch (Vol)
             {
-                case (int)MainboardVol.CPU_CORE_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.CPU_CORE_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)MainboardVol.CPU_IO_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.CPU_IO_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)MainboardVol.CPU_SA_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.CPU_SA_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)MainboardVol.PCH_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.PCH_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)MainboardVol.DRAM_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.DRAM_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)MainboardVol.SA_VOLTAGE:
-                    if (SystemInfor((int)MainboardVol.SA_VOLTAGE) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)MainboardVol.DDR_VREF:
-                    if (SystemInfor((int)MainboardVol.DDR_VREF) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)MainboardVol.CASB:
-                    if (SystemInfor((int)MainboardVol.CASB) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)MainboardVol.VCCST:
-                    if (SystemInfor((int)MainboardVol.VCCST) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)MainboardVol.MEMVPP:
-                    if (SystemInfor((int)MainboardVol.MEMVPP) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)MainboardVol.VCCIO:
-                    if (SystemInfor((int)MainboardVol.VCCIO) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)MainboardVol.CLDOVDD:
-                    if (SystemInfor((int)MainboardVol.CLDOVDD) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)MainboardVol.PCH_IOVOLT:
-                    if (SystemInfor((int)MainboardVol.PCH_IOVOLT) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)MainboardVol.MEMVDD:
-                    if (SystemInfor((int)MainboardVol.MEMVDD) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)MainboardVol.VDDQ:
-                    if (SystemInfor((int)MainboardVol.VDDQ) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)MainboardVol.CPU_VDDQ_OFFSET:
-                    if (SystemInfor((int)MainboardVol.CPU_VDDQ_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)MainboardVol.SA_VDDQ_OFFSET:
-                    if (SystemInfor((int)MainboardVol.SA_VDDQ_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)MainboardVol.IO_VDDQ_OFFSET:
-                    if (SystemInfor((int)MainboardVol.IO_VDDQ_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)MainboardVol.MEMVPP_OFFSET:
-                    if (SystemInfor((int)MainboardVol.MEMVPP_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)MainboardVol.CASB_OFFSET:
-                    if (SystemInfor((int)MainboardVol.CASB_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)MainboardVol.VCCST_OFFSET:
-                    if (SystemInfor((int)MainboardVol.VCCST_OFFSET) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
                 // Adds 50 labels, "100 rpm" through "5000 rpm", in steps of 100.
-                case (int)MainboardVol.FAN_RPM:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (i = 1; i <= 50; i++)
                     {
                         FanRPM = (i * 100) + " rpm";
@@ -445,15 +445,15 @@ namespace CommandCenter.MB.Z390
                     }
                     break;
                 // Both keys share the same four duty labels, listed from highest to lowest.
-                case (int)MainboardVol.FAN_PWM:
-                case (int)MainboardVol.FANCTL_DUTY:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
                 // FSB has no table, so it falls through to default and adds nothing.
-                case (int)MainboardVol.FSB:
+                case (int)SYSTEMINFOR.BaseClock:
                 default:
                     break;
             }
@@ -630,128 +630,128 @@ namespace CommandCenter.MB.Z390
 
             switch (info)
             {
-                case (int)SystemInfo.CHIPSET_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     sy = "Intel";
                     break;
-                case (int)SystemInfo.CHIPSET_MODEL:
+                case (int)SYSTEMINFOR.NBChip:
                     sy = sMB;
                     break;
-                case (int)SystemInfo.MAINBOARD_CHIP_VENDOR:
+                case (int)SYSTEMINFOR.SBVender:
                     sy = "Intel";
                     break;
-                case (int)SystemInfo.MAINBOARD_CHIP_MODEL:
+                case (int)SYSTEMINFOR.SBChip:
                     sy = sMB;
                     break;
-                case (int)SystemInfo.SUPERIO_CHIP_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sy = "Nuvoton";
                     break;
-                case (int)SystemInfo.CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     sy = "CPU Ratio";
                     break;
-                case (int)SystemInfo.CPU_CORE_VOLTAGE:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sy = "1";
                     break;
-                case (int)SystemInfo.CPU_IO_VOLTAGE:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sy = "1";
                     break;
-                case (int)SystemInfo.FSB:
+                case (int)SYSTEMINFOR.BaseClock:
                     // The label is returned only when the model string in sMB contains "Z3"; on
                     // other chipsets the setting reports as unsupported. The same test gates the
                     // core, GT and VCCST entries below.
                     sy = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)SystemInfo.MEMORY_FREQUENCY:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sy = "1";
                     break;
-                case (int)SystemInfo.CPU_RING_RATIO:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sy = "1";
                     break;
-                case (int)SystemInfo.CPU_CORE_VDDQ:
+                case (int)SYSTEMINFOR.Vol1:
                     sy = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)SystemInfo.SA_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol2:
                     sy = "SA voltage";
                     break;
-                case (int)SystemInfo.IO_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol3:
                     sy = "IO voltage";
                     break;
-                case (int)SystemInfo.PLL_OC_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol5:
                     sy = "PLL OC voltage";
                     break;
-                case (int)SystemInfo.DRAM_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol6:
                     sy = "DRAM voltage";
                     break;
-                case (int)SystemInfo.DDR_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sy = "DDR VREF";
                     break;
-                case (int)SystemInfo.CPUGT_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol5:
                     sy = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)SystemInfo.PCH_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     sy = "PCH voltage";
                     break;
-                case (int)SystemInfo.STPLL_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol8:
                     sy = "ST PLL voltage";
                     break;
-                case (int)SystemInfo.DRAM_VOLTAGE_EXTERN:
+                case (int)SYSTEMINFOR.HMVol2:
                     sy = "DRAM voltage";
                     break;
-                case (int)SystemInfo.CPU_IO_VOLTAGE_EXTERN:
+                case (int)SYSTEMINFOR.HMVol3:
                     sy = "CPU IO voltage";
                     break;
-                case (int)SystemInfo.CPU_SA_VOLTAGE_EXTERN:
+                case (int)SYSTEMINFOR.HMVol4:
                     sy = "CPU SA voltage";
                     break;
-                case (int)SystemInfo.PCH_VOLTAGE_EXTERN:
+                case (int)SYSTEMINFOR.HMVol5:
                     sy = "PCH voltage";
                     break;
-                case (int)SystemInfo.CPU_FAN1:
+                case (int)SYSTEMINFOR.CPUFan:
                     sy = "CPU fan 1";
                     break;
-                case (int)SystemInfo.PUMP_FAN:
+                case (int)SYSTEMINFOR.CPUFan2:
                     sy = "PUMP fan 1";
                     break;
-                case (int)SystemInfo.SYS_FAN1:
+                case (int)SYSTEMINFOR.SysFan1:
                     sy = "SYS fan 1";
                     break;
-                case (int)SystemInfo.SYS_FAN2:
+                case (int)SYSTEMINFOR.SysFan2:
                     sy = "SYS fan 2";
                     break;
-                case (int)SystemInfo.SYS_FAN3:
+                case (int)SYSTEMINFOR.SysFan3:
                     sy = "SYS fan 3";
                     break;
-                case (int)SystemInfo.SYS_FAN4:
+                case (int)SYSTEMINFOR.SysFan4:
                     sy = "SYS fan 4";
                     break;
-                case (int)SystemInfo.SYS_FAN5:
+                case (int)SYSTEMINFOR.SysFan5:
                     sy = "SYS fan 5";
                     break;
-                case (int)SystemInfo.CPU_VDD2:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     sy = "1";
                     break;
-                case (int)SystemInfo.CASB:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sy = "1";
                     break;
-                case (int)SystemInfo.VCCST:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sy = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)SystemInfo.MEMVPP:
+                case (int)SYSTEMINFOR.LEDPage:
                     // Always empty, so this key reports as unsupported on every chipset.
                     sy = "";
                     break;
-                case (int)SystemInfo.AGENT_VOLTAGE:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sy = "CPU";
                     break;
-                case (int)SystemInfo.SYSTEM_AGENT:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sy = "System";
                     break;
-                case (int)SystemInfo.MOS_TEMPERATURE:
+                case (int)SYSTEMINFOR.NBTemp:
                     sy = "MOS";
                     break;
-                case (int)SystemInfo.PL4:
+                case (int)SYSTEMINFOR.EtherNetID:
                     sy = "Intel";
                     break;
-                case (int)SystemInfo.PL4Detail:
+                case (int)SYSTEMINFOR.SoundID:
                     sy = "Realtek";
                     break;
                 default:

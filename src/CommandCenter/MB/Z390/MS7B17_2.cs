@@ -101,15 +101,15 @@ namespace CommandCenter.MB.Z390
         /// </summary>
         public MS7B17_2()
         {
-            if (SystemInfor((int)CommandCenter.SignalList.CPU_Core_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)CommandCenter.SignalList.DRAM_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)CommandCenter.SignalList.GFX_IO_Voltage) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -275,133 +275,133 @@ namespace CommandCenter.MB.Z390
         {
             switch (Vol)
             {
-                case (int)CommandCenter.SignalList.CPU_Core_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_Core_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)CommandCenter.SignalList.System_Agent_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.System_Agent_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_IO_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_IO_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_IO2_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_IO2_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)CommandCenter.SignalList.PLL_OC_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.PLL_OC_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DRAM_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.DRAM_Voltage) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage2:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage2) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage3:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage3) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage4:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage4) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)CommandCenter.SignalList.GFX_IO_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.GFX_IO_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage6:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage6) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)CommandCenter.SignalList.PCH_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.PCH_Voltage) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_VCCST:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_VCCST) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage9:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage9) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage10:
-                    if (SystemInfor((int)CommandCenter.SignalList.DDR_Ref_Voltage10) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_Vcore_Offset_Voltage:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_Vcore_Offset_Voltage) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)CommandCenter.SignalList.PLL_OC_Voltage_Offset:
-                    if (SystemInfor((int)CommandCenter.SignalList.PLL_OC_Voltage_Offset) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_SA_Voltage_Offset:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_SA_Voltage_Offset) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)CommandCenter.SignalList.DRAM_Voltage_Offset:
-                    if (SystemInfor((int)CommandCenter.SignalList.DRAM_Voltage_Offset) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_IO_Voltage_Offset:
-                    if (SystemInfor((int)CommandCenter.SignalList.CPU_IO_Voltage_Offset) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)CommandCenter.SignalList.System_Agent_Voltage_Offset:
-                    if (SystemInfor((int)CommandCenter.SignalList.System_Agent_Voltage_Offset) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
-                case (int)CommandCenter.SignalList.CPU_Fan_Threshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Builds 50 labels from "100 rpm" to "5000 rpm" in 100 rpm steps, in ascending
                     // order.
                     for (int i = 1; i <= 50; i++)
@@ -412,8 +412,8 @@ namespace CommandCenter.MB.Z390
                     break;
                 // Both fans share one list of duty strings, in descending order from 100 to 25.
                 // When either signal is built, the same four strings are appended again.
-                case (int)CommandCenter.SignalList.CPU_Fan:
-                case (int)CommandCenter.SignalList.CPU_OPT_Fan:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -575,139 +575,139 @@ namespace CommandCenter.MB.Z390
             string retVal = "";
             switch (info)
             {
-                case (int)CommandCenter.SignalList.MB_Vendor:
+                case (int)SYSTEMINFOR.NBVender:
                     retVal = "Intel";
                     break;
-                case (int)CommandCenter.SignalList.Mainboard:
+                case (int)SYSTEMINFOR.NBChip:
                     retVal = sMB;
                     break;
-                case (int)CommandCenter.SignalList.Sensor_Chip_Vendor:
+                case (int)SYSTEMINFOR.SBVender:
                     retVal = "Intel";
                     break;
-                case (int)CommandCenter.SignalList.Sensor_Chip_Model:
+                case (int)SYSTEMINFOR.SBChip:
                     retVal = sMB;
                     break;
-                case (int)CommandCenter.SignalList.Clock_Gen_Vendor:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     retVal = "Nuvoton";
                     break;
-                case (int)CommandCenter.SignalList.CPU_Base_Ratio:
+                case (int)SYSTEMINFOR.Ratio:
                     retVal = "CPU Ratio";
                     break;
-                case (int)CommandCenter.SignalList.Base_Clock:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.PLL_OC_Clock:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.Reference_Clock:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Returns a label only when the board name contains "Z3". Otherwise it returns
                     // an empty string, which marks the item as unsupported.
                     retVal = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)CommandCenter.SignalList.Memory_Clock:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.DSA_Preamp_Ratio:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.CPU_Core_Voltage:
+                case (int)SYSTEMINFOR.Vol1:
                     // The core voltage table is built only when this label is non-empty, so with a
                     // board name lacking "Z3" the Vol1 list stays empty.
                     retVal = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)CommandCenter.SignalList.System_Agent_Voltage:
+                case (int)SYSTEMINFOR.Vol2:
                     retVal = "SA voltage";
                     break;
-                case (int)CommandCenter.SignalList.CPU_IO_Voltage:
+                case (int)SYSTEMINFOR.Vol3:
                     retVal = "IO voltage";
                     break;
-                case (int)CommandCenter.SignalList.PLL_OC_Voltage:
+                case (int)SYSTEMINFOR.Vol5:
                     retVal = "PLL OC voltage";
                     break;
-                case (int)CommandCenter.SignalList.DRAM_Voltage:
+                case (int)SYSTEMINFOR.Vol6:
                     retVal = "DRAM voltage";
                     break;
-                case (int)CommandCenter.SignalList.DDR_Ref_Voltage:
+                case (int)SYSTEMINFOR.DDRVREF:
                     retVal = "DDR VREF";
                     break;
-                case (int)CommandCenter.SignalList.GFX_IO_Voltage:
+                case (int)SYSTEMINFOR.RefVol5:
                     // The DDRRef5 table is gated on this label, so it depends on "Z3" in sMB in
                     // the same way.
                     retVal = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)CommandCenter.SignalList.PCH_Voltage:
+                case (int)SYSTEMINFOR.RefVol7:
                     retVal = "PCH voltage";
                     break;
-                case (int)CommandCenter.SignalList.CPU_VCCST:
+                case (int)SYSTEMINFOR.RefVol8:
                     retVal = "ST PLL voltage";
                     break;
-                case (int)CommandCenter.SignalList.DRAM_Voltage2:
+                case (int)SYSTEMINFOR.HMVol2:
                     retVal = "DRAM voltage";
                     break;
-                case (int)CommandCenter.SignalList.CPU_IO_Voltage2:
+                case (int)SYSTEMINFOR.HMVol3:
                     retVal = "CPU IO voltage";
                     break;
-                case (int)CommandCenter.SignalList.System_Agent_Voltage2:
+                case (int)SYSTEMINFOR.HMVol4:
                     retVal = "CPU SA voltage";
                     break;
-                case (int)CommandCenter.SignalList.PCH_Voltage2:
+                case (int)SYSTEMINFOR.HMVol5:
                     retVal = "PCH voltage";
                     break;
-                case (int)CommandCenter.SignalList.CPU_Fan:
+                case (int)SYSTEMINFOR.CPUFan:
                     retVal = "CPU fan 1";
                     break;
-                case (int)CommandCenter.SignalList.CPU_OPT_Fan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     retVal = "PUMP fan 1";
                     break;
-                case (int)CommandCenter.SignalList.SYS_Fan1:
+                case (int)SYSTEMINFOR.SysFan1:
                     retVal = "SYS fan 1";
                     break;
-                case (int)CommandCenter.SignalList.SYS_Fan2:
+                case (int)SYSTEMINFOR.SysFan2:
                     retVal = "SYS fan 2";
                     break;
-                case (int)CommandCenter.SignalList.SYS_Fan3:
+                case (int)SYSTEMINFOR.SysFan3:
                     retVal = "SYS fan 3";
                     break;
-                case (int)CommandCenter.SignalList.SYS_Fan4:
+                case (int)SYSTEMINFOR.SysFan4:
                     retVal = "SYS fan 4";
                     break;
-                case (int)CommandCenter.SignalList.SYS_Fan5:
+                case (int)SYSTEMINFOR.SysFan5:
                     retVal = "SYS fan 5";
                     break;
-                case (int)CommandCenter.SignalList.VCCIO_Protect_Ctl:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.PCH_Protect_Ctl:
+                case (int)SYSTEMINFOR.OverClockPage:
                     retVal = "1";
                     break;
-                case (int)CommandCenter.SignalList.CPU_Fan_Temp_Source:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     retVal = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)CommandCenter.SignalList.Smart_Fan5_Aux1:
+                case (int)SYSTEMINFOR.LEDPage:
                     retVal = "";
                     break;
-                case (int)CommandCenter.SignalList.SImon_Vendor:
+                case (int)SYSTEMINFOR.CPUTemp:
                     retVal = "CPU";
                     break;
-                case (int)CommandCenter.SignalList.System_Temperature_1:
+                case (int)SYSTEMINFOR.SYSTemp:
                     retVal = "System";
                     break;
-                case (int)CommandCenter.SignalList.MOS_Temperature:
+                case (int)SYSTEMINFOR.NBTemp:
                     retVal = "MOS";
                     break;
-                case (int)CommandCenter.SignalList.PCH_Vendor:
+                case (int)SYSTEMINFOR.EtherNetID:
                     retVal = "Intel";
                     break;
-                case (int)CommandCenter.SignalList.LAN_Vendor:
+                case (int)SYSTEMINFOR.SoundID:
                     retVal = "Realtek";
                     break;
                 // These signals fall through with an empty result, so they are reported as not
                 // supported.
-                case (int)CommandCenter.SignalList.LAN_Threshold:
-                case (int)CommandCenter.SignalList.Gmac0_MAC_Addr:
-                case (int)CommandCenter.SignalList.Gmac1_MAC_Addr:
-                case (int)CommandCenter.SignalList.MAC_WAN1_Addr:
-                case (int)CommandCenter.SignalList.MAC_WAN2_Addr:
+                case (int)SYSTEMINFOR.PWMSVID:
+                case (int)SYSTEMINFOR.DIMMNum:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
+                case (int)SYSTEMINFOR.SensorPage:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
             }
             return retVal;

@@ -121,15 +121,15 @@ namespace CommandCenter.MB.Z390
         /// </summary>
         public MS7B18_1()
         {
-            if (SystemInfor((int)INFORMATION_INDEX.CPU_V_CORE_NAME) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)INFORMATION_INDEX.DRAM_V_NAME) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)INFORMATION_INDEX.GT_V_NAME) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -338,139 +338,139 @@ namespace CommandCenter.MB.Z390
             String str;
             int x;
 
-            switch ((INFORMATION_INDEX)Vol)
+            switch ((SYSTEMINFOR)Vol)
             {
-                case INFORMATION_INDEX.CPU_V_CORE_NAME:
+                case SYSTEMINFOR.Vol1:
                     // Each guard repeats SystemInfor for the same key. An item whose label is
                     // empty on this board gets no table.
-                    if (SystemInfor((int)INFORMATION_INDEX.CPU_V_CORE_NAME) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case INFORMATION_INDEX.SA_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.SA_V_NAME) != "")
+                case SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case INFORMATION_INDEX.IO_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.IO_V_NAME) != "")
+                case SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case INFORMATION_INDEX.CPU_PLL_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.CPU_PLL_NAME) != "")
+                case SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case INFORMATION_INDEX.PLL_OC_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.PLL_OC_NAME) != "")
+                case SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case INFORMATION_INDEX.DRAM_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.DRAM_V_NAME) != "")
+                case SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case INFORMATION_INDEX.REFERENCE_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REFERENCE_V_NAME) != "")
+                case SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case INFORMATION_INDEX.REF_VOL3_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REF_VOL3_NAME) != "")
+                case SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case INFORMATION_INDEX.REF_VOL4_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REF_VOL4_NAME) != "")
+                case SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case INFORMATION_INDEX.GT_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.GT_V_NAME) != "")
+                case SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case INFORMATION_INDEX.REF_VOL6_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REF_VOL6_NAME) != "")
+                case SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case INFORMATION_INDEX.PCH_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.PCH_V_NAME) != "")
+                case SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case INFORMATION_INDEX.ST_PLL_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.ST_PLL_NAME) != "")
+                case SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case INFORMATION_INDEX.REFERENCE9_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REFERENCE9_V_NAME) != "")
+                case SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case INFORMATION_INDEX.REFERENCE10_V_NAME:
-                    if (SystemInfor((int)INFORMATION_INDEX.REFERENCE10_V_NAME) != "")
+                case SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case INFORMATION_INDEX.CPU_V_CORE_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.CPU_V_CORE_OFFSET) != "")
+                case SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case INFORMATION_INDEX.SA_V_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.SA_V_OFFSET) != "")
+                case SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case INFORMATION_INDEX.IO_V_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.IO_V_OFFSET) != "")
+                case SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case INFORMATION_INDEX.PLL_OC_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.PLL_OC_OFFSET) != "")
+                case SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case INFORMATION_INDEX.DRAM_V_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.DRAM_V_OFFSET) != "")
+                case SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case INFORMATION_INDEX.GT_V_OFFSET:
-                    if (SystemInfor((int)INFORMATION_INDEX.GT_V_OFFSET) != "")
+                case SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
                 // Fills the threshold choices 100 rpm to 5000 rpm in steps of 100, giving 50
                 // strings.
-                case INFORMATION_INDEX.FAN_THS_ROW:
+                case SYSTEMINFOR.CPUFanThreshold:
                     for (x = 1; x <= 50; x++)
                     {
                         str = (x * 100) + " rpm";
@@ -479,8 +479,8 @@ namespace CommandCenter.MB.Z390
                     break;
                 // The CPU and pump fans share one list of four duty choices, from highest to
                 // lowest.
-                case INFORMATION_INDEX.CPU_FAN1_NAME:
-                case INFORMATION_INDEX.PUMP_FAN1_NAME:
+                case SYSTEMINFOR.CPUFan:
+                case SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -686,51 +686,51 @@ namespace CommandCenter.MB.Z390
         {
             String value = "";
 
-            switch ((INFORMATION_INDEX)info)
+            switch ((SYSTEMINFOR)info)
             {
-                case INFORMATION_INDEX.CPU_VENDOR: value = "Intel"; break;
-                case INFORMATION_INDEX.MB_VENDOR: value = sMB; break;
-                case INFORMATION_INDEX.CPU_VENDOR2: value = "Intel"; break;
-                case INFORMATION_INDEX.MB_VENDOR2: value = sMB; break;
-                case INFORMATION_INDEX.THERMAL_VENDOR: value = "Nuvoton"; break;
-                case INFORMATION_INDEX.CPU_RATIO: value = "CPU Ratio"; break;
-                case INFORMATION_INDEX.BASE_OFFSET: value = "1"; break;
-                case INFORMATION_INDEX.CPU_V: value = "1"; break;
+                case SYSTEMINFOR.NBVender: value = "Intel"; break;
+                case SYSTEMINFOR.NBChip: value = sMB; break;
+                case SYSTEMINFOR.SBVender: value = "Intel"; break;
+                case SYSTEMINFOR.SBChip: value = sMB; break;
+                case SYSTEMINFOR.SUPERIOVender: value = "Nuvoton"; break;
+                case SYSTEMINFOR.Ratio: value = "CPU Ratio"; break;
+                case SYSTEMINFOR.GPUFrequency: value = "1"; break;
+                case SYSTEMINFOR.GPUFrequencyMAX: value = "1"; break;
                 // Items checked with Contains("Z3") are offered only when the board name holds
                 // that text. Otherwise they return "", and their tables are skipped as well.
-                case INFORMATION_INDEX.CPU_FSB: value = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
-                case INFORMATION_INDEX.REALTIME_POWERCTRL: value = "1"; break;
-                case INFORMATION_INDEX.REALTIME_POWERCTRL2: value = "1"; break;
-                case INFORMATION_INDEX.CPU_V_CORE_NAME: value = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;
-                case INFORMATION_INDEX.SA_V_NAME: value = "SA voltage"; break;
-                case INFORMATION_INDEX.IO_V_NAME: value = "IO voltage"; break;
-                case INFORMATION_INDEX.PLL_OC_NAME: value = "PLL OC voltage"; break;
-                case INFORMATION_INDEX.DRAM_V_NAME: value = "DRAM voltage"; break;
-                case INFORMATION_INDEX.DDR_REF: value = "DDR VREF"; break;
-                case INFORMATION_INDEX.GT_V_NAME: value = sMB.Contains("Z3") ? "GT voltage" : ""; break;
-                case INFORMATION_INDEX.PCH_V_NAME: value = "PCH voltage"; break;
-                case INFORMATION_INDEX.ST_PLL_NAME: value = "ST PLL voltage"; break;
-                case INFORMATION_INDEX.REFERENCE3_V_NAME: value = "DRAM voltage"; break;
-                case INFORMATION_INDEX.REFERENCE4_V_NAME: value = "CPU IO voltage"; break;
-                case INFORMATION_INDEX.REFERENCE5_V_NAME: value = "CPU SA voltage"; break;
-                case INFORMATION_INDEX.REFERENCE6_V_NAME: value = "PCH voltage"; break;
-                case INFORMATION_INDEX.CPU_FAN1_NAME: value = "CPU fan 1"; break;
-                case INFORMATION_INDEX.PUMP_FAN1_NAME: value = "PUMP fan 1"; break;
-                case INFORMATION_INDEX.SYS_FAN1_NAME: value = "SYS fan 1"; break;
-                case INFORMATION_INDEX.SYS_FAN2_NAME: value = "SYS fan 2"; break;
-                case INFORMATION_INDEX.SYS_FAN3_NAME: value = "SYS fan 3"; break;
-                case INFORMATION_INDEX.SYS_FAN4_NAME: value = "SYS fan 4"; break;
-                case INFORMATION_INDEX.SYS_FAN5_NAME: value = "SYS fan 5"; break;
-                case INFORMATION_INDEX.CPU_FAN1_PWM: value = "1"; break;
-                case INFORMATION_INDEX.PUMP_FAN1_PWM: value = "1"; break;
-                case INFORMATION_INDEX.GPU_POWER_CTRL: value = sMB.Contains("Z3") ? "1" : ""; break;
-                case INFORMATION_INDEX.GPU_CHIP_TYPE: value = ""; break;
-                case INFORMATION_INDEX.GPU_SENSOR_INFO1: value = "CPU"; break;
-                case INFORMATION_INDEX.GPU_SENSOR_INFO2: value = "System"; break;
-                case INFORMATION_INDEX.GPU_SENSOR_INFO21: value = ""; break;
-                case INFORMATION_INDEX.AUDIO_VENDOR: value = "Intel"; break;
-                case INFORMATION_INDEX.GPU_LED: value = "Realtek"; break;
-                case INFORMATION_INDEX.GPU_CONTRLR2: value = "1"; break;
+                case SYSTEMINFOR.BaseClock: value = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break;
+                case SYSTEMINFOR.ShowHWVol1: value = "1"; break;
+                case SYSTEMINFOR.ShowHWGPU: value = "1"; break;
+                case SYSTEMINFOR.Vol1: value = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break;
+                case SYSTEMINFOR.Vol2: value = "SA voltage"; break;
+                case SYSTEMINFOR.Vol3: value = "IO voltage"; break;
+                case SYSTEMINFOR.Vol5: value = "PLL OC voltage"; break;
+                case SYSTEMINFOR.Vol6: value = "DRAM voltage"; break;
+                case SYSTEMINFOR.DDRVREF: value = "DDR VREF"; break;
+                case SYSTEMINFOR.RefVol5: value = sMB.Contains("Z3") ? "GT voltage" : ""; break;
+                case SYSTEMINFOR.RefVol7: value = "PCH voltage"; break;
+                case SYSTEMINFOR.RefVol8: value = "ST PLL voltage"; break;
+                case SYSTEMINFOR.HMVol2: value = "DRAM voltage"; break;
+                case SYSTEMINFOR.HMVol3: value = "CPU IO voltage"; break;
+                case SYSTEMINFOR.HMVol4: value = "CPU SA voltage"; break;
+                case SYSTEMINFOR.HMVol5: value = "PCH voltage"; break;
+                case SYSTEMINFOR.CPUFan: value = "CPU fan 1"; break;
+                case SYSTEMINFOR.CPUFan2: value = "PUMP fan 1"; break;
+                case SYSTEMINFOR.SysFan1: value = "SYS fan 1"; break;
+                case SYSTEMINFOR.SysFan2: value = "SYS fan 2"; break;
+                case SYSTEMINFOR.SysFan3: value = "SYS fan 3"; break;
+                case SYSTEMINFOR.SysFan4: value = "SYS fan 4"; break;
+                case SYSTEMINFOR.SysFan5: value = "SYS fan 5"; break;
+                case SYSTEMINFOR.Fan2_4Pin: value = "1"; break;
+                case SYSTEMINFOR.OverClockPage: value = "1"; break;
+                case SYSTEMINFOR.OCGeniePage: value = sMB.Contains("Z3") ? "1" : ""; break;
+                case SYSTEMINFOR.LEDPage: value = ""; break;
+                case SYSTEMINFOR.CPUTemp: value = "CPU"; break;
+                case SYSTEMINFOR.SYSTemp: value = "System"; break;
+                case SYSTEMINFOR.NBTemp: value = ""; break;
+                case SYSTEMINFOR.EtherNetID: value = "Intel"; break;
+                case SYSTEMINFOR.SoundID: value = "Realtek"; break;
+                case SYSTEMINFOR.SensorPage: value = "1"; break;
             }
 
             return value;

@@ -140,13 +140,13 @@ namespace CommandCenter.MB.Z390
         public MS7B21_1()
             : base()
         {
-            if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_1) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
 
-            if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_6) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -347,95 +347,95 @@ namespace CommandCenter.MB.Z390
         {
             String sWord;
 
-            switch ((VOLTAGE_DEV)Vol)
+            switch ((SYSTEMINFOR)Vol)
             {
-                case VOLTAGE_DEV.VOLTAGE_1:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_1) != "")
+                case SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_2:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_2) != "")
+                case SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_3:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_3) != "")
+                case SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_4:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_4) != "")
+                case SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_5:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_5) != "")
+                case SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_6:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_6) != "")
+                case SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
 
-                case VOLTAGE_DEV.REF_VOLTAGE_1:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_1) != "")
+                case SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_3:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_3) != "")
+                case SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_4:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_4) != "")
+                case SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_5:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_5) != "")
+                case SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_6:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_6) != "")
+                case SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_7:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_7) != "")
+                case SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_8:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_8) != "")
+                case SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_9:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_9) != "")
+                case SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case VOLTAGE_DEV.REF_VOLTAGE_10:
-                    if (SystemInfor((int)VOLTAGE_DEV.REF_VOLTAGE_10) != "")
+                case SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_1:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_1) != "")
+                case SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_2:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_2) != "")
+                case SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_3:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_3) != "")
+                case SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_4:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_4) != "")
+                case SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_5:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_5) != "")
+                case SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case VOLTAGE_DEV.VOLTAGE_OFF_6:
-                    if (SystemInfor((int)VOLTAGE_DEV.VOLTAGE_OFF_6) != "")
+                case SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
                 // Adds 50 choices from "100 rpm" up to "5000 rpm" in steps of 100.
-                case VOLTAGE_DEV.FAN_THRESHOLD_RPM:
+                case SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         sWord = (i * 100).ToString() + " rpm";
@@ -444,8 +444,8 @@ namespace CommandCenter.MB.Z390
                     break;
                 // Both fan kinds share one list of percentages, ordered from highest to lowest. A
                 // second call adds the four entries again.
-                case VOLTAGE_DEV.CPU_FAN_CTL:
-                case VOLTAGE_DEV.CHASSIS_FAN_CTL:
+                case SYSTEMINFOR.CPUFan:
+                case SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -619,116 +619,116 @@ namespace CommandCenter.MB.Z390
         {
             String ss = "";
 
-            switch ((SYSTEM_INFO_TYPE)info)
+            switch ((SYSTEMINFOR)info)
             {
-                case SYSTEM_INFO_TYPE.BIOS_VENDOR_INFO:
+                case SYSTEMINFOR.NBVender:
                     ss = "Intel";
                     break;
-                case SYSTEM_INFO_TYPE.BIOS_VERSION_INFO:
+                case SYSTEMINFOR.NBChip:
                     ss = sMB;
                     break;
-                case SYSTEM_INFO_TYPE.BIOS_RELEASE_DATE_INFO:
+                case SYSTEMINFOR.SBVender:
                     ss = "Intel";
                     break;
-                case SYSTEM_INFO_TYPE.SYSTEM_PROID_INFO:
+                case SYSTEMINFOR.SBChip:
                     ss = sMB;
                     break;
-                case SYSTEM_INFO_TYPE.SYSTEM_MANUFACTURER_INFO:
+                case SYSTEMINFOR.SUPERIOVender:
                     ss = "Nuvoton";
                     break;
-                case SYSTEM_INFO_TYPE.CLOCK_1:
+                case SYSTEMINFOR.Ratio:
                     ss = "CPU Ratio";
                     break;
-                case SYSTEM_INFO_TYPE.MONITOR_0:
+                case SYSTEMINFOR.GPUFrequency:
                     ss = "1";
                     break;
-                case SYSTEM_INFO_TYPE.MONITOR_1:
+                case SYSTEMINFOR.GPUFrequencyMAX:
                     ss = "1";
                     break;
-                case SYSTEM_INFO_TYPE.CLOCK_0:
+                case SYSTEMINFOR.BaseClock:
                     // The base clock, core voltage, GT voltage and MONITOR_43 are reported only
                     // when sMB contains "Z3". sMB must not be null here, or Contains throws.
                     ss = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case SYSTEM_INFO_TYPE.MONITOR_31:
+                case SYSTEMINFOR.ShowHWVol1:
                     ss = "1";
                     break;
-                case SYSTEM_INFO_TYPE.MONITOR_34:
+                case SYSTEMINFOR.ShowHWGPU:
                     ss = "1";
                     break;
-                case SYSTEM_INFO_TYPE.VOLTAGE_0:
+                case SYSTEMINFOR.Vol1:
                     ss = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
                     
-                case SYSTEM_INFO_TYPE.VOLTAGE_1:
+                case SYSTEMINFOR.Vol2:
                     ss = "SA voltage";
                     break;
-                case SYSTEM_INFO_TYPE.VOLTAGE_2:
+                case SYSTEMINFOR.Vol3:
                     ss = "IO voltage";
                     break;
-                case SYSTEM_INFO_TYPE.VOLTAGE_3:
+                case SYSTEMINFOR.Vol4:
                 // These cases are listed on purpose but leave ss as "", so the feature is treated
                 // as unsupported.
-                case SYSTEM_INFO_TYPE.VOLTAGE_4:
-                case SYSTEM_INFO_TYPE.VOLTAGE_5:
+                case SYSTEMINFOR.Vol5:
+                case SYSTEMINFOR.RefVol1:
                     break;
-                case SYSTEM_INFO_TYPE.VOLTAGE_6:
+                case SYSTEMINFOR.Vol6:
                     ss = "DRAM voltage";
                     break;
                     
                     
-                case SYSTEM_INFO_TYPE.REF_VOLTAGE_0:
+                case SYSTEMINFOR.RefVol2:
                     break;
-                case SYSTEM_INFO_TYPE.REF_VOLTAGE_1:
+                case SYSTEMINFOR.RefVol3:
                     break;
-                case SYSTEM_INFO_TYPE.REF_VOLTAGE_2:
+                case SYSTEMINFOR.DDRVREF:
                     ss = "DDR VREF";
                     break;
-                case SYSTEM_INFO_TYPE.REF_VOLTAGE_3:
+                case SYSTEMINFOR.RefVol4:
                     break;
 
-                case SYSTEM_INFO_TYPE.VOLTAGE_GT:
+                case SYSTEMINFOR.RefVol5:
                     ss = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
                     
                     
-                case SYSTEM_INFO_TYPE.FAN_0:
+                case SYSTEMINFOR.CPUFan:
                     ss = "CPU fan 1";
                     break;
-                case SYSTEM_INFO_TYPE.FAN_2:
+                case SYSTEMINFOR.SysFan1:
                     ss = "SYS fan 1";
                     break;
 
                     
-                case SYSTEM_INFO_TYPE.WDT_0:
+                case SYSTEMINFOR.Fan2_4Pin:
                     ss = "1";
                     break;
-                case SYSTEM_INFO_TYPE.WDT_1:
+                case SYSTEMINFOR.OverClockPage:
                     ss = "1";
                     break;
 
-                case SYSTEM_INFO_TYPE.MONITOR_43:
+                case SYSTEMINFOR.OCGeniePage:
                     ss = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case SYSTEM_INFO_TYPE.MONITOR_47:
+                case SYSTEMINFOR.LEDPage:
                     ss = "";
                     break;
                     
-                case SYSTEM_INFO_TYPE.CHIPSET_INFO_0:
+                case SYSTEMINFOR.CPUTemp:
                     ss = "CPU";
                     break;
-                case SYSTEM_INFO_TYPE.CHIPSET_INFO_1:
+                case SYSTEMINFOR.SYSTemp:
                     ss = "System";
                     break;
-                case SYSTEM_INFO_TYPE.LAN_CHIP_VENDOR_INFO:
+                case SYSTEMINFOR.EtherNetID:
                     ss = "Intel";
                     break;
                     
-                case SYSTEM_INFO_TYPE.AUDIO_CODEC_VENDOR_INFO:
+                case SYSTEMINFOR.SoundID:
                     ss = "Realtek";
                     break;
                     
-                case SYSTEM_INFO_TYPE.SIO_MANUFACTURE_INFO:
+                case SYSTEMINFOR.SensorPage:
                     ss = "1";
                     break;
             }

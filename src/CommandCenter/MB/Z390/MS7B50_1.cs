@@ -117,11 +117,11 @@ namespace CommandCenter.MB.Z390
             // The guards below call the SystemInfor override of this class, which reads sMB, so
             // sMB must already be set when this body runs. An empty string means the item does not
             // exist on this board and its table is left unbuilt.
-            if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE) != "") //VOL1
+            if (this.SystemInfor((int)SYSTEMINFOR.Vol1) != "") //VOL1
                 buildVolTable1();
-            if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_5) != "") //VOL6
+            if (this.SystemInfor((int)SYSTEMINFOR.Vol6) != "") //VOL6
                 buildVolTable6();
-            if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_11) != "") //DDRREF5
+            if (this.SystemInfor((int)SYSTEMINFOR.RefVol5) != "") //DDRREF5
                 buildRefVolTable5();
         }
         //600mV
@@ -292,87 +292,87 @@ namespace CommandCenter.MB.Z390
                 case 6:
                     // The constructor already builds this table and the ones for ids 11 and 17
                     // when their guards pass.
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
                 case 7:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_1) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
                 case 8:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_2) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
                 case 9:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_3) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
                 case 10:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_4) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
                 case 11:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_5) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
                 case 13:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_7) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
                 case 15:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_9) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
                 case 16:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_10) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
                 case 17:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_11) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
                 case 18:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
                 case 19:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_1) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
                 case 20:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_2) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
                 case 21:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_3) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
                 case 22:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_4) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
                 case 23:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_5) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
                 case 24:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_6) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
                 case 25:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_7) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
                 case 26:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_8) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
                 case 27:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_9) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
                 case 28:
-                    if (this.SystemInfor((int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_10) != "")
+                    if (this.SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
                 case 29: // FAN threshold
@@ -543,129 +543,129 @@ namespace CommandCenter.MB.Z390
             // present, so a case must be added here before its table can be built.
             switch (info)
             {
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_ID:
+                case (int)SYSTEMINFOR.NBVender:
                     systeminfo = "Intel";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_SYSTEM_ID:
+                case (int)SYSTEMINFOR.NBChip:
                     systeminfo = sMB;
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VID:
+                case (int)SYSTEMINFOR.SBVender:
                     systeminfo = "Intel";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VID:
+                case (int)SYSTEMINFOR.SBChip:
                     systeminfo = sMB;
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_TEMP:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     systeminfo = "Nuvoton";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_CLK:
+                case (int)SYSTEMINFOR.Ratio:
                     systeminfo = "CPU Ratio";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_CORE_CNT:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_THREAD_CNT:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Items that test for "Z3" in sMB are shown only when the board id contains
                     // that text. Otherwise they report as absent.
                     systeminfo = (sMB.Contains("Z3"))? "Base Clock (MHz)" : "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MEM_RATIO:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MEM_MODULE_CNT:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol1:
                     systeminfo = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_1:
+                case (int)SYSTEMINFOR.Vol2:
                     systeminfo = "SA voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_2:
+                case (int)SYSTEMINFOR.Vol3:
                     systeminfo = "IO voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_4:
+                case (int)SYSTEMINFOR.Vol5:
                     systeminfo = "PLL OC voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_5:
+                case (int)SYSTEMINFOR.Vol6:
                     systeminfo = "DRAM voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_6:
+                case (int)SYSTEMINFOR.DDRVREF:
                     systeminfo = "DDR VREF";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_VOLTAGE_11:
+                case (int)SYSTEMINFOR.RefVol5:
                     systeminfo = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_1:
+                case (int)SYSTEMINFOR.RefVol7:
                     systeminfo = "PCH voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_2:
+                case (int)SYSTEMINFOR.RefVol8:
                     systeminfo = "ST PLL voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_21:
+                case (int)SYSTEMINFOR.HMVol2:
                     systeminfo = "DRAM voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_22:
+                case (int)SYSTEMINFOR.HMVol3:
                     systeminfo = "CPU IO voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_23:
+                case (int)SYSTEMINFOR.HMVol4:
                     systeminfo = "CPU SA voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_MB_VOLTAGE_24:
+                case (int)SYSTEMINFOR.HMVol5:
                     systeminfo = "PCH voltage";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_CPU_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
                     systeminfo = "CPU fan 1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_GPU_FAN:
+                case (int)SYSTEMINFOR.CPUFan2:
                     systeminfo = "PUMP fan 1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_FANIN_1:
+                case (int)SYSTEMINFOR.SysFan1:
                     systeminfo = "SYS fan 1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_FANIN_2:
+                case (int)SYSTEMINFOR.SysFan2:
                     systeminfo = "SYS fan 2";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_FANIN_3:
+                case (int)SYSTEMINFOR.SysFan3:
                     systeminfo = "SYS fan 3";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_FANIN_4:
+                case (int)SYSTEMINFOR.SysFan4:
                     systeminfo = "SYS fan 4";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_FANIN_5:
+                case (int)SYSTEMINFOR.SysFan5:
                     systeminfo = "SYS fan 5";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_GPU_TEMP:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_GPU_CLK:
+                case (int)SYSTEMINFOR.OverClockPage:
                     systeminfo = "1";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_GPU_HOT_SPOT:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     systeminfo = (sMB.Contains("Z3"))? "1" : "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_THERMAL_LEVEL:
+                case (int)SYSTEMINFOR.LEDPage:
                     systeminfo = "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_TDP_LEVEL_SENSOR1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     systeminfo = "CPU";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_TDP_LEVEL_SENSOR2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     systeminfo = "System";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_TDP_LEVEL_SENSOR3:
+                case (int)SYSTEMINFOR.NBTemp:
                     systeminfo = "";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_ChantsetManufacture:
+                case (int)SYSTEMINFOR.EtherNetID:
                     systeminfo = "Intel";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_HD_AUDIO_CODEC:
+                case (int)SYSTEMINFOR.SoundID:
                     systeminfo = "Realtek";
                     break;
-                case (int)CHP_INFOMATION_LIST.INFO_GPU_ACTIVE:
+                case (int)SYSTEMINFOR.SensorPage:
                     systeminfo = "1";
                     break;
                 default:

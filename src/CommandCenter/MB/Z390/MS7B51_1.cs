@@ -555,19 +555,19 @@ namespace CommandCenter.MB.Z390
             switch (info)
             {
                 #region CPU
-                case (int)CPU_INFORMATION.CPU_VENDOR_STR:
+                case (int)SYSTEMINFOR.NBVender:
                     value = "Intel";
                     break;
-                case (int)CPU_INFORMATION.CPU_SPECIFICATIONS:
+                case (int)SYSTEMINFOR.NBChip:
                     value = sMB;
                     break;
 
                 #endregion
                 #region CHIP
-                case (int)CHIP_INFORMATION.BIOS_VENDOR_STR:
+                case (int)SYSTEMINFOR.SBVender:
                     value = "Intel";
                     break;
-                case (int)CHIP_INFORMATION.BIOS_SPECIFICATIONS:
+                case (int)SYSTEMINFOR.SBChip:
                     value = sMB;
                     break;
                 case 77:
@@ -576,19 +576,19 @@ namespace CommandCenter.MB.Z390
                 #endregion
 
                 #region SMBUS
-                case (int)CHIP_INFORMATION.TEMP_SMB_CI:
+                case (int)SYSTEMINFOR.Ratio:
                     value = "CPU Ratio";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_SA_MEMHOT:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     value = "1";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_SA_THERMTRIP:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     value = "1";
                     break;
 
-                case (int)CHIP_INFORMATION.VDDIO_CPU:
+                case (int)SYSTEMINFOR.BaseClock:
                     // This label, and the others tested with Contains("Z3"), is returned only when
                     // sMB contains "Z3"; on other boards it is empty and the item is hidden.
                     value = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
@@ -602,128 +602,128 @@ namespace CommandCenter.MB.Z390
                     value = "1";
                     break;
 
-                case (int)CHIP_INFORMATION.V_CPU_VCCIN_AUX:
+                case (int)SYSTEMINFOR.Vol1:
                     value = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
 
-                case (int)CHIP_INFORMATION.V_CPU_VCCSA_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol2:
                     value = "SA voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.V_CPU_VCCIO_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol3:
                     value = "IO voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.V_MEM_PLL:
+                case (int)SYSTEMINFOR.Vol5:
                     value = "PLL OC voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.V_MEM_VDDQ:
+                case (int)SYSTEMINFOR.Vol6:
                     value = "DRAM voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.V_MEM_SSTL:
+                case (int)SYSTEMINFOR.DDRVREF:
                     value = "DDR VREF";
                     break;
 
-                case (int)CHIP_INFORMATION.V_ST_VCCST:
+                case (int)SYSTEMINFOR.RefVol5:
                     value = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
 
-                case (int)CHIP_INFORMATION.V_PCH_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     value = "PCH voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.V_ST_PLL:
+                case (int)SYSTEMINFOR.RefVol8:
                     value = "ST PLL voltage";
                     break;
 
                 // This returns the same text as V_MEM_VDDQ, so two items show the label "DRAM
                 // voltage".
-                case (int)CHIP_INFORMATION.Power_VCORE:
+                case (int)SYSTEMINFOR.HMVol2:
                     value = "DRAM voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.Power_VCCIO:
+                case (int)SYSTEMINFOR.HMVol3:
                     value = "CPU IO voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.Power_VCCSA:
+                case (int)SYSTEMINFOR.HMVol4:
                     value = "CPU SA voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.Power_VCCPCH:
+                case (int)SYSTEMINFOR.HMVol5:
                     value = "PCH voltage";
                     break;
 
-                case (int)CHIP_INFORMATION.CPU_Fan_Speed:
+                case (int)SYSTEMINFOR.CPUFan:
                     value = "CPU fan 1";
                     break;
 
-                case (int)CHIP_INFORMATION.PUMP_Fan_Speed_1:
+                case (int)SYSTEMINFOR.CPUFan2:
                     value = "PUMP fan 1";
                     break;
 
-                case (int)CHIP_INFORMATION.Sys_Fan_Speed_1:
+                case (int)SYSTEMINFOR.SysFan1:
                     value = "SYS fan 1";
                     break;
 
-                case (int)CHIP_INFORMATION.Sys_Fan_Speed_2:
+                case (int)SYSTEMINFOR.SysFan2:
                     value = "SYS fan 2";
                     break;
 
-                case (int)CHIP_INFORMATION.Sys_Fan_Speed_3:
+                case (int)SYSTEMINFOR.SysFan3:
                     value = "SYS fan 3";
                     break;
-                case (int)CHIP_INFORMATION.Sys_Fan_Speed_4:
+                case (int)SYSTEMINFOR.SysFan4:
                     value = "SYS fan 4";
                     break;
-                case (int)CHIP_INFORMATION.Sys_Fan_Speed_5:
+                case (int)SYSTEMINFOR.SysFan5:
                     value = "SYS fan 5";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_CPUVCCIN_AUX_VOLTAGE:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     value = "1";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_CPUVCCSA_VOLTAGE:
+                case (int)SYSTEMINFOR.OverClockPage:
                     value = "1";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_MEMDDR_VOLTAGE:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     // The flag is "1" only on boards whose sMB contains "Z3".
                     value = sMB.Contains("Z3") ? "1" : "";
                     break;
 
-                case (int)CHIP_INFORMATION.TEMP_CPUVCCIO_VOLTAGE:
+                case (int)SYSTEMINFOR.LEDPage:
                     value = "";
                     break;
                 #endregion
 
                 #region SIO
-                case (int)CHIP_INFORMATION.CPU_TEMP:
+                case (int)SYSTEMINFOR.CPUTemp:
                     value = "CPU";//CPU Temperature
                     break;
-                case (int)CHIP_INFORMATION.PCH_TEMP:
+                case (int)SYSTEMINFOR.SYSTemp:
                     value = "System";//PCH Temperature
                     break;
-                case (int)CHIP_INFORMATION.Remote1_Temp:
+                case (int)SYSTEMINFOR.NBTemp:
                     value = "";
                     break;
                 #endregion
 
                 #region REG
-                case (int)PCH_INFORMATION.PCH_VENDOR_STR:
+                case (int)SYSTEMINFOR.EtherNetID:
                     value = "Intel";
                     break;
-                case (int)PCH_INFORMATION.Realtek_VENDOR_STR:
+                case (int)SYSTEMINFOR.SoundID:
                     value = "Realtek";
                     break;
 
                 #endregion
 
                 #region Vol
-                case (int)CHIP_INFORMATION.ProcP1:
+                case (int)SYSTEMINFOR.SensorPage:
                     value = "1";
                     break;
                 #endregion

@@ -7,16 +7,16 @@ namespace CommandCenter.MB.Z390
     {
         public MS7C00_1()
         {
-            if (SystemInfor((int)SIType.VoltageCPUCoreSet) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)SIType.VoltageDRAMSet) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)SIType.VoltageDDRVREF_CA_Set) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -292,178 +292,178 @@ namespace CommandCenter.MB.Z390
         {
             switch (Vol)
             {
-                case (int)SIType.VoltageCPUCoreSet:
+                case (int)SYSTEMINFOR.Vol1:
                     {
-                        if (SystemInfor((int)SIType.VoltageCPUCoreSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         {
                             buildVolTable1();
                         }
                     }
                     break;
 
-                case (int)SIType.VoltageSASet:
+                case (int)SYSTEMINFOR.Vol2:
                     {
-                        if (SystemInfor((int)SIType.VoltageSASet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         {
                             buildVolTable2();
                         }
                     }
                     break;
-                case (int)SIType.VoltageIOSet:
+                case (int)SYSTEMINFOR.Vol3:
                     {
-                        if (SystemInfor((int)SIType.VoltageIOSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         {
                             buildVolTable3();
                         }
                     }
                     break;
-                case (int)SIType.VoltagePLLOCSet:
+                case (int)SYSTEMINFOR.Vol4:
                     {
-                        if (SystemInfor((int)SIType.VoltagePLLOCSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         {
                             buildVolTable4();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDRAM_VDDQSet:
+                case (int)SYSTEMINFOR.Vol5:
                     {
-                        if (SystemInfor((int)SIType.VoltageDRAM_VDDQSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         {
                             buildVolTable5();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDRAMSet:
+                case (int)SYSTEMINFOR.Vol6:
                     {
-                        if (SystemInfor((int)SIType.VoltageDRAMSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         {
                             buildVolTable6();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDDRVREFSet:
+                case (int)SYSTEMINFOR.RefVol1:
                     {
-                        if (SystemInfor((int)SIType.VoltageDDRVREFSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         {
                             buildRefVolTable();
                         }
                     }
                     break;
-                case (int)SIType.VoltageST_PLLSet:
+                case (int)SYSTEMINFOR.RefVol3:
                     {
-                        if (SystemInfor((int)SIType.VoltageST_PLLSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         {
                             buildRefVolTable3();
                         }
                     }
                     break;
-                case (int)SIType.VoltageCPUIOSet:
+                case (int)SYSTEMINFOR.RefVol4:
                     {
-                        if (SystemInfor((int)SIType.VoltageCPUIOSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         {
                             buildRefVolTable4();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDDRVREF_CA_Set:
+                case (int)SYSTEMINFOR.RefVol5:
                     {
-                        if (SystemInfor((int)SIType.VoltageDDRVREF_CA_Set) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         {
                             buildRefVolTable5();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDRAM_VPPSet:
+                case (int)SYSTEMINFOR.RefVol6:
                     {
-                        if (SystemInfor((int)SIType.VoltageDRAM_VPPSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         {
                             buildRefVolTable6();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDRAM_VTTSet:
+                case (int)SYSTEMINFOR.RefVol7:
                     {
-                        if (SystemInfor((int)SIType.VoltageDRAM_VTTSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         {
                             buildRefVolTable7();
                         }
                     }
                     break;
-                case (int)SIType.VoltageCPU_SA_VTTSet:
+                case (int)SYSTEMINFOR.RefVol8:
                     {
-                        if (SystemInfor((int)SIType.VoltageCPU_SA_VTTSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         {
                             buildRefVolTable8();
                         }
                     }
                     break;
-                case (int)SIType.VoltageCPU_IO1_VTTSet:
+                case (int)SYSTEMINFOR.RefVol9:
                     {
-                        if (SystemInfor((int)SIType.VoltageCPU_IO1_VTTSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         {
                             buildRefVolTable9();
                         }
                     }
                     break;
-                case (int)SIType.VoltagePCH_VTTSet:
+                case (int)SYSTEMINFOR.RefVol10:
                     {
-                        if (SystemInfor((int)SIType.VoltagePCH_VTTSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         {
                             buildRefVolTable10();
                         }
                     }
                     break;
 
-                case (int)SIType.VoltageCPUCoreOffsetSet:
+                case (int)SYSTEMINFOR.Offset1:
                     {
-                        if (SystemInfor((int)SIType.VoltageCPUCoreOffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         {
                             buildVolOffsetTable1();
                         }
                     }
                     break;
-                case (int)SIType.VoltageSAOffsetSet:
+                case (int)SYSTEMINFOR.Offset2:
                     {
-                        if (SystemInfor((int)SIType.VoltageSAOffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         {
                             buildVolOffsetTable2();
                         }
                     }
                     break;
-                case (int)SIType.VoltageIO_PCH_OffsetSet:
+                case (int)SYSTEMINFOR.Offset3:
                     {
-                        if (SystemInfor((int)SIType.VoltageIO_PCH_OffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         {
                             buildVolOffsetTable3();
                         }
                     }
                     break;
-                case (int)SIType.VoltagePLLOCOffsetSet:
+                case (int)SYSTEMINFOR.Offset4:
                     {
-                        if (SystemInfor((int)SIType.VoltagePLLOCOffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         {
                             buildVolOffsetTable4();
                         }
                     }
                     break;
-                case (int)SIType.VoltageVDD2OffsetSet:
+                case (int)SYSTEMINFOR.Offset5:
                     {
-                        if (SystemInfor((int)SIType.VoltageVDD2OffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         {
                             buildVolOffsetTable5();
                         }
                     }
                     break;
-                case (int)SIType.VoltageDRAMOffsetSet:
+                case (int)SYSTEMINFOR.Offset6:
                     {
-                        if (SystemInfor((int)SIType.VoltageDRAMOffsetSet) != "")
+                        if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         {
                             buildVolOffsetTable6();
                         }
                     }
                     break;
                 // Gives 50 choices, from "100 rpm" to "5000 rpm" in 100 rpm steps.
-                case (int)SIType.FanThretholdSet:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     for (int i = 1; i <= 50; i++)
                     {
                         string str = (i * 100).ToString() + " rpm";
@@ -472,9 +472,9 @@ namespace CommandCenter.MB.Z390
                     break;
                 // Falls through, so the GPU control setting gets the same four duty choices as the
                 // watcher setting.
-                case (int)SIType.FC_GPU_CtlSet:
+                case (int)SYSTEMINFOR.CPUFan:
 
-                case (int)SIType.FC_WatcherSet:
+                case (int)SYSTEMINFOR.CPUFan2:
                     {
                         // The entries are added in descending order: 100, 75, 50, 25.
                         csFanCtl.Add("100");
@@ -484,9 +484,9 @@ namespace CommandCenter.MB.Z390
                     }
                     break;
                 // The source and item settings fall through to default and add nothing.
-                case (int)SIType.FC_SourceSet:
+                case (int)SYSTEMINFOR.SysFan1:
 
-                case (int)SIType.FC_ItemSet:
+                case (int)SYSTEMINFOR.SysFan2:
 
                 default:
                     break;
