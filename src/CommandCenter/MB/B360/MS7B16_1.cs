@@ -156,13 +156,13 @@ namespace CommandCenter.MB.B360
             // Only these three tables are built eagerly. Every other table is built on demand
             // through buildTable. buildRefVolTable2 reads vt.Vol6[0], which only buildVolTable6
             // fills, so Vol6 must be built before it or indexing the empty list throws.
-            if (SystemInfor((int)Informations.VOL6) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
 
-            if (SystemInfor((int)Informations.VOL11) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
 
-            if (SystemInfor((int)Informations.REF_VOL5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
 
         }
@@ -366,95 +366,95 @@ namespace CommandCenter.MB.B360
             {
                 // VOL6 fills vt.Vol1 and VOL11 fills vt.Vol6. The Informations names and the table
                 // names are offset from each other.
-                case (int)Informations.VOL6:
-                    if (SystemInfor((int)Informations.VOL6) != "") buildVolTable1();
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") buildVolTable1();
                     break;
 
-                case (int)Informations.VOL7:
-                    if (SystemInfor((int)Informations.VOL7) != "") buildVolTable2();
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "") buildVolTable2();
                     break;
 
-                case (int)Informations.VOL8:
-                    if (SystemInfor((int)Informations.VOL8) != "") buildVolTable3();
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "") buildVolTable3();
                     break;
 
-                case (int)Informations.VOL9:
-                    if (SystemInfor((int)Informations.VOL9) != "") buildVolTable4();
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "") buildVolTable4();
                     break;
 
-                case (int)Informations.VOL10:
-                    if (SystemInfor((int)Informations.VOL10) != "") buildVolTable5();
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "") buildVolTable5();
                     break;
 
-                case (int)Informations.VOL11:
-                    if (SystemInfor((int)Informations.VOL11) != "") buildVolTable6();
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") buildVolTable6();
                     break;
 
-                case (int)Informations.REF_VOL:
-                    if (SystemInfor((int)Informations.REF_VOL) != "") buildRefVolTable();
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "") buildRefVolTable();
                     break;
 
-                case (int)Informations.REF_VOL2:
-                    if (SystemInfor((int)Informations.REF_VOL2) != "") buildRefVolTable2();
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "") buildRefVolTable2();
                     break;
 
-                case (int)Informations.REF_VOL3:
-                    if (SystemInfor((int)Informations.REF_VOL3) != "") buildRefVolTable3();
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "") buildRefVolTable3();
                     break;
 
-                case (int)Informations.REF_VOL4:
-                    if (SystemInfor((int)Informations.REF_VOL4) != "") buildRefVolTable4();
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "") buildRefVolTable4();
                     break;
 
-                case (int)Informations.REF_VOL5:
-                    if (SystemInfor((int)Informations.REF_VOL5) != "") buildRefVolTable5();
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") buildRefVolTable5();
                     break;
 
-                case (int)Informations.REF_VOL6:
-                    if (SystemInfor((int)Informations.REF_VOL6) != "") buildRefVolTable6();
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "") buildRefVolTable6();
                     break;
 
-                case (int)Informations.REF_VOL7:
-                    if (SystemInfor((int)Informations.REF_VOL7) != "") buildRefVolTable7();
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "") buildRefVolTable7();
                     break;
 
-                case (int)Informations.REF_VOL8:
-                    if (SystemInfor((int)Informations.REF_VOL8) != "") buildRefVolTable8();
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "") buildRefVolTable8();
                     break;
 
-                case (int)Informations.REF_VOL9:
-                    if (SystemInfor((int)Informations.REF_VOL9) != "") buildRefVolTable9();
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "") buildRefVolTable9();
                     break;
 
-                case (int)Informations.REF_VOL10:
-                    if (SystemInfor((int)Informations.REF_VOL10) != "") buildRefVolTable10();
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "") buildRefVolTable10();
                     break;
 
-                case (int)Informations.VolOffset1:
-                    if (SystemInfor((int)Informations.VolOffset1) != "") buildVolOffsetTable1();
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "") buildVolOffsetTable1();
                     break;
 
-                case (int)Informations.VolOffset2:
-                    if (SystemInfor((int)Informations.VolOffset2) != "") buildVolOffsetTable2();
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "") buildVolOffsetTable2();
                     break;
 
-                case (int)Informations.VolOffset3:
-                    if (SystemInfor((int)Informations.VolOffset3) != "") buildVolOffsetTable3();
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "") buildVolOffsetTable3();
                     break;
 
-                case (int)Informations.VolOffset4:
-                    if (SystemInfor((int)Informations.VolOffset4) != "") buildVolOffsetTable4();
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "") buildVolOffsetTable4();
                     break;
 
-                case (int)Informations.VolOffset5:
-                    if (SystemInfor((int)Informations.VolOffset5) != "") buildVolOffsetTable5();
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "") buildVolOffsetTable5();
                     break;
 
-                case (int)Informations.VolOffset6:
-                    if (SystemInfor((int)Informations.VolOffset6) != "") buildVolOffsetTable6();
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "") buildVolOffsetTable6();
                     break;
 
-                case (int)Informations.FAN_Threshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // 50 choices, from "100 rpm" to "5000 rpm" in steps of 100.
                     for (int i = 1; i <= 50; i++)
                     {
@@ -465,8 +465,8 @@ namespace CommandCenter.MB.B360
 
                 // Both items share the same four percentage choices. Both also append to the same
                 // csFanCtl list.
-                case (int)Informations.FAN_DROP:
-                case (int)Informations.FAN_STEP:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     {
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
@@ -689,149 +689,149 @@ namespace CommandCenter.MB.B360
 
             switch (info)
             {
-                case (int)Informations.CPU_B:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     break;
-                case (int)Informations.MB_B:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     break;
-                case (int)Informations.CPU_i:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     break;
-                case (int)Informations.MB_i:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     break;
-                case (int)Informations.CPU_FAN_B:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     break;
-                case (int)Informations.CPU_FAN_i:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT6797D";
                     break;
 
-                case (int)Informations.RatioSel:
+                case (int)SYSTEMINFOR.Ratio:
                     str = "CPU Ratio";
                     break;
-                case (int)Informations.FSB:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     str = "1";
                     break;
-                case (int)Informations.FSB_OC:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     str = "1";
                     break;
-                case (int)Informations.BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and the SYSFAN3 target speed are
                     // offered only when sMB contains "Z3". Otherwise they stay hidden.
                     str = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)Informations.DRAMFREQ:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     break;
-                case (int)Informations.DRAM_CPU_Ratio:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     str = "1";
                     break;
-                case (int)Informations.VCORE:
+                case (int)SYSTEMINFOR.Vol1:
                     str = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)Informations.SA:
+                case (int)SYSTEMINFOR.Vol2:
                     str = "SA voltage";
                     break;
-                case (int)Informations.VCCIO:
+                case (int)SYSTEMINFOR.Vol3:
                     str = "IO voltage";
                     break;
-                case (int)Informations.CV:
+                case (int)SYSTEMINFOR.Vol5:
                     str = "PLL OC voltage";
                     break;
-                case (int)Informations.DRAM:
+                case (int)SYSTEMINFOR.Vol6:
                     str = "DRAM voltage";
                     break;
-                case (int)Informations.DDR_REF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     str = "DDR VREF";
                     break;
-                case (int)Informations.VGT:
+                case (int)SYSTEMINFOR.RefVol5:
                     str = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)Informations.VPCH:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = "PCH voltage";
                     break;
-                case (int)Informations.ST_VCCPLL:
+                case (int)SYSTEMINFOR.RefVol8:
                     str = "ST PLL voltage";
                     break;
-                case (int)Informations.DRAM_VDDQ:
+                case (int)SYSTEMINFOR.HMVol2:
                     str = "DRAM voltage";
                     break;
-                case (int)Informations.VCCIOD:
+                case (int)SYSTEMINFOR.HMVol3:
                     str = "CPU IO voltage";
                     break;
-                case (int)Informations.VCCSAD:
+                case (int)SYSTEMINFOR.HMVol4:
                     str = "CPU SA voltage";
                     break;
-                case (int)Informations.VCCSA5:
+                case (int)SYSTEMINFOR.HMVol5:
                     str = "PCH voltage";
                     break;
-                case (int)Informations.FAN1:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     break;
-                case (int)Informations.FAN2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     str = "PUMP fan 1";
                     break;
-                case (int)Informations.FAN3:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "SYS fan 1";
                     break;
-                case (int)Informations.FAN4:
+                case (int)SYSTEMINFOR.SysFan2:
                     str = "SYS fan 2";
                     break;
-                case (int)Informations.FAN5:
+                case (int)SYSTEMINFOR.SysFan3:
                     str = "SYS fan 3";
                     break;
-                case (int)Informations.FAN6:
+                case (int)SYSTEMINFOR.SysFan4:
                     str = "SYS fan 4";
                     break;
-                case (int)Informations.FAN7:
+                case (int)SYSTEMINFOR.SysFan5:
                     str = "SYS fan 5";
                     break;
 
-                case (int)Informations.CONTROL_FAN_SPEED:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     str = "1";
                     break;
-                case (int)Informations.CPU_DUTY:
+                case (int)SYSTEMINFOR.OverClockPage:
                     str = "1";
                     break;
-                case (int)Informations.FAN_TARGET_SPEED_SYSFAN3:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)Informations.FAN_HourMeter:
+                case (int)SYSTEMINFOR.LEDPage:
                     str = "";
                     break;
 
-                case (int)Informations.TEMP1:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     break;
-                case (int)Informations.TEMP4:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     break;
-                case (int)Informations.TEMP7:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     break;
 
 
-                case (int)Informations.HDAUDIO:
+                case (int)SYSTEMINFOR.EtherNetID:
                     str = "Intel";
                     break;
-                case (int)Informations.AUDIO:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     break;
 
-                case (int)Informations.FAN_EDIT:
+                case (int)SYSTEMINFOR.SensorPage:
                     str = "1";
                     break;
                 // The fan indicator items fall through to default and return "", so they are
                 // reported as absent.
-                case (int)Informations.FAN7_IND:
-                case (int)Informations.FAN6_IND:
-                case (int)Informations.FAN5_IND:
-                case (int)Informations.FAN4_IND:
-                case (int)Informations.FAN3_IND:
-                case (int)Informations.FAN2_IND:
-                case (int)Informations.FAN1_IND:
+                case (int)SYSTEMINFOR.NewBIOS:
+                case (int)SYSTEMINFOR.NewFlag:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
+                case (int)SYSTEMINFOR.DIMMNum:
+                case (int)SYSTEMINFOR.PWMSVID:
+                case (int)SYSTEMINFOR.DisableFanControl4:
+                case (int)SYSTEMINFOR.IGDFrequency:
                 default: break;
 
             }
