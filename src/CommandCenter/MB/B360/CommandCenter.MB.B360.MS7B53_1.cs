@@ -112,17 +112,17 @@ namespace CommandCenter.MB.B360
         {
             // An empty string from SystemInfor means the board does not offer that feature. Every
             // build step checks this first.
-            if (SystemInfor((int)INFORMATION.INFOR_CPU_VOLTAGE, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)INFORMATION.INFOR_DRAM_VOLTAGE, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)INFORMATION.INFOR_GT_VOLTAGE, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 buildRefVolTable5();
             }
@@ -313,75 +313,75 @@ namespace CommandCenter.MB.B360
 
             switch (Vol)
             {
-                case (int)INFORMATION.INFOR_CPU_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_CPU_VOLTAGE, 0) != "") buildVolTable1();
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "") buildVolTable1();
                     break;
-                case (int)INFORMATION.INFOR_VCCSFA_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCSFA_VOLTAGE, 0) != "") buildVolTable2();
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "") buildVolTable2();
                     break;
-                case (int)INFORMATION.INFOR_VCCIO_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCIO_VOLTAGE, 0) != "") buildVolTable3();
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "") buildVolTable3();
                     break;
-                case (int)INFORMATION.INFOR_VCCST_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCST_VOLTAGE, 0) != "") buildVolTable4();
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "") buildVolTable4();
                     break;
-                case (int)INFORMATION.INFOR_VTT_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_VTT_VOLTAGE, 0) != "") buildVolTable5();
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "") buildVolTable5();
                     break;
-                case (int)INFORMATION.INFOR_DRAM_VOLTAGE:
-                    if (SystemInfor((int)INFORMATION.INFOR_DRAM_VOLTAGE, 0) != "") buildVolTable6();
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "") buildVolTable6();
                     break;
-                case (int)INFORMATION.INFOR_VCCSFA_REFERENCE://==INFOR_VCCSFA_REFERENCE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCSFA_REFERENCE, 0) != "") buildRefVolTable();
+                case (int)SYSTEMINFOR.RefVol1://==INFOR_VCCSFA_REFERENCE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "") buildRefVolTable();
                     break;
-                case (int)INFORMATION.INFOR_VCCIO_REFERENCE://==INFOR_VCCIO_REFERENCE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCIO_REFERENCE, 0) != "") buildRefVolTable2();
+                case (int)SYSTEMINFOR.RefVol2://==INFOR_VCCIO_REFERENCE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "") buildRefVolTable2();
                     break;
-                case (int)INFORMATION.INFOR_VCCST_REFERENCE://==INFOR_VCCST_REFERENCE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCST_REFERENCE, 0) != "") buildRefVolTable3();
+                case (int)SYSTEMINFOR.RefVol3://==INFOR_VCCST_REFERENCE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "") buildRefVolTable3();
                     break;
-                case (int)INFORMATION.INFOR_VTT_REFERENCE://==INFOR_VTT_REFERENCE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VTT_REFERENCE, 0) != "") buildRefVolTable4();
+                case (int)SYSTEMINFOR.RefVol4://==INFOR_VTT_REFERENCE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "") buildRefVolTable4();
                     break;
-                case (int)INFORMATION.INFOR_GT_VOLTAGE://==INFOR_GT_VOLTAGE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_GT_VOLTAGE, 0) != "") buildRefVolTable5();
+                case (int)SYSTEMINFOR.RefVol5://==INFOR_GT_VOLTAGE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "") buildRefVolTable5();
                     break;
-                case (int)INFORMATION.INFOR_VCCSA_REFERENCE://==INFOR_VCCSA_REFERENCE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCSA_REFERENCE, 0) != "") buildRefVolTable6();
+                case (int)SYSTEMINFOR.RefVol6://==INFOR_VCCSA_REFERENCE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "") buildRefVolTable6();
                     break;
-                case (int)INFORMATION.INFOR_PCH_VOLTAGE://==INFOR_PCH_VOLTAGE==//
-                    if (SystemInfor((int)INFORMATION.INFOR_PCH_VOLTAGE, 0) != "") buildRefVolTable7();
+                case (int)SYSTEMINFOR.RefVol7://==INFOR_PCH_VOLTAGE==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "") buildRefVolTable7();
                     break;
-                case (int)INFORMATION.INFOR_VCCST_REFERENCE2://==INFOR_VCCST_REFERENCE2==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCST_REFERENCE2, 0) != "") buildRefVolTable8();
+                case (int)SYSTEMINFOR.RefVol8://==INFOR_VCCST_REFERENCE2==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "") buildRefVolTable8();
                     break;
-                case (int)INFORMATION.INFOR_VCCIO_REFERENCE2://==INFOR_VCCIO_REFERENCE2==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCIO_REFERENCE2, 0) != "") buildRefVolTable9();
+                case (int)SYSTEMINFOR.RefVol9://==INFOR_VCCIO_REFERENCE2==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "") buildRefVolTable9();
                     break;
-                case (int)INFORMATION.INFOR_VTT_REFERENCE2://==INFOR_VTT_REFERENCE2==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VTT_REFERENCE2, 0) != "") buildRefVolTable10();
+                case (int)SYSTEMINFOR.RefVol10://==INFOR_VTT_REFERENCE2==//
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "") buildRefVolTable10();
                     break;
-                case (int)INFORMATION.INFOR_DRAM_OFFSET://==INFOR_DRAM_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_DRAM_OFFSET, 0) != "") buildVolOffsetTable1();
+                case (int)SYSTEMINFOR.Offset1://==INFOR_DRAM_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "") buildVolOffsetTable1();
                     break;
-                case (int)INFORMATION.INFOR_VCCIO_OFFSET://==INFOR_VCCIO_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCIO_OFFSET, 0) != "") buildVolOffsetTable2();
+                case (int)SYSTEMINFOR.Offset2://==INFOR_VCCIO_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "") buildVolOffsetTable2();
                     break;
-                case (int)INFORMATION.INFOR_VCCST_OFFSET://==INFOR_VCCST_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCST_OFFSET, 0) != "") buildVolOffsetTable3();
+                case (int)SYSTEMINFOR.Offset3://==INFOR_VCCST_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "") buildVolOffsetTable3();
                     break;
-                case (int)INFORMATION.INFOR_VTT_OFFSET://==INFOR_VTT_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VTT_OFFSET, 0) != "") buildVolOffsetTable4();
+                case (int)SYSTEMINFOR.Offset4://==INFOR_VTT_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "") buildVolOffsetTable4();
                     break;
-                case (int)INFORMATION.INFOR_VCCSA_OFFSET://==INFOR_VCCSA_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VCCSA_OFFSET, 0) != "") buildVolOffsetTable5();
+                case (int)SYSTEMINFOR.Offset5://==INFOR_VCCSA_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "") buildVolOffsetTable5();
                     break;
-                case (int)INFORMATION.INFOR_VDDQ_OFFSET://==INFOR_VDDQ_OFFSET==//
-                    if (SystemInfor((int)INFORMATION.INFOR_VDDQ_OFFSET, 0) != "") buildVolOffsetTable6();
+                case (int)SYSTEMINFOR.Offset6://==INFOR_VDDQ_OFFSET==//
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "") buildVolOffsetTable6();
                     break;
                 // Gives labels "100 rpm" through "5000 rpm" in steps of 100. These are strings, so
                 // readers must parse the number back out.
-                case (int)INFORMATION.INFOR_FAN_THRESHOLD://==INFOR_FAN_THRESHOLD==//
+                case (int)SYSTEMINFOR.CPUFanThreshold://==INFOR_FAN_THRESHOLD==//
                     for (int i = 1; i <= 50; i++)
                     {
                         roughVal = (100 * i) + " rpm";
@@ -390,8 +390,8 @@ namespace CommandCenter.MB.B360
                     break;
                 // Both fan cases share one list, so asking for both adds the four duty values
                 // twice.
-                case (int)INFORMATION.INFOR_CPU_FAN_CONTROL:
-                case (int)INFORMATION.INFOR_CPU_FAN2_CONTROL:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -612,97 +612,97 @@ namespace CommandCenter.MB.B360
 
             switch (info)
             {
-                case (int)INFORMATION.INFOR_SYSVENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     buildStr = "Intel";
                     break;
-                case (int)INFORMATION.INFOR_SYSPRODUCTNAME:
+                case (int)SYSTEMINFOR.NBChip:
                     buildStr = sMB;
                     break;
-                case (int)INFORMATION.INFOR_CPU_VENDOR:
+                case (int)SYSTEMINFOR.SBVender:
                     buildStr = "Intel";
                     break;
-                case (int)INFORMATION.INFOR_CPU_NAME:
+                case (int)SYSTEMINFOR.SBChip:
                     buildStr = sMB;
                     break;
-                case (int)INFORMATION.INFOR_SYS_SIO_VENDOR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     buildStr = "Nuvoton";
                     break;
-                case (int)INFORMATION.INFOR_SYS_SIO_CHIPSET:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     buildStr = "NCT5567D";
                     break;
-                case (int)INFORMATION.INFOR_CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     buildStr = "CPU Ratio";
                     break;
-                case (int)INFORMATION.INFOR_CPU_ALL_CORE://== [x] ==//
+                case (int)SYSTEMINFOR.GPUFrequency://== [x] ==//
                     buildStr = "1";
                     break;
-                case (int)INFORMATION.INFOR_CPU_SELECTED_CORE://== [x] ==//
+                case (int)SYSTEMINFOR.GPUFrequencyMAX://== [x] ==//
                     buildStr = "1";
                     break;
-                case (int)INFORMATION.INFOR_BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // This label is offered only when the product name contains "Z3". The same
                     // test gates CPU core voltage, GT voltage and real-time CPU fan data.
                     buildStr = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
                     break;
-                case (int)INFORMATION.INFOR_RING_RATIO://== [x] ==//
+                case (int)SYSTEMINFOR.ShowHWVol1://== [x] ==//
                     buildStr = "1";
                     break;
-                case (int)INFORMATION.INFOR_GTConfig_RATIO://== [x] ==//
+                case (int)SYSTEMINFOR.ShowHWGPU://== [x] ==//
                     buildStr = "1";
                     break;
-                case (int)INFORMATION.INFOR_CPU_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol1:
                     buildStr = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)INFORMATION.INFOR_DRAM_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol6:
                     buildStr = "DRAM voltage";
                     break;
-                case (int)INFORMATION.INFOR_DRAM_REFERENCE:
+                case (int)SYSTEMINFOR.DDRVREF:
                     buildStr = "DDR VREF";
                     break;
-                case (int)INFORMATION.INFOR_GT_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol5:
                     buildStr = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)INFORMATION.INFOR_PCH_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol7:
                     buildStr = "PCH voltage";
                     break;
-                case (int)INFORMATION.INFOR_CPU_FAN_CONTROL:
+                case (int)SYSTEMINFOR.CPUFan:
                     buildStr = "CPU fan 1";
                     break;
-                case (int)INFORMATION.INFOR_SYS_FAN_CONTROL:
+                case (int)SYSTEMINFOR.SysFan1:
                     buildStr = "SYS fan 1";
                     break;
-                case (int)INFORMATION.INFOR_SYS_FAN_REALTIME:
+                case (int)SYSTEMINFOR.OverClockPage:
                     buildStr = "1";
                     break;
-                case (int)INFORMATION.INFOR_CPU_FAN_REALTIME:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     buildStr = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case (int)INFORMATION.INFOR_SYS_FAN:
+                case (int)SYSTEMINFOR.LEDPage:
                     buildStr = "";
                     break;
-                case (int)INFORMATION.INFOR_TEMP_CPU:
+                case (int)SYSTEMINFOR.CPUTemp:
                     buildStr = "CPU";
                     break;
-                case (int)INFORMATION.INFOR_TEMP_SYSTEM:
+                case (int)SYSTEMINFOR.SYSTemp:
                     buildStr = "System";
                     break;
-                case (int)INFORMATION.INFOR_CPU_FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.NBTemp:
                     buildStr = "";
                     break;
-                case (int)INFORMATION.INFOR_CPU_AUDIO:
+                case (int)SYSTEMINFOR.EtherNetID:
                     buildStr = "Intel";
                     break;
-                case (int)INFORMATION.INFOR_CODEC_AUDIO:
+                case (int)SYSTEMINFOR.SoundID:
                     buildStr = "Realtek";
                     break;
-                case (int)INFORMATION.INFOR_OS_INFO://== [x] ==//
+                case (int)SYSTEMINFOR.SensorPage://== [x] ==//
                     buildStr = "1";
                     break;
 
                 // Voltage Offset
-                case (int)INFORMATION.INFOR_CPU_OFFSET:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)INFORMATION.INFOR_GT_OFFSET:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
 
             }
