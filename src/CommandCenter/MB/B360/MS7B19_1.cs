@@ -154,17 +154,17 @@ namespace CommandCenter.MB.B360
         /// </summary>
         public MS7B19_1()
         {
-            if (SystemInfor((int)OSIF.TuningItem.VOLTAGE6) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)OSIF.TuningItem.VOLTAGE11) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -384,161 +384,161 @@ namespace CommandCenter.MB.B360
 
             switch (Vol)
             {
-                case (int)OSIF.TuningItem.VOLTAGE6:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE6) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTAGE7:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE7) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTAGE8:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE8) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTAGE9:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE9) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTAGE10:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE10) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTAGE11:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTAGE11) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE2:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE2) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE3:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE3) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE4:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE4) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE5:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE5) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE6:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE6) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE7:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE7) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE8:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE8) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE9:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE9) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.REFVOLTAGE10:
-                    if (SystemInfor((int)OSIF.TuningItem.REFVOLTAGE10) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET1:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET1) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET2:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET2) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET3:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET3) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET4:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET4) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET5:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET5) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.VOLTOFFSET6:
-                    if (SystemInfor((int)OSIF.TuningItem.VOLTOFFSET6) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
 
-                case (int)OSIF.TuningItem.CPU_BUILD_FANTHRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan thresholds from 100 rpm to 5000 rpm in steps of 100, 50 entries.
                     for (i = 1; i <= 50; i++)
                     {
@@ -547,15 +547,15 @@ namespace CommandCenter.MB.B360
                     }
                     break;
                 // CPU and pump fans share the same duty choices, listed from highest to lowest.
-                case (int)OSIF.TuningItem.CURNT_CPU_FAN_SPEED:
-                case (int)OSIF.TuningItem.CURNT_PUMP_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
                 // No pump thresholds are produced.
-                case (int)OSIF.TuningItem.PUMP_BUILD_FANTHRESHOLD:
+                case (int)SYSTEMINFOR.IGDFrequency:
                     break;
 
             }
@@ -794,140 +794,140 @@ namespace CommandCenter.MB.B360
             string tmpStr = "";
             switch (info)
             {
-                case (int)OSIF.TuningItem.CPU_VENDOR:
+                case (int)SYSTEMINFOR.NBVender:
                     tmpStr = "Intel";
                     break;
-                case (int)OSIF.TuningItem.CHIPSET:
+                case (int)SYSTEMINFOR.NBChip:
                     tmpStr = sMB;
                     break;
-                case (int)OSIF.TuningItem.CPU_INFO:
+                case (int)SYSTEMINFOR.SBVender:
                     tmpStr = "Intel";
                     break;
-                case (int)OSIF.TuningItem.BASEBOARD:
+                case (int)SYSTEMINFOR.SBChip:
                     tmpStr = sMB;
                     break;
-                case (int)OSIF.TuningItem.SYSEN_INFO:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     tmpStr = "Nuvoton";
                     break;
-                case (int)OSIF.TuningItem.SYSEN_VALUE:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     tmpStr = "NCT6797D";
                     break;
-                case (int)OSIF.TuningItem.MULTIPLIER:
+                case (int)SYSTEMINFOR.Ratio:
                     tmpStr = "CPU Ratio";
                     break;
-                case (int)OSIF.TuningItem.BCLK_MODE:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.BCLK_VALUE:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.BASE_CLOCKS:
+                case (int)SYSTEMINFOR.BaseClock:
                     // This and the other Contains("Z3") checks expose an item only on board names
                     // containing "Z3". On other variants the constructor skips building the
                     // matching table.
                     tmpStr = this.sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)OSIF.TuningItem.MI_FUNCTION:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.MI_PATH:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE6:
+                case (int)SYSTEMINFOR.Vol1:
                     tmpStr = this.sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE7:
+                case (int)SYSTEMINFOR.Vol2:
                     tmpStr = "SA voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE8:
+                case (int)SYSTEMINFOR.Vol3:
                     tmpStr = "IO voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE10:
+                case (int)SYSTEMINFOR.Vol5:
                     tmpStr = "PLL OC voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE11:
+                case (int)SYSTEMINFOR.Vol6:
                     tmpStr = "DRAM voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE12:
+                case (int)SYSTEMINFOR.DDRVREF:
                     tmpStr = "DDR VREF";
                     break;
-                case (int)OSIF.TuningItem.REFVOLTAGE5:
+                case (int)SYSTEMINFOR.RefVol5:
                     tmpStr = this.sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)OSIF.TuningItem.REFVOLTAGE7:
+                case (int)SYSTEMINFOR.RefVol7:
                     tmpStr = "PCH voltage";
                     break;
-                case (int)OSIF.TuningItem.REFVOLTAGE8:
+                case (int)SYSTEMINFOR.RefVol8:
                     tmpStr = "ST PLL voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE17:
+                case (int)SYSTEMINFOR.HMVol2:
                     tmpStr = "DRAM voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE18:
+                case (int)SYSTEMINFOR.HMVol3:
                     tmpStr = "CPU IO voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE19:
+                case (int)SYSTEMINFOR.HMVol4:
                     tmpStr = "CPU SA voltage";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE20:
+                case (int)SYSTEMINFOR.HMVol5:
                     tmpStr = "PCH voltage";
                     break;
-                case (int)OSIF.TuningItem.CURNT_CPU_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan:
                     tmpStr = "CPU fan 1";
                     break;
-                case (int)OSIF.TuningItem.CURNT_PUMP_FAN_SPEED:
+                case (int)SYSTEMINFOR.CPUFan2:
                     tmpStr = "PUMP fan 1";
                     break;
-                case (int)OSIF.TuningItem.CURNT_SYS_FAN_SPEED1:
+                case (int)SYSTEMINFOR.SysFan1:
                     tmpStr = "SYS fan 1";
                     break;
-                case (int)OSIF.TuningItem.CURNT_SYS_FAN_SPEED2:
+                case (int)SYSTEMINFOR.SysFan2:
                     tmpStr = "SYS fan 2";
                     break;
-                case (int)OSIF.TuningItem.CURNT_SYS_FAN_SPEED3:
+                case (int)SYSTEMINFOR.SysFan3:
                     tmpStr = "SYS fan 3";
                     break;
-                case (int)OSIF.TuningItem.CURNT_SYS_FAN_SPEED4:
+                case (int)SYSTEMINFOR.SysFan4:
                     tmpStr = "SYS fan 4";
                     break;
-                case (int)OSIF.TuningItem.CURNT_SYS_FAN_SPEED5:
+                case (int)SYSTEMINFOR.SysFan5:
                     tmpStr = "SYS fan 5";
                     break;
-                case (int)OSIF.TuningItem.FSB_FUNCTION:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.FSB_PATH:
+                case (int)SYSTEMINFOR.OverClockPage:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.REFCLOCKS_SETGRP1_FUNCTION:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     tmpStr = this.sMB.Contains("Z3") ? "1" : "";
                     break;
                 // Left empty, so the item is reported as not offered.
-                case (int)OSIF.TuningItem.CPU_PKG_PWR_UNIT_TYPE:
+                case (int)SYSTEMINFOR.LEDPage:
                     tmpStr = "";
                     break;
-                case (int)OSIF.TuningItem.CURNT_TEMP_UNIT:
+                case (int)SYSTEMINFOR.CPUTemp:
                     tmpStr = "CPU";
                     break;
-                case (int)OSIF.TuningItem.CURNT_TEMP_UNIT2:
+                case (int)SYSTEMINFOR.SYSTemp:
                     tmpStr = "System";
                     break;
                 // Left empty, so the item is reported as not offered.
-                case (int)OSIF.TuningItem.CPU_EPOWERCTRL_FUNCTION:
+                case (int)SYSTEMINFOR.NBTemp:
                     tmpStr = "";
                     break;
-                case (int)OSIF.TuningItem.CPU_POWER_PATH:
+                case (int)SYSTEMINFOR.EtherNetID:
                     tmpStr = "Intel";
                     break;
-                case (int)OSIF.TuningItem.LAN_MAC:
+                case (int)SYSTEMINFOR.SoundID:
                     tmpStr = "Realtek";
                     break;
-                case (int)OSIF.TuningItem.VOLTOFFSET_FUNCTION:
+                case (int)SYSTEMINFOR.SensorPage:
                     tmpStr = "1";
                     break;
-                case (int)OSIF.TuningItem.VOLTAGE_NA:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)OSIF.TuningItem.REFVOLTAGE_NA:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
                 default:
                     break;
