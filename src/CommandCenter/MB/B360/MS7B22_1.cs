@@ -207,18 +207,18 @@ namespace CommandCenter.MB.B360
         public MS7B22_1()
         {
             //Check status if on board
-            if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_CORE_VOL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
             {
                 // These builders append to the vt lists and never clear them, so each one should
                 // run only once per instance. A second run would add a second copy of every row.
                 buildVolTable1();
             }
 
-            if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_GT_VOL) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
             {
                 buildVolTable6();
             }
-            if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol5) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 buildRefVolTable5();
             }
@@ -466,119 +466,119 @@ namespace CommandCenter.MB.B360
             switch (Vol)
             {
                 #region CPU Core voltage
-                case (int)Mainboard.VOLTAGE_LV.CPU_CORE_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_CORE_VOL) != "") { buildVolTable1(); }
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") { buildVolTable1(); }
                     break;
                 #endregion
                 #region SA voltage
-                case (int)Mainboard.VOLTAGE_LV.CPU_SA_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_SA_VOL) != "") { buildVolTable2(); }
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "") { buildVolTable2(); }
                     break;
                 #endregion
                 #region IO voltage
-                case (int)Mainboard.VOLTAGE_LV.CPU_IO_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_IO_VOL) != "") { buildVolTable3(); }
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "") { buildVolTable3(); }
                     break;
                 #endregion
                 #region PLL OC voltage
-                case (int)Mainboard.VOLTAGE_LV.PLL_OC_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.PLL_OC_VOL) != "") { buildVolTable4(); }
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "") { buildVolTable4(); }
                     break;
                 #endregion
                 #region DRAM voltage
-                case (int)Mainboard.VOLTAGE_LV.DRAM_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DRAM_VOL) != "") { buildVolTable5(); }
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "") { buildVolTable5(); }
                     break;
                 #endregion
                 #region doubling CPU VOL
-                case (int)Mainboard.VOLTAGE_LV.CPU_GT_VOL:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_GT_VOL) != "") { buildVolTable6(); }
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") { buildVolTable6(); }
                     break;
                 #endregion
                 #region DDR_VREF_CA
-                case (int)Mainboard.VOLTAGE_LV.DDR_VREF_CA:
+                case (int)SYSTEMINFOR.RefVol1:
                     // buildRefVolTable and the other builders reached from here append rather than
                     // clear. Only buildRefVolTable2 clears its lists first.
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DDR_VREF_CA) != "") { buildRefVolTable(); }
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "") { buildRefVolTable(); }
                     break;
                 #endregion
                 #region DDR_VREF2
-                case (int)Mainboard.VOLTAGE_LV.DDR_VREF2:
+                case (int)SYSTEMINFOR.RefVol2:
                     // buildRefVolTable2 reads vt.Vol6[0], so the Vol6 table must already be built
                     // before this case runs.
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DDR_VREF2) != "") { buildRefVolTable2(); }
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "") { buildRefVolTable2(); }
                     break;
                 #endregion
                 #region DDR_VREF3
-                case (int)Mainboard.VOLTAGE_LV.DDR_VREF3:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DDR_VREF3) != "") { buildRefVolTable3(); }
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "") { buildRefVolTable3(); }
                     break;
                 #endregion
                 #region RefVol4
-                case (int)Mainboard.VOLTAGE_LV.RefVol4:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol4) != "") { buildRefVolTable4(); }
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "") { buildRefVolTable4(); }
                     break;
                 #endregion
                 #region RefVol5
-                case (int)Mainboard.VOLTAGE_LV.RefVol5:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol5) != "") { buildRefVolTable5(); }
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") { buildRefVolTable5(); }
                     break;
                 #endregion
                 #region RefVol6
-                case (int)Mainboard.VOLTAGE_LV.RefVol6:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol6) != "") { buildRefVolTable6(); }
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "") { buildRefVolTable6(); }
                     break;
                 #endregion
                 #region RefVol7
-                case (int)Mainboard.VOLTAGE_LV.RefVol7:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol7) != "") { buildRefVolTable7(); }
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "") { buildRefVolTable7(); }
                     break;
                 #endregion
                 #region RefVol8
-                case (int)Mainboard.VOLTAGE_LV.RefVol8:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol8) != "") { buildRefVolTable8(); }
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "") { buildRefVolTable8(); }
                     break;
                 #endregion
                 #region RefVol9
-                case (int)Mainboard.VOLTAGE_LV.RefVol9:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol9) != "") { buildRefVolTable9(); }
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "") { buildRefVolTable9(); }
                     break;
                 #endregion
                 #region RefVol10
-                case (int)Mainboard.VOLTAGE_LV.RefVol10:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.RefVol10) != "") { buildRefVolTable10(); }
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "") { buildRefVolTable10(); }
                     break;
                 #endregion
 
                 #region voltage offset table 1
 
-                case (int)Mainboard.VOLTAGE_LV.CPU_CORE_VOL_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_CORE_VOL_Offset) != "") { buildVolOffsetTable1(); }
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "") { buildVolOffsetTable1(); }
                     break;
                 #endregion
                 #region voltage offset table 2
-                case (int)Mainboard.VOLTAGE_LV.CPU_SA_VOL_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_SA_VOL_Offset) != "") { buildVolOffsetTable2(); }
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "") { buildVolOffsetTable2(); }
                     break;
                 #endregion
                 #region voltage offset table 3
-                case (int)Mainboard.VOLTAGE_LV.CPU_IO_VOL_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.CPU_IO_VOL_Offset) != "") { buildVolOffsetTable3(); }
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "") { buildVolOffsetTable3(); }
                     break;
                 #endregion
                 #region voltage offset table 4
-                case (int)Mainboard.VOLTAGE_LV.PLL_OC_VOL_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.PLL_OC_VOL_Offset) != "") { buildVolOffsetTable4(); }
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "") { buildVolOffsetTable4(); }
                     break;
                 #endregion
                 #region voltage offset table 5
-                case (int)Mainboard.VOLTAGE_LV.DRAM_VOL_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DRAM_VOL_Offset) != "") { buildVolOffsetTable5(); }
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "") { buildVolOffsetTable5(); }
                     break;
                 #endregion
                 #region voltage offset table 6
-                case (int)Mainboard.VOLTAGE_LV.DDR_VREF_Offset:
-                    if (SystemInfor((int)Mainboard.VOLTAGE_LV.DDR_VREF_Offset) != "") { buildVolOffsetTable6(); }
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "") { buildVolOffsetTable6(); }
                     break;
                 #endregion
                 #region Sweep the Fan from 100~5000rpm 5 pin type only on the test stage
@@ -586,7 +586,7 @@ namespace CommandCenter.MB.B360
                 // Adds 50 text entries, "100 rpm" through "5000 rpm" in 100 rpm steps, to
                 // csFanThreshold. The list is never cleared here, so a repeated call appends a
                 // second set.
-                case (int)Mainboard.VOLTAGE_LV.CPU_FANSpeed:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     {
                         for (int i = 1; i <= 50; i++)
                         {
@@ -600,8 +600,8 @@ namespace CommandCenter.MB.B360
                 #region fan table 
                 // FAN and FAN_SmartCtl share one list of four duty levels in descending order:
                 // 100, 75, 50, 25. Each call for either value appends all four again.
-                case (int)Mainboard.VOLTAGE_LV.FAN:
-                case (int)Mainboard.VOLTAGE_LV.FAN_SmartCtl:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     {
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
@@ -866,147 +866,147 @@ namespace CommandCenter.MB.B360
             switch (info)
             {
                 #region GPU INFOR
-                case (int)Mainboard.INFOR.GPU_PM_Bus:
+                case (int)SYSTEMINFOR.NBVender:
                     sACPIName = "Intel";    // Intel
                     break;
 
-                case (int)Mainboard.INFOR.GPU_MMIO_ADD:
+                case (int)SYSTEMINFOR.NBChip:
                     sACPIName = sMB;
 
                     break;
 
-                case (int)Mainboard.INFOR.GPU_ROM:
+                case (int)SYSTEMINFOR.SBVender:
                     sACPIName = "Intel";    // Intel
                     break;
 
-                case (int)Mainboard.INFOR.GPU_IO_Add:
+                case (int)SYSTEMINFOR.SBChip:
                     sACPIName = sMB;
                     break;
 
-                case (int)Mainboard.INFOR.GPU_icSwitching:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sACPIName = "Nuvoton";  // Nuvoton
                     break;
 
-                case (int)Mainboard.INFOR.GPU_A31:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sACPIName = "NCT6797D";
                     break;
                 #endregion
                 #region CPU
-                case (int)Mainboard.INFOR.CPU_Ratio:
+                case (int)SYSTEMINFOR.Ratio:
                     sACPIName = "CPU Ratio";    // CPU_Ratio
                     break;
 
-                case (int)Mainboard.INFOR.CPU_CLKCPU:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sACPIName = "1";    // CLKCPU                              
                     break;
 
-                case (int)Mainboard.INFOR.CPU_CLKPEG:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sACPIName = "1";
 
                     break;
 
-                case (int)Mainboard.INFOR.CPU_CLKDmi:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and sFanSpeed2 are reported only when
                     // sMB contains "Z3". On other boards the same items read as unsupported.
                     sACPIName = sMB.Contains("Z3") ? "Base Clock (MHz)" : "" ;    //BaseClock
 
                     break;
 
-                case (int)Mainboard.INFOR.CPU_A51:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sACPIName = "1";
                     break;
-                case (int)Mainboard.INFOR.CPU_A55:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sACPIName = "1";
                     break;
-                case (int)Mainboard.INFOR.CPU_CORE_VOL:
+                case (int)SYSTEMINFOR.Vol1:
                     sACPIName = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)Mainboard.INFOR.CPU_SA_VOL:
+                case (int)SYSTEMINFOR.Vol2:
                     sACPIName = "SA voltage";
                     break;
-                case (int)Mainboard.INFOR.CPU_IO_VOL:
+                case (int)SYSTEMINFOR.Vol3:
                     sACPIName = "IO voltage";
                     break;
-                case (int)Mainboard.INFOR.PLL_OC_VOL:
+                case (int)SYSTEMINFOR.Vol5:
                     sACPIName = "PLL OC voltage";
                     break;
-                case (int)Mainboard.INFOR.DRAM_VOL:
+                case (int)SYSTEMINFOR.Vol6:
                     sACPIName = "DRAM voltage";
                     break;
-                case (int)Mainboard.INFOR.DDR_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sACPIName = "DDR VREF";
                     break;
                 #endregion
                 #region iGPU
-                case (int)Mainboard.INFOR.iGPU_VOL:
+                case (int)SYSTEMINFOR.RefVol5:
                     sACPIName = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
                 #endregion
                 #region Chipset
-                case (int)Mainboard.INFOR.PCH_VOL:
+                case (int)SYSTEMINFOR.RefVol7:
                     sACPIName = "PCH voltage";
                     break;
-                case (int)Mainboard.INFOR.ST_PLL_Vol:
+                case (int)SYSTEMINFOR.RefVol8:
                     sACPIName = "ST PLL voltage";
                     break;
-                case (int)Mainboard.INFOR.DRAM_Addr:
+                case (int)SYSTEMINFOR.HMVol2:
                     sACPIName = "DRAM voltage";
                     break;
-                case (int)Mainboard.INFOR.CPU_IO_VOL_Offset:
+                case (int)SYSTEMINFOR.HMVol3:
                     sACPIName = "CPU IO voltage";
                     break;
-                case (int)Mainboard.INFOR.CPU_SA_VOL_Offset:
+                case (int)SYSTEMINFOR.HMVol4:
                     sACPIName = "CPU SA voltage";
                     break;
-                case (int)Mainboard.INFOR.PCH_VOL_Offset:
+                case (int)SYSTEMINFOR.HMVol5:
                     sACPIName = "PCH voltage";
                     break;
                 #endregion
                 #region Fan
 
                 #region sFan
-                case (int)Mainboard.INFOR.sFan1:
+                case (int)SYSTEMINFOR.CPUFan:
                     sACPIName = "CPU fan 1";
                     break;
 
-                case (int)Mainboard.INFOR.sFan2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     sACPIName = "PUMP fan 1";
                     break;
 
-                case (int)Mainboard.INFOR.sFan3:
+                case (int)SYSTEMINFOR.SysFan1:
                     sACPIName = "SYS fan 1";
                     break;
-                case (int)Mainboard.INFOR.sFan4:
+                case (int)SYSTEMINFOR.SysFan2:
                     sACPIName = "SYS fan 2";
                     break;
 
-                case (int)Mainboard.INFOR.sFan5:
+                case (int)SYSTEMINFOR.SysFan3:
                     sACPIName = "SYS fan 3";
                     break;
 
-                case (int)Mainboard.INFOR.sFan6:
+                case (int)SYSTEMINFOR.SysFan4:
                     sACPIName = "SYS fan 4";
                     break;
-                case (int)Mainboard.INFOR.sFan7:
+                case (int)SYSTEMINFOR.SysFan5:
                     sACPIName = "SYS fan 5";
                     break;
 
                 #endregion
                 #region sFanSpeed
-                case (int)Mainboard.INFOR.sFanSpeed0:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     sACPIName = "1";    // FanSpeed
                     break;
 
-                case (int)Mainboard.INFOR.sFanSpeed1:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sACPIName = "1";    // FanSpeed
                     break;
 
-                case (int)Mainboard.INFOR.sFanSpeed2:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sACPIName = sMB.Contains("Z3") ? "1" : "";    // FAN Control
                     break;
                 #endregion
                 #region FanCtl
-                case (int)Mainboard.INFOR.sFanCtl1:
+                case (int)SYSTEMINFOR.LEDPage:
                     // Always empty, so this fan-control item always reads as unsupported.
                     sACPIName = "";    // FAN Control
                     break;
@@ -1015,37 +1015,37 @@ namespace CommandCenter.MB.B360
 
                 #endregion
                 #region PassMark
-                case (int)Mainboard.INFOR.CPU_NAME:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sACPIName = "CPU";
                     break;
 
-                case (int)Mainboard.INFOR.MB_NAME:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sACPIName = "System";
                     break;
 
-                case (int)Mainboard.INFOR.OS_NAME:
+                case (int)SYSTEMINFOR.NBTemp:
                     sACPIName = "";
                     break;
                 #endregion
                 #region BIOS INFOR
-                case (int)Mainboard.INFOR.BIOS_VCORE_OC:
+                case (int)SYSTEMINFOR.EtherNetID:
                     sACPIName = "Intel";
                     break;
 
-                case (int)Mainboard.INFOR.BIOS_VCORE_LIMIT:
+                case (int)SYSTEMINFOR.SoundID:
                     sACPIName = "Realtek";
                     break;
 
-                case (int)Mainboard.INFOR.BIOS_FAN_CTL:
+                case (int)SYSTEMINFOR.SensorPage:
                     sACPIName = "1";
                     break;
                 #endregion
 
                 #region Installation CPU bit
-                case (int)Mainboard.INFOR.Installation_32:
+                case (int)SYSTEMINFOR.NewFlag:
                     sACPIName = "";
                     break;
-                case (int)Mainboard.INFOR.Installation_64:
+                case (int)SYSTEMINFOR.NewBIOS:
                     sACPIName = "";
                     break;
                 #endregion
