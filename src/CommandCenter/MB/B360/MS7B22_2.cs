@@ -649,150 +649,150 @@ namespace CommandCenter.MB.B360
 
 			switch(info)
 			{
-				case (int)DEB.Information.Vol_GTAVT:
+				case (int)SYSTEMINFOR.NBVender:
 					result = "Intel";
 				break;
-				case (int)DEB.Information.Vol_GTAVT_Label:
+				case (int)SYSTEMINFOR.NBChip:
 					result = sMB;
 				break;
-				case (int)DEB.Information.Vol_SAAVT:
+				case (int)SYSTEMINFOR.SBVender:
 					result = "Intel";
 				break;
-				case (int)DEB.Information.Vol_SAAVT_Label:
+				case (int)SYSTEMINFOR.SBChip:
 					result = sMB;
 				break;
-				case (int)DEB.Information.Hwm_Chip:
+				case (int)SYSTEMINFOR.SUPERIOVender:
 					result = "Nuvoton";
 				break;
-				case (int)DEB.Information.Hwm_Chip_Label:
+				case (int)SYSTEMINFOR.SUPERIOChip:
 					result = "NCT6797D";
 				break;
 
-				case (int)DEB.Information.CPURatio:
+				case (int)SYSTEMINFOR.Ratio:
 					result = "CPU Ratio";
 				break;
-				case (int)DEB.Information.BCLK_Val:
+				case (int)SYSTEMINFOR.GPUFrequency:
 					result = "1";
 				break;
-				case (int)DEB.Information.BCLK_Min:
+				case (int)SYSTEMINFOR.GPUFrequencyMAX:
 					result = "1";
 				break;
-				case (int)DEB.Information.BCLK:
+				case (int)SYSTEMINFOR.BaseClock:
 					// Base clock, core voltage, GT voltage and DIMM are offered only when sMB
 					// contains "Z3".
 					result = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
 				break;
 
-				case (int)DEB.Information.Vtt_Val:
+				case (int)SYSTEMINFOR.ShowHWVol1:
 					result = "1";
 				break;
-				case (int)DEB.Information.Vtt:
+				case (int)SYSTEMINFOR.ShowHWGPU:
 					result = "1";
 				break;
 
-				case (int)DEB.Information.CPUCoreVoltage:
+				case (int)SYSTEMINFOR.Vol1:
 					result = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
 				break;
-				case (int)DEB.Information.CPUSAVoltage:
+				case (int)SYSTEMINFOR.Vol2:
 					result = "SA voltage";
 				break;
-				case (int)DEB.Information.CPUIOVoltage:
+				case (int)SYSTEMINFOR.Vol3:
 					result = "IO voltage";
 				break;
-				case (int)DEB.Information.CPUPLLOCVoltage:
+				case (int)SYSTEMINFOR.Vol5:
 					result = "PLL OC voltage";
 				break;
-				case (int)DEB.Information.DRAMVoltage:
+				case (int)SYSTEMINFOR.Vol6:
 					result = "DRAM voltage";
 				break;
-				case (int)DEB.Information.DDRVREF:
+				case (int)SYSTEMINFOR.DDRVREF:
 					result = "DDR VREF";
 				break;
-				case (int)DEB.Information.GTVoltage:
+				case (int)SYSTEMINFOR.RefVol5:
 					result = (sMB.Contains("Z3")) ? "GT voltage" : "";
 				break;
-				case (int)DEB.Information.PCHVoltage:
+				case (int)SYSTEMINFOR.RefVol7:
 					result = "PCH voltage";
 				break;
-				case (int)DEB.Information.ST_PLL:
+				case (int)SYSTEMINFOR.RefVol8:
 					result = "ST PLL voltage";
 				break;
 
-				case (int)DEB.Information.DRAMVoltageRead:
+				case (int)SYSTEMINFOR.HMVol2:
 					result = "DRAM voltage";
 				break;
-				case (int)DEB.Information.CPUIOVoltageRead:
+				case (int)SYSTEMINFOR.HMVol3:
 					result = "CPU IO voltage";
 				break;
-				case (int)DEB.Information.CPUSAVoltageRead:
+				case (int)SYSTEMINFOR.HMVol4:
 					result = "CPU SA voltage";
 				break;
-				case (int)DEB.Information.PCHVoltageRead:
+				case (int)SYSTEMINFOR.HMVol5:
 					result = "PCH voltage";
 				break;
 
-				case (int)DEB.Information.CPU_FAN_1:
+				case (int)SYSTEMINFOR.CPUFan:
 					result = "CPU fan 1";
 				break;
-				case (int)DEB.Information.PUMP_FAN_1:
+				case (int)SYSTEMINFOR.CPUFan2:
 					result = "PUMP fan 1";
 				break;
-				case (int)DEB.Information.SYS_FAN_1:
+				case (int)SYSTEMINFOR.SysFan1:
 					result = "SYS fan 1";
 				break;
-				case (int)DEB.Information.SYS_FAN_2:
+				case (int)SYSTEMINFOR.SysFan2:
 					result = "SYS fan 2";
 				break;
-				case (int)DEB.Information.SYS_FAN_3:
+				case (int)SYSTEMINFOR.SysFan3:
 					result = "SYS fan 3";
 				break;
-				case (int)DEB.Information.SYS_FAN_4:
+				case (int)SYSTEMINFOR.SysFan4:
 					result = "SYS fan 4";
 				break;
-				case (int)DEB.Information.SYS_FAN_5:
+				case (int)SYSTEMINFOR.SysFan5:
 					result = "SYS fan 5";
 				break;
-				case (int)DEB.Information.CPU_FAN_Val:
+				case (int)SYSTEMINFOR.Fan2_4Pin:
 					result = "1";
 				break;
-				case (int)DEB.Information.PUMP_FAN_Val:
+				case (int)SYSTEMINFOR.OverClockPage:
 					result = "1";
 				break;
 
-				case (int)DEB.Information.DIMM:
+				case (int)SYSTEMINFOR.OCGeniePage:
 					result = (sMB.Contains("Z3")) ? "1" : "";
 				break;
 
-				case (int)DEB.Information.CPU_Socket:
+				case (int)SYSTEMINFOR.LEDPage:
 					result = "";
 				break;
 
-				case (int)DEB.Information.Igpu:
+				case (int)SYSTEMINFOR.CPUTemp:
 					result = "CPU";
 				break;
-				case (int)DEB.Information.System:
+				case (int)SYSTEMINFOR.SYSTemp:
 					result = "System";
 				break;
-				case (int)DEB.Information.RAMSlots:
+				case (int)SYSTEMINFOR.NBTemp:
 					result = "";
 				break;
 
-				case (int)DEB.Information.NortheastChipset:
+				case (int)SYSTEMINFOR.EtherNetID:
 					result = "Intel";
 				break;
-				case (int)DEB.Information.SoundChip:
+				case (int)SYSTEMINFOR.SoundID:
 					result = "Realtek";
 				break;
-				case (int)DEB.Information.BIOSMainVersion_multiple:
+				case (int)SYSTEMINFOR.SensorPage:
 					result = "1";
 				break;
 				// The default label sits in the middle of the switch, and the two cases after it
 				// also leave result empty.
 				default:
 				break;
-				case (int)DEB.Information.NTP_NorthBridge:
+				case (int)SYSTEMINFOR.NewFlag:
 				break;
-				case (int)DEB.Information.NVP_NorthBridge:
+				case (int)SYSTEMINFOR.NewBIOS:
 				break;
 			}
 
