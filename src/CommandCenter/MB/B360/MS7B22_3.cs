@@ -15,13 +15,13 @@ namespace CommandCenter.MB.B360
         /// </summary>
         public MS7B22_3()
         {
-            if (SystemInfor(INFOR.SMBA_CORE_VOLTAGE.GetHashCode()) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
 
-            if (SystemInfor(INFOR.SMBA_ST_PLL_VOLTAGE.GetHashCode()) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();
 
-            if (SystemInfor(INFOR.SMBA_DRAM_VOLTAGE_REF.GetHashCode()) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -206,94 +206,94 @@ namespace CommandCenter.MB.B360
                 // doubles that table. buildRefVolTable2 is the only builder here that clears
                 // first.
                 case 6:
-                    if (SystemInfor(INFOR.SMBA_CORE_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
                 case 7:
-                    if (SystemInfor(INFOR.SMBA_CPU_IO_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
                 case 8:
-                    if (SystemInfor(INFOR.SMBA_CPU_SA_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
                 case 9:
-                    if (SystemInfor(INFOR.SMBA_PCH_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
                 case 10:
-                    if (SystemInfor(INFOR.SMBA_DRAM_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
                 case 11:
-                    if (SystemInfor(INFOR.SMBA_ST_PLL_VOLTAGE.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
 
                 case 13:
-                    if (SystemInfor(INFOR.SMBA_DDR_VREF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
                 case 14:
-                    if (SystemInfor(INFOR.SMBA_CPU_IO_VOLTAGE_REF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
                 case 15:
-                    if (SystemInfor(INFOR.SMBA_CPU_SA_VOLTAGE_REF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
                 case 16:
-                    if (SystemInfor(INFOR.SMBA_PCH_VOLTAGE_REF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
                 case 17:
-                    if (SystemInfor(INFOR.SMBA_DRAM_VOLTAGE_REF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
                 case 18:
-                    if (SystemInfor(INFOR.SMBA_ST_PLL_VOLTAGE_REF.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
                 case 19:
-                    if (SystemInfor(INFOR.SMBA_CPU_IO_VOLTAGE_REF2.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
                 case 20:
-                    if (SystemInfor(INFOR.SMBA_CPU_SA_VOLTAGE_REF2.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
                 case 21:
-                    if (SystemInfor(INFOR.SMBA_PCH_VOLTAGE_REF2.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
                 case 22:
-                    if (SystemInfor(INFOR.SMBA_DRAM_VOLTAGE_REF2.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
 
                 case 23:
-                    if (SystemInfor(INFOR.SMBA_CPU_CORE_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
                 case 24:
-                    if (SystemInfor(INFOR.SMBA_CPU_IO_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
 
                 case 25:
-                    if (SystemInfor(INFOR.SMBA_CPU_SA_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
                 case 26:
-                    if (SystemInfor(INFOR.SMBA_PCH_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
                 case 27:
-                    if (SystemInfor(INFOR.SMBA_DRAM_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
                 case 28:
-                    if (SystemInfor(INFOR.SMBA_ST_PLL_VOLTAGE_OFFSET.GetHashCode()) != "")
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
                 case 29:
