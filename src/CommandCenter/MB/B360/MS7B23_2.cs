@@ -156,16 +156,16 @@ namespace CommandCenter.MB.B360
         /// </summary>
         public MS7B23_2()
         {
-            if (SystemInfor((int)eINFO_ID.VOL1_MODIFY, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
             {
                 buildVolTable1();
             }
-            if (SystemInfor((int)eINFO_ID.VOL6_MODIFY, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
             {
                 buildVolTable6();
             }
 
-            if (SystemInfor((int)eINFO_ID.REF_VOL5_MODIFY, 0) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
             {
                 buildRefVolTable5();
             }
@@ -396,140 +396,140 @@ namespace CommandCenter.MB.B360
         {
             switch (Vol)
             {
-                case (int)eINFO_Intexes.VOL1:
-                    if (SystemInfor((int)eINFO_ID.VOL1_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1, 0) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL2:
-                    if (SystemInfor((int)eINFO_ID.VOL2_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2, 0) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL3:
-                    if (SystemInfor((int)eINFO_ID.VOL3_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3, 0) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL4:
-                    if (SystemInfor((int)eINFO_ID.VOL4_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4, 0) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL5:
-                    if (SystemInfor((int)eINFO_ID.VOL5_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5, 0) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL6:
-                    if (SystemInfor((int)eINFO_ID.VOL6_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6, 0) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL1:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL1_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1, 0) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL2:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL2_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2, 0) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL3:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL3_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3, 0) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL4:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL4_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL5:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL5_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL6:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL6_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL7:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL7_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL8:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL8_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8, 0) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL9:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL9_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)eINFO_Intexes.REF_VOL10:
-                    if (SystemInfor((int)eINFO_ID.REF_VOL10_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET1:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET1_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET2:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET2_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET3:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET3_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET4:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET4_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET5:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET5_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)eINFO_Intexes.VOL_OFFSET6:
-                    if (SystemInfor((int)eINFO_ID.VOL_OFFSET6_MODIFY, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
 
-                case (int)eINFO_Intexes.FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
 
                     // Gives 50 choices from "100 rpm" to "5000 rpm" in steps of 100.
                     for (int i = 1; i <= 50; i++)
@@ -539,8 +539,8 @@ namespace CommandCenter.MB.B360
                     }
                     break;
 
-                case (int)eINFO_Intexes.CS_FAN_CTL:
-                case (int)eINFO_Intexes.CS_FAN_CTL2:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
 
                     //Fix 100%, 75%, 50%, 25%
                     csFanCtl.Add("100");
@@ -800,150 +800,150 @@ namespace CommandCenter.MB.B360
             string infoStr = "";
             switch (info)
             {
-                case (int)eINFO_ID.OC_ID_HOST:
+                case (int)SYSTEMINFOR.NBVender:
                     infoStr = "Intel";
                     break;
 
-                case (int)eINFO_ID.OC_ID_CHIP:
+                case (int)SYSTEMINFOR.NBChip:
                     infoStr = sMB;
                     break;
 
-                case (int)eINFO_ID.OC_ID_CPU:
+                case (int)SYSTEMINFOR.SBVender:
                     infoStr = "Intel";
                     break;
 
-                case (int)eINFO_ID.OC_ID_GPU:
+                case (int)SYSTEMINFOR.SBChip:
                     infoStr = sMB;
                     break;
 
-                case (int)eINFO_ID.OC_ID_CG:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     infoStr = "Nuvoton";
                     break;
 
-                case (int)eINFO_ID.OC_ID_CGName:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     infoStr = "NCT6797D";
                     break;
 
-                case (int)eINFO_ID.CPU_RADIO_MODIFY:
+                case (int)SYSTEMINFOR.Ratio:
                     infoStr = "CPU Ratio";
                     break;
 
-                case (int)eINFO_ID.BASE_CLK_MODIFY:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     infoStr = "1";
                     break;
 
-                case (int)eINFO_ID.BCLK_MODIFY:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     infoStr = "1";
                     break;
 
-                case (int)eINFO_ID.BASE_CLK_ITEM_NAME:
+                case (int)SYSTEMINFOR.BaseClock:
                     // The "Z3" check on sMB switches several items on or off for the whole board
                     // family.
                     infoStr = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
 
-                case (int)eINFO_ID.BCLK_ITEM_NAME:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     infoStr = "1";
                     break;
 
-                case (int)eINFO_ID.BCLK_MODIFY_FLAG:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     infoStr = "1";
                     break;
 
-                case (int)eINFO_ID.VOL1_MODIFY:
+                case (int)SYSTEMINFOR.Vol1:
                     infoStr = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
 
-                case (int)eINFO_ID.VOL2_MODIFY:
+                case (int)SYSTEMINFOR.Vol2:
                     infoStr = "SA voltage";
                     break;
 
-                case (int)eINFO_ID.VOL3_MODIFY:
+                case (int)SYSTEMINFOR.Vol3:
                     infoStr = "IO voltage";
                     break;
-                case (int)eINFO_ID.VOL6_MODIFY:
+                case (int)SYSTEMINFOR.Vol6:
                     infoStr = "DRAM voltage";
                     break;
 
-                case (int)eINFO_ID.VREF_ITEM_NAME:
+                case (int)SYSTEMINFOR.DDRVREF:
                     infoStr = "DDR VREF";
                     break;
 
-                case (int)eINFO_ID.REF_VOL5_MODIFY:
+                case (int)SYSTEMINFOR.RefVol5:
                     infoStr = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
 
-                case (int)eINFO_ID.VCCSA2_ITEM_NAME:
+                case (int)SYSTEMINFOR.HMVol2:
                     infoStr = "DRAM voltage";
                     break;
 
-                case (int)eINFO_ID.VCCST_ITEM_NAME:
+                case (int)SYSTEMINFOR.HMVol3:
                     infoStr = "CPU IO voltage";
                     break;
 
-                case (int)eINFO_ID.VCCIOA_ITEM_NAME:
+                case (int)SYSTEMINFOR.HMVol4:
                     infoStr = "CPU SA voltage";
                     break;
-                case (int)eINFO_ID.VCCSTG_ITEM_NAME:
+                case (int)SYSTEMINFOR.HMVol5:
                     infoStr = "PCH voltage";
                     break;
 
-                case (int)eINFO_ID.CPU_FAN:
+                case (int)SYSTEMINFOR.CPUFan:
                     infoStr = "CPU fan 1";
                     break;
 
-                case (int)eINFO_ID.SYS_FAN1:
+                case (int)SYSTEMINFOR.SysFan1:
                     infoStr = "SYS fan 1";
                     break;
 
-                case (int)eINFO_ID.SYS_FAN2:
+                case (int)SYSTEMINFOR.SysFan2:
                     infoStr = "SYS fan 2";
                     break;
 
-                case (int)eINFO_ID.SYS_FAN3:
+                case (int)SYSTEMINFOR.SysFan3:
                     infoStr = "SYS fan 3";
                     break;
 
                 // Threshold modify flag
-                case (int)eINFO_ID.FAN_THRESHOLD_FLAG:
+                case (int)SYSTEMINFOR.OverClockPage:
                     infoStr = "1";
                     break;
 
                 // CS Fan ctrl Enable
                 //Fix CS Fan_Ctrl From Board
                 //CPU
-                case (int)eINFO_ID.CS_FAN_CTRL1_FLAG:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     infoStr = sMB.Contains("Z3") ? "1" : "";
                     break;
 
                 // An empty value here means the fan threshold is not offered through this id, even
                 // though FAN_THRESHOLD_FLAG above is set.
-                case (int)eINFO_ID.FAN_THRESHOLD:
+                case (int)SYSTEMINFOR.LEDPage:
                     infoStr = "";
                     break;
 
-                case (int)eINFO_ID.CPU:
+                case (int)SYSTEMINFOR.CPUTemp:
                     infoStr = "CPU";
                     break;
 
-                case (int)eINFO_ID.System:
+                case (int)SYSTEMINFOR.SYSTemp:
                     infoStr = "System";
                     break;
 
-                case (int)eINFO_ID.VGA:
+                case (int)SYSTEMINFOR.NBTemp:
                     infoStr = "";
                     break;
 
-                case (int)eINFO_ID.MB_FAN_CTL:
+                case (int)SYSTEMINFOR.EtherNetID:
                     infoStr = "Intel";
                     break;
 
-                case (int)eINFO_ID.CPU_BCLK_ADJUST_MODIFY_FLAG:
+                case (int)SYSTEMINFOR.SoundID:
                     infoStr = "Realtek";
                     break;
 
                 // VCCCore1 mode flag
-                case (int)eINFO_ID.VOL1_MODIFY_MODE_FLAG:
+                case (int)SYSTEMINFOR.SensorPage:
                     infoStr = "1";
                     break;
             }
