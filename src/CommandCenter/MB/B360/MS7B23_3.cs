@@ -305,139 +305,139 @@ namespace CommandCenter.MB.B360
             int i;
             switch(j)
             {
-                case (int)Info.Vol1:
-                    if (SystemInfor((int)Info.Vol1) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)Info.Vol2:
-                    if (SystemInfor((int)Info.Vol2) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)Info.Vol3:
-                    if (SystemInfor((int)Info.Vol3) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)Info.Vol4:
-                    if (SystemInfor((int)Info.Vol4) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)Info.Vol5:
-                    if (SystemInfor((int)Info.Vol5) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)Info.Vol6:
-                    if (SystemInfor((int)Info.Vol6) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)Info.RefVol:
-                    if (SystemInfor((int)Info.RefVol) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)Info.RefVol2:
-                    if (SystemInfor((int)Info.RefVol2) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)Info.RefVol3:
-                    if (SystemInfor((int)Info.RefVol3) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)Info.RefVol4:
-                    if (SystemInfor((int)Info.RefVol4) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)Info.RefVol5:
-                    if (SystemInfor((int)Info.RefVol5) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)Info.RefVol6:
-                    if (SystemInfor((int)Info.RefVol6) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)Info.RefVol7:
-                    if (SystemInfor((int)Info.RefVol7) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)Info.RefVol8:
-                    if (SystemInfor((int)Info.RefVol8) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)Info.RefVol9:
-                    if (SystemInfor((int)Info.RefVol9) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)Info.RefVol10:
-                    if (SystemInfor((int)Info.RefVol10) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)Info.VolOffSet1:
-                    if (SystemInfor((int)Info.VolOffSet1) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)Info.VolOffSet2:
-                    if (SystemInfor((int)Info.VolOffSet2) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)Info.VolOffSet3:
-                    if (SystemInfor((int)Info.VolOffSet3) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)Info.VolOffSet4:
-                    if (SystemInfor((int)Info.VolOffSet4) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)Info.VolOffSet5:
-                    if (SystemInfor((int)Info.VolOffSet5) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)Info.VolOffSet6:
-                    if (SystemInfor((int)Info.VolOffSet6) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
-                case (int)Info.FanThreshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fills the list with 50 entries, from "100 rpm" to "5000 rpm" in steps of
                     // 100.
                     for (i = 1; i <= 50; i++)
@@ -449,48 +449,48 @@ namespace CommandCenter.MB.B360
 
                 // CPU and SYS fan control share csFanCtl, and each call appends all four steps.
                 // Building both leaves eight entries.
-                case (int)Info.CPUFanCtl:
-                case (int)Info.SYSFanCtl:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
                     csFanCtl.Add("25");
                     break;
-                case (int)Info.Vol7:
-                case (int)Info.Vol8:
-                case (int)Info.Vol10:
+                case (int)SYSTEMINFOR.HMVol2:
+                case (int)SYSTEMINFOR.HMVol3:
+                case (int)SYSTEMINFOR.HMVol4:
 
-                case (int)Info.Reserve0:
-                case (int)Info.Reserve1:
-                case (int)Info.Reserve2:
-                case (int)Info.Reserve3:
-                case (int)Info.Reserve4:
-                case (int)Info.Reserve5:
-                case (int)Info.Reserve6:
-                case (int)Info.Reserve7:
+                case (int)SYSTEMINFOR.HMVol5:
+                case (int)SYSTEMINFOR.HMVol6:
+                case (int)SYSTEMINFOR.HMVol7:
+                case (int)SYSTEMINFOR.BVCoreToVCCIN:
+                case (int)SYSTEMINFOR.DisableFanControl:
+                case (int)SYSTEMINFOR.DisableFanControl1:
+                case (int)SYSTEMINFOR.DisableFanControl2:
+                case (int)SYSTEMINFOR.DisableFanControl3:
 
-                case (int)Info.Reserve:
-                case (int)Info.Reserve8:
-                case (int)Info.Reserve9:
-                case (int)Info.Reserve10:
+                case (int)SYSTEMINFOR.GPUFrequency:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
+                case (int)SYSTEMINFOR.DDRVREF:
+                case (int)SYSTEMINFOR.ShowHWVol1:
 
-                case (int)Info.Reserve23:
-                case (int)Info.Reserve24:
-                case (int)Info.Reserve25:
-                case (int)Info.Reserve26:
-                case (int)Info.Reserve27:
-                case (int)Info.Reserve28:
-                case (int)Info.Reserve29:
+                case (int)SYSTEMINFOR.IGDFrequency:
+                case (int)SYSTEMINFOR.NewShowVoltage:
+                case (int)SYSTEMINFOR.ShowHWVol3:
+                case (int)SYSTEMINFOR.ShowHWGPU:
+                case (int)SYSTEMINFOR.OverClockPage:
+                case (int)SYSTEMINFOR.OCGeniePage:
+                case (int)SYSTEMINFOR.LEDPage:
 
 
-                case (int)Info.IUMBus:
-                case (int)Info.XMPSupportBus:
-                case (int)Info.XMPValueBus:
-                case (int)Info.GTMaxFreqBus:
-                case (int)Info.CFGLockBus:
-                case (int)Info.CFGBus:
-                case (int)Info.CFGVBus:
-                case (int)Info.RecoveryBus:
+                case (int)SYSTEMINFOR.SensorPage:
+                case (int)SYSTEMINFOR.ShowHWPlus:
+                case (int)SYSTEMINFOR.ShowHWSA:
+                case (int)SYSTEMINFOR.ShowHWNB:
+                case (int)SYSTEMINFOR.HMVol1:
+                case (int)SYSTEMINFOR.DisableFanControl4:
+                case (int)SYSTEMINFOR.DisableFanControl5:
+                case (int)SYSTEMINFOR.PWMSVID:
                     break;
             }
 
@@ -714,118 +714,118 @@ namespace CommandCenter.MB.B360
 
             switch (info)
             {
-                case (int)Info.OverClockEngineMainboard:
+                case (int)SYSTEMINFOR.NBVender:
                     infor = "Intel";
                     break;
-                case (int)Info.MainboardModel:
+                case (int)SYSTEMINFOR.NBChip:
                     infor = sMB;
                     break;
-                case (int)Info.MainboardVendor:
+                case (int)SYSTEMINFOR.SBVender:
                     infor = "Intel";
                     break;
-                case (int)Info.MainboardName:
+                case (int)SYSTEMINFOR.SBChip:
                     infor = sMB;
                     break;
-                case (int)Info.SuperIO1:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     infor = "Nuvoton";
                     break;
-                case (int)Info.SuperIO3:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     infor = "NCT6797D";
                     break;
-                case (int)Info.Ratio:
+                case (int)SYSTEMINFOR.Ratio:
                     infor = "CPU Ratio";
                     break;
-                case (int)Info.Reserve:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     infor = "1";
                     break;
-                case (int)Info.Reserve8:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     infor = "1";
                     break;
-                case (int)Info.FsbFreq:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and Reserve28 are reported only on
                     // models whose name contains "Z3".
                     infor = (sMB.Contains("Z3")) ? "Base Clock (MHz)" : "";
                     break;
-                case (int)Info.Reserve10:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     infor = "1";
                     break;
-                case (int)Info.Reserve26:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     infor = "1";
                     break;
-                case (int)Info.Vol1:
+                case (int)SYSTEMINFOR.Vol1:
                     infor = (sMB.Contains("Z3")) ? "CPU Core voltage" : "";
                     break;
-                case (int)Info.Vol2:
+                case (int)SYSTEMINFOR.Vol2:
                     infor = "SA voltage";
                     break;
-                case (int)Info.Vol3:
+                case (int)SYSTEMINFOR.Vol3:
                     infor = "IO voltage";
                     break;
-                case (int)Info.Vol6:
+                case (int)SYSTEMINFOR.Vol6:
                     infor = "DRAM voltage";
                     break;
-                case (int)Info.Reserve9:
+                case (int)SYSTEMINFOR.DDRVREF:
                     infor = "DDR VREF";
                     break;
-                case (int)Info.RefVol5:
+                case (int)SYSTEMINFOR.RefVol5:
                     infor = (sMB.Contains("Z3")) ? "GT voltage" : "";
                     break;
-                case (int)Info.Vol7:
+                case (int)SYSTEMINFOR.HMVol2:
                     infor = "DRAM voltage";
                     break;
-                case (int)Info.Vol8:
+                case (int)SYSTEMINFOR.HMVol3:
                     infor = "CPU IO voltage";
                     break;
-                case (int)Info.Vol10:
+                case (int)SYSTEMINFOR.HMVol4:
                     infor = "CPU SA voltage";
                     break;
-                case (int)Info.Reserve0:
+                case (int)SYSTEMINFOR.HMVol5:
                     infor = "PCH voltage";
                     break;
-                case (int)Info.CPUFanCtl:
+                case (int)SYSTEMINFOR.CPUFan:
                     infor = "CPU fan 1";
                     break;
-                case (int)Info.Temp2:
+                case (int)SYSTEMINFOR.SysFan1:
                     infor = "SYS fan 1";
                     break;
-                case (int)Info.Temp3:
+                case (int)SYSTEMINFOR.SysFan2:
                     infor = "SYS fan 2";
                     break;
-                case (int)Info.Temp4:
+                case (int)SYSTEMINFOR.SysFan3:
                     infor = "SYS fan 3";
                     break;
-                case (int)Info.Reserve27:
+                case (int)SYSTEMINFOR.OverClockPage:
                     infor = "1";
                     break;
 
-                case (int)Info.Reserve28:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     infor = (sMB.Contains("Z3")) ? "1" : "";
                     break;
-                case (int)Info.Reserve29:
+                case (int)SYSTEMINFOR.LEDPage:
                     infor = "";
                     break;
 
-                case (int)Info.DataRow3:
+                case (int)SYSTEMINFOR.CPUTemp:
                     infor = "CPU";
                     break;
-                case (int)Info.DataRow4:
+                case (int)SYSTEMINFOR.SYSTemp:
                     infor = "System";
                     break;
-                case (int)Info.DataRow5:
+                case (int)SYSTEMINFOR.NBTemp:
                     infor = "";
                     break;
-                case (int)Info.PCIDeviceVendor1:
+                case (int)SYSTEMINFOR.EtherNetID:
                     infor = "Intel";
                     break;
-                case (int)Info.PCIDeviceVendor2:
+                case (int)SYSTEMINFOR.SoundID:
                     infor = "Realtek";
                     break;
-                case (int)Info.IUMBus:
+                case (int)SYSTEMINFOR.SensorPage:
                     infor = "1";
                     break;
-                case (int)Info.RealtimeOdsSystemMonitor:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)Info.RealtimeOdsSytemMonItem:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
             }
 
