@@ -331,139 +331,139 @@ namespace CommandCenter.MB.B360
 
             switch (Vol)
             {
-                case (int)Mainboard.HardwareIDs.Vol1:
+                case (int)SYSTEMINFOR.Vol1:
                     if (SystemInfor(6).ToString() != "")
                     {
                         buildVolTable1();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.Vol2:
+                case (int)SYSTEMINFOR.Vol2:
                     if (SystemInfor(7).ToString() != "")
                     {
                         buildVolTable2();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.Vol3:
+                case (int)SYSTEMINFOR.Vol3:
                     if (SystemInfor(8).ToString() != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.Vol4:
+                case (int)SYSTEMINFOR.Vol4:
                     if (SystemInfor(9).ToString() != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.Vol5:
+                case (int)SYSTEMINFOR.Vol5:
                     if (SystemInfor(10).ToString() != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.Vol6:
+                case (int)SYSTEMINFOR.Vol6:
                     if (SystemInfor(11).ToString() != "")
                     {
                         buildVolTable6();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol1:
+                case (int)SYSTEMINFOR.RefVol1:
                     if (SystemInfor(13).ToString() != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol2:
+                case (int)SYSTEMINFOR.RefVol2:
                     if (SystemInfor(14).ToString() != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol3:
+                case (int)SYSTEMINFOR.RefVol3:
                     if (SystemInfor(15).ToString() != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol4:
+                case (int)SYSTEMINFOR.RefVol4:
                     if (SystemInfor(16).ToString() != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol5:
+                case (int)SYSTEMINFOR.RefVol5:
                     if (SystemInfor(17).ToString() != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol6:
+                case (int)SYSTEMINFOR.RefVol6:
                     if (SystemInfor(18).ToString() != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol7:
+                case (int)SYSTEMINFOR.RefVol7:
                     if (SystemInfor(19).ToString() != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol8:
+                case (int)SYSTEMINFOR.RefVol8:
                     if (SystemInfor(20).ToString() != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol9:
+                case (int)SYSTEMINFOR.RefVol9:
                     if (SystemInfor(21).ToString() != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.RefVol10:
+                case (int)SYSTEMINFOR.RefVol10:
                     if (SystemInfor(22).ToString() != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset1:
+                case (int)SYSTEMINFOR.Offset1:
                     if (SystemInfor(23).ToString() != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset2:
+                case (int)SYSTEMINFOR.Offset2:
                     if (SystemInfor(24).ToString() != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset3:
+                case (int)SYSTEMINFOR.Offset3:
                     if (SystemInfor(25).ToString() != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset4:
+                case (int)SYSTEMINFOR.Offset4:
                     if (SystemInfor(26).ToString() != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset5:
+                case (int)SYSTEMINFOR.Offset5:
                     if (SystemInfor(27).ToString() != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.VolOffset6:
+                case (int)SYSTEMINFOR.Offset6:
                     if (SystemInfor(28).ToString() != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.FanThreshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fills 50 labels, from "100 rpm" to "5000 rpm".
                     for (i = 1; i <= 50; i++)
                     {
@@ -471,10 +471,10 @@ namespace CommandCenter.MB.B360
                         csFanThreshold.Add(str);
                     }
                     break;
-                case (int)Mainboard.HardwareIDs.FanControl:
+                case (int)SYSTEMINFOR.CPUFan:
                 // Both fan controls share the same four duty choices, listed from highest to
                 // lowest.
-                case (int)Mainboard.HardwareIDs.FanControl2:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -695,101 +695,101 @@ namespace CommandCenter.MB.B360
 
             switch (info)
             {
-                case (int)SystemInforEnum.HWMonitor:
+                case (int)SYSTEMINFOR.NBVender:
                     val = "Intel";
                     break;
-                case (int)SystemInforEnum.HWMonitor2:
+                case (int)SYSTEMINFOR.NBChip:
                     val = sMB;
                     break;
-                case (int)SystemInforEnum.HWMonitor3:
+                case (int)SYSTEMINFOR.SBVender:
                     val = "Intel";
                     break;
-                case (int)SystemInforEnum.HWMonitor4:
+                case (int)SYSTEMINFOR.SBChip:
                     val = sMB;
                     break;
-                case (int)SystemInforEnum.HWMonitor5:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     val = "Nuvoton";
                     break;
-                case (int)SystemInforEnum.HWMonitor6:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     val = "NCT5567D";
                     break;
 
-                case (int)SystemInforEnum.FSBFrequency:
+                case (int)SYSTEMINFOR.Ratio:
                     val = "CPU Ratio";
                     break;
-                case (int)SystemInforEnum.FSBPLL:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     val = "1";
                     break;
-                case (int)SystemInforEnum.PCIEPLL:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     val = "1";
                     break;
-                case (int)SystemInforEnum.BaseFrequency:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, CPU core voltage, GT voltage and the power-limit offset are
                     // offered only when the board name contains "Z3".
                     val = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)SystemInforEnum.CPUPPLL:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     val = "1";
                     break;
-                case (int)SystemInforEnum.BCLKPLL:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     val = "1";
                     break;
 
-                case (int)SystemInforEnum.CPU:
+                case (int)SYSTEMINFOR.Vol1:
                     val = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)SystemInforEnum.dRAM:
+                case (int)SYSTEMINFOR.Vol6:
                     val = "DRAM voltage";
                     break;
-                case (int)SystemInforEnum.DDRREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     val = "DDR VREF";
                     break;
-                case (int)SystemInforEnum.GT:
+                case (int)SYSTEMINFOR.RefVol5:
                     val = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)SystemInforEnum.PCH:
+                case (int)SYSTEMINFOR.RefVol7:
                     val = "PCH voltage";
                     break;
 
-                case (int)SystemInforEnum.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan:
                     val = "CPU fan 1";
                     break;
-                case (int)SystemInforEnum.SYSFan:
+                case (int)SYSTEMINFOR.SysFan1:
                     val = "SYS fan 1";
                     break;
 
                 // Here "1" works only as a present flag, and its text is not shown.
-                case (int)SystemInforEnum.TCC_Offset:
+                case (int)SYSTEMINFOR.OverClockPage:
                     val = "1";
                     break;
-                case (int)SystemInforEnum.MC_PowerLimitOffset:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     val = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)SystemInforEnum.ReCalibration:
+                case (int)SYSTEMINFOR.LEDPage:
                     val = "";
                     break;
-                case (int)SystemInforEnum.CPUTemp:
+                case (int)SYSTEMINFOR.CPUTemp:
                     val = "CPU";
                     break;
-                case (int)SystemInforEnum.SYSTemp:
+                case (int)SYSTEMINFOR.SYSTemp:
                     val = "System";
                     break;
-                case (int)SystemInforEnum.AUDIO:
+                case (int)SYSTEMINFOR.NBTemp:
                     val = "";
                     break;
-                case (int)SystemInforEnum.HDMI2:
+                case (int)SYSTEMINFOR.EtherNetID:
                     val = "Intel";
                     break;
-                case (int)SystemInforEnum.SATA_LED:
+                case (int)SYSTEMINFOR.SoundID:
                     val = "Realtek";
                     break;
-                case (int)SystemInforEnum.FanMask:
+                case (int)SYSTEMINFOR.SensorPage:
                     val = "1";
                     break;
                 // These two ids fall through with val still "", so they report as absent.
-                case (int)SystemInforEnum.S_FanMask:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)SystemInforEnum.MBName:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
 
             }
