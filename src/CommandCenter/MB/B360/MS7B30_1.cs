@@ -590,90 +590,90 @@ namespace CommandCenter.MB.B360
 
             switch (info)
             {
-                case (int)SYSTEM_INFO.CPU_BRAND_BIOS:
+                case (int)SYSTEMINFOR.NBVender:
                     _ret = "Intel";
                     break;
-                case (int)SYSTEM_INFO.CPU_BRAND_MB:
+                case (int)SYSTEMINFOR.NBChip:
                     _ret = sMB;
                     break;
-                case (int)SYSTEM_INFO.CPU_BRAND_HWM:
+                case (int)SYSTEMINFOR.SBVender:
                     _ret = "Intel";
                     break;
-                case (int)SYSTEM_INFO.CPU_BRAND_FAN:
+                case (int)SYSTEMINFOR.SBChip:
                     _ret = sMB;
                     break;
-                case (int)SYSTEM_INFO.HWM_NAME:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     _ret = "Nuvoton";
                     break;
-                case (int)SYSTEM_INFO.HWM_MODEL:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     _ret = "NCT5567D";
                     break;
-                case (int)SYSTEM_INFO.CPU_RATIO:
+                case (int)SYSTEMINFOR.Ratio:
                     _ret = "CPU Ratio";
                     break;
-                case (int)SYSTEM_INFO.TVB_ENABLE_P:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     _ret = "1";
                     break;
-                case (int)SYSTEM_INFO.TVB_ENABLE_E:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     _ret = "1";
                     break;
-                case (int)SYSTEM_INFO.BCLK:
+                case (int)SYSTEMINFOR.BaseClock:
                     // Base clock, core voltage, GT voltage and the second fan control are offered
                     // only when the board name contains "Z3"; otherwise they read as unsupported.
                     _ret = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)SYSTEM_INFO.VCORE_SUPPORT_P:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     _ret = "1";
                     break;
-                case (int)SYSTEM_INFO.VCORE_SUPPORT_E:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     _ret = "1";
                     break;
-                case (int)SYSTEM_INFO.VCORE:
+                case (int)SYSTEMINFOR.Vol1:
                     _ret = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)SYSTEM_INFO.DRAM_VOLTAGE:
+                case (int)SYSTEMINFOR.Vol6:
                     _ret = "DRAM voltage";
                     break;
-                case (int)SYSTEM_INFO.DDR_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     _ret = "DDR VREF";
                     break;
-                case (int)SYSTEM_INFO.GT_VOLTAGE:
+                case (int)SYSTEMINFOR.RefVol5:
                      _ret = sMB.Contains("Z3") ? "GT voltage":"";
                     break;
-                case(int)SYSTEM_INFO.PCH_VOLTAGE:
+                case(int)SYSTEMINFOR.RefVol7:
                     _ret = "PCH voltage";
                     break;
-                case (int)SYSTEM_INFO.CPU_FAN_SPEED_RX:
+                case (int)SYSTEMINFOR.CPUFan:
                     _ret = "CPU fan 1";
                     break;
-                case (int)SYSTEM_INFO.SYS_FAN_SPEED_RX:
+                case (int)SYSTEMINFOR.SysFan1:
                     _ret = "SYS fan 1";
                     break;
-                case (int)SYSTEM_INFO.FAN_CTRL_P:
+                case (int)SYSTEMINFOR.OverClockPage:
                     _ret = "1";
                     break;
-                case (int)SYSTEM_INFO.FAN_CTRL_E:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     _ret = sMB.Contains("Z3") ? "1" : "";
                     break;
-                case (int)SYSTEM_INFO.FAN_CTRL_E2:
+                case (int)SYSTEMINFOR.LEDPage:
                     _ret = "";
                     break;
-                case (int)SYSTEM_INFO.CPU_FAN_SOURCE_E:
+                case (int)SYSTEMINFOR.CPUTemp:
                     _ret = "CPU";
                     break;
-                case (int)SYSTEM_INFO.SYS_FAN_SOURCE_E:
+                case (int)SYSTEMINFOR.SYSTemp:
                     _ret = "System";
                     break;
-                case (int)SYSTEM_INFO.SYS_FAN_SPEED_E:
+                case (int)SYSTEMINFOR.NBTemp:
                     _ret = "";
                     break;
-                case (int)SYSTEM_INFO.DEVICES_INFOR_GPU:
+                case (int)SYSTEMINFOR.EtherNetID:
                     _ret = "Intel";
                     break;
-                case (int)SYSTEM_INFO.DEVICES_INFOR_RAID:
+                case (int)SYSTEMINFOR.SoundID:
                     _ret = "Realtek";
                     break;
-                case (int)SYSTEM_INFO.DDR4_CTRL:
+                case (int)SYSTEMINFOR.SensorPage:
                     _ret = "1";
                     break;
                 
