@@ -18,13 +18,13 @@ namespace CommandCenter.MB.B360
             // Each table is built only when SystemInfor reports a non-empty label, because an
             // empty string marks the item as unsupported. On boards whose sMB lacks "Z3",
             // VOL_1_Base and VOL_17_GT are empty, so only the VOL_6 table is built here.
-            if (SystemInfor((int)IndexDrv.VOL_1_Base) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                 buildVolTable1();
             // Vol6 must be filled before buildRefVolTable2 runs, because that method reads
             // vt.Vol6[0].
-            if (SystemInfor((int)IndexDrv.VOL_6_VCCIN_AUX) != "")
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                 buildVolTable6();//buildVolTable6 need the same table while vol_17 and vol18
-            if (SystemInfor((int)IndexDrv.VOL_17_GT) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                 buildRefVolTable5();
         }
 
@@ -214,95 +214,95 @@ namespace CommandCenter.MB.B360
         {
             switch (Vol)
             {
-                case (int)IndexDrv.VOL_1_Base:
-                    if (SystemInfor((int)IndexDrv.VOL_1_Base) != "")
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "")
                         buildVolTable1();
                     break;
-                case (int)IndexDrv.VOL_2_NB_AXG_Offset:
-                    if (SystemInfor((int)IndexDrv.VOL_2_NB_AXG_Offset) != "")
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "")
                         buildVolTable2();
                     break;
-                case (int)IndexDrv.VOL_3_Memory:
-                    if (SystemInfor((int)IndexDrv.VOL_3_Memory) != "")
+                case (int)SYSTEMINFOR.Vol3:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                         buildVolTable3();
                     break;
-                case (int)IndexDrv.VOL_4_Vssa:
-                    if (SystemInfor((int)IndexDrv.VOL_4_Vssa) != "")
+                case (int)SYSTEMINFOR.Vol4:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                         buildVolTable4();
                     break;
-                case (int)IndexDrv.VOL_5_IPU:
-                    if (SystemInfor((int)IndexDrv.VOL_5_IPU) != "")
+                case (int)SYSTEMINFOR.Vol5:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                         buildVolTable5();
                     break;
-                case (int)IndexDrv.VOL_6_VCCIN_AUX:
-                    if (SystemInfor((int)IndexDrv.VOL_6_VCCIN_AUX) != "")
+                case (int)SYSTEMINFOR.Vol6:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "")
                         buildVolTable6();
                     break;
-                case (int)IndexDrv.REF_1_NB_AXG:
-                    if (SystemInfor((int)IndexDrv.REF_1_NB_AXG) != "")
+                case (int)SYSTEMINFOR.RefVol1:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                         buildRefVolTable();
                     break;
-                case (int)IndexDrv.REF_2_GT:
-                    if (SystemInfor((int)IndexDrv.REF_2_GT) != "")
+                case (int)SYSTEMINFOR.RefVol2:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                         buildRefVolTable2();
                     break;
-                case (int)IndexDrv.REF_3_Base:
-                    if (SystemInfor((int)IndexDrv.REF_3_Base) != "")
+                case (int)SYSTEMINFOR.RefVol3:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                         buildRefVolTable3();
                     break;
-                case (int)IndexDrv.REF_4_Vssa:
-                    if (SystemInfor((int)IndexDrv.REF_4_Vssa) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                         buildRefVolTable4();
                     break;
-                case (int)IndexDrv.REF_5_VCCIN_AUX:
-                    if (SystemInfor((int)IndexDrv.REF_5_VCCIN_AUX) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                         buildRefVolTable5();
                     break;
-                case (int)IndexDrv.REF_6_Memory:
-                    if (SystemInfor((int)IndexDrv.REF_6_Memory) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                         buildRefVolTable6();
                     break;
-                case (int)IndexDrv.REF_7_PCH_V13:
-                    if (SystemInfor((int)IndexDrv.REF_7_PCH_V13) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                         buildRefVolTable7();
                     break;
-                case (int)IndexDrv.REF_8_DRAM:
-                    if (SystemInfor((int)IndexDrv.REF_8_DRAM) != "")
+                case (int)SYSTEMINFOR.RefVol8:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                         buildRefVolTable8();
                     break;
-                case (int)IndexDrv.REF_9_PCH:
-                    if (SystemInfor((int)IndexDrv.REF_9_PCH) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                         buildRefVolTable9();
                     break;
-                case (int)IndexDrv.REF_10_IPU:
-                    if (SystemInfor((int)IndexDrv.REF_10_IPU) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                         buildRefVolTable10();
                     break;
-                 case (int)IndexDrv.NB_AXG_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.NB_AXG_VIDSoft) != "")
+                 case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                         buildVolOffsetTable1();
                     break;
-                case (int)IndexDrv.GT_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.GT_VIDSoft) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                         buildVolOffsetTable2();
                     break;
-                case (int)IndexDrv.Vssa_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.Vssa_VIDSoft) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                         buildVolOffsetTable3();
                     break;
-                case (int)IndexDrv.VCCIN_AUX_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.VCCIN_AUX_VIDSoft) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                         buildVolOffsetTable4();
                     break;
-                case (int)IndexDrv.Memory_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.Memory_VIDSoft) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                         buildVolOffsetTable5();
                     break;
-                case (int)IndexDrv.PCH_VIDSoft:
-                    if (SystemInfor((int)IndexDrv.PCH_VIDSoft) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                         buildVolOffsetTable6();
                     break;
-                case (int)IndexDrv.Fan_CPU_Speed_Threshold:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // This produces 50 labels, from "100 rpm" to "5000 rpm".
                     for (int i = 1; i <= 50; i++)
                     { //Fan CPU threshold
@@ -310,8 +310,8 @@ namespace CommandCenter.MB.B360
                         csFanThreshold.Add(sFanCPUthreshold);
                     }
                     break;
-                case (int)IndexDrv.Fan_CPU_Speed:
-                case (int)IndexDrv.Fan_CPU_2_Speed:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     //Fan CPU control
                     for (int j = 4; j >= 1; j--)
                     {
@@ -517,98 +517,98 @@ namespace CommandCenter.MB.B360
             string sReturn = "";
             switch (info)
             {               
-                case (int)IndexDrv.Chipset_Base_Vendor:
+                case (int)SYSTEMINFOR.NBVender:
                     sReturn = "Intel";
                     break;
-                case (int)IndexDrv.Chipset_Base_Product:
+                case (int)SYSTEMINFOR.NBChip:
                     sReturn = sMB;//Intel 82Q370/Z370 Express Chipset P/N : 82Q370/Z370
                     break;
-                case (int)IndexDrv.Chipset_MCP_Vendor:
+                case (int)SYSTEMINFOR.SBVender:
                     sReturn = "Intel";
                     break;
-                case (int)IndexDrv.Chipset_MCP_Product:
+                case (int)SYSTEMINFOR.SBChip:
                     sReturn = sMB;
                     break;
-                case (int)IndexDrv.HW_Monitor2_BR:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     sReturn = "Nuvoton";
                     break;
-                case (int)IndexDrv.HW_Monitor2_Product:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     sReturn = "NCT5567D";
                     break;
-               case (int)IndexDrv.CPU_Ratio:
+               case (int)SYSTEMINFOR.Ratio:
                     sReturn = "CPU Ratio";
                     break;
-                case (int)IndexDrv.Auto_GT_UC_UnCore:
+                case (int)SYSTEMINFOR.GPUFrequency:
                     sReturn = "1";
                     break;
-                case (int)IndexDrv.Auto_Ce_Capacitance_Control:
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:
                     sReturn = "1";
                     break;
-                case (int)IndexDrv.FSB:
+                case (int)SYSTEMINFOR.BaseClock:
                     // The label is returned only when sMB contains "Z3", so other chipsets report
                     // no base clock control.
                     sReturn = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
-                case (int)IndexDrv.Auto_CEP_Control:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     sReturn = "1";
                     break;
-                case (int)IndexDrv.Auto_IMON_Control:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     sReturn = "1";
                     break;
-                case (int)IndexDrv.VOL_1_Base:
+                case (int)SYSTEMINFOR.Vol1:
                     sReturn = sMB.Contains("Z3") ? "CPU Core voltage" : "";
                     break;
-                case (int)IndexDrv.VOL_6_VCCIN_AUX:
+                case (int)SYSTEMINFOR.Vol6:
                     sReturn = "DRAM voltage";
                     break;
-                case (int)IndexDrv.VOL_12_DDR_VREF:
+                case (int)SYSTEMINFOR.DDRVREF:
                     sReturn = "DDR VREF";
                     break;
-                case (int)IndexDrv.VOL_17_GT:
+                case (int)SYSTEMINFOR.RefVol5:
                     sReturn = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
-                case (int)IndexDrv.Voltage_VCC_AUX_3V:
+                case (int)SYSTEMINFOR.RefVol7:
                     sReturn = "PCH voltage";
                     break;
 
-                case (int)IndexDrv.Fan_CPU_Speed:
+                case (int)SYSTEMINFOR.CPUFan:
                     sReturn = "CPU fan 1";
                     break;
-                case (int)IndexDrv.Fan_SYS_1_Speed:
+                case (int)SYSTEMINFOR.SysFan1:
                     sReturn = "SYS fan 1";
                     break;                  
-                case (int)IndexDrv.Auto_IccMax_Control:
+                case (int)SYSTEMINFOR.OverClockPage:
                     sReturn = "1";
                     break;
-                case (int)IndexDrv.Auto_LLC_Control:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     sReturn = sMB.Contains("Z3") ? "1" : "";
                     break;              
-                case (int)IndexDrv.Multi_Core_Enhancement:
+                case (int)SYSTEMINFOR.LEDPage:
                     sReturn = "";
                     break;
-                case (int)IndexDrv.Temperature_CPU:
+                case (int)SYSTEMINFOR.CPUTemp:
                     sReturn = "CPU";
                     break;
-                case (int)IndexDrv.Temperature_System:
+                case (int)SYSTEMINFOR.SYSTemp:
                     sReturn = "System";
                     break;
-                case (int)IndexDrv.Fan_CPU1_Speed_Control:
+                case (int)SYSTEMINFOR.NBTemp:
                     sReturn = "";
                     break;
-                case (int)IndexDrv.Intel_Chipset:
+                case (int)SYSTEMINFOR.EtherNetID:
                     sReturn = "Intel";
                     break;
-                case (int)IndexDrv.Realtek:
+                case (int)SYSTEMINFOR.SoundID:
                     sReturn = "Realtek";
                     break;
-                case (int)IndexDrv.HW_Monitor3:
+                case (int)SYSTEMINFOR.SensorPage:
                     sReturn = "1";
                     break;
                 // These cases, and any info value without a case, return "", which callers treat
                 // as unsupported.
-                case (int)IndexDrv.HW_Monitor3_Vol_BR:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
-                case (int)IndexDrv.HW_Monitor:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
 
             }
