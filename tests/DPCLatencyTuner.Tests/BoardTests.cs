@@ -72,6 +72,10 @@ namespace DPCLatencyTuner.Tests
             Mainboard mb = BoardProfile.Create("H370 GAMING PLUS (MS-7B22)", "2.1", "H370");
             Assert.Equal("CommandCenter.MB.H370.MS7B22_2", mb.GetType().FullName);
             Assert.Equal("DRAM voltage", mb.SystemInfor((int)Mainboard.GET_VAL.MEM_VOLT));
+            Settings.Write("B360");
+            mb = BoardProfile.Create("B360 GAMING PLUS (MS-7B22)", "2.0", "B360");
+            Assert.Equal("CommandCenter.MB.B360.MS7B22_2", mb.GetType().FullName);
+            Assert.Equal("DRAM voltage", mb.SystemInfor((int)Mainboard.GET_VAL.MEM_VOLT));
             Assert.Equal("CommandCenter.MB.Z370.MS7B45_1", BoardProfile.Create("Z370 GAMING PLUS (MS-7B45)", "1.0", "Z370").GetType().FullName);
             Assert.Equal(typeof(Mainboard), BoardProfile.Create("X570 BOARD (MS-7C37)", "1.0", "X570").GetType());
             Assert.Equal(typeof(Mainboard), BoardProfile.Create("", "", "").GetType());
