@@ -11,11 +11,12 @@ namespace DPCLatencyTuner.Tests
         // Their constructors are empty, so their lists stay empty whatever SystemInfor says.
         static readonly string[] EmptyConstructors = { "B150.MS7972_2", "B150.MS7981_2", "B150.MS7982_3", "B150.MS7993_1", "B150.MS7996_1" };
 
+        // Only the X299 boards build other tables for a KabyLake CPU.
         public static IEnumerable<object[]> Boards()
         {
             return typeof(Mainboard).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(Mainboard)))
-                .SelectMany(t => new[] { "SkyLake", "KabyLake" }.Select(cpu => new object[] { t.FullName.Replace("CommandCenter.MB.", ""), cpu }));
+                .SelectMany(t => (t.Namespace.EndsWith("X99") ? new[] { "SkyLake", "KabyLake" } : new[] { "SkyLake" }).Select(cpu => new object[] { t.FullName.Replace("CommandCenter.MB.", ""), cpu }));
         }
 
         static Mainboard Build(string board, string cpuName)
