@@ -289,29 +289,29 @@ namespace CommandCenter.MB.B360
                     }
                     return;
 
-                case 0x10:
-                    if (SystemInfor(0x10, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {
                         buildRefVolTable4();
                     }
                     return;
 
-                case 0x11:
-                    if (SystemInfor(0x11, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         buildRefVolTable5();
                     }
                     return;
 
-                case 0x12:
-                    if (SystemInfor(0x12, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     {
                         buildRefVolTable6();
                     }
                     return;
 
-                case 0x13:
-                    if (SystemInfor(0x13, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     {
                         buildRefVolTable7();
                     }
@@ -324,63 +324,63 @@ namespace CommandCenter.MB.B360
                     }
                     return;
 
-                case 0x15:
-                    if (SystemInfor(0x15, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     {
                         buildRefVolTable9();
                     }
                     return;
 
-                case 0x16:
-                    if (SystemInfor(0x16, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     {
                         buildRefVolTable10();
                     }
                     return;
 
-                case 0x17:
-                    if (SystemInfor(0x17, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     return;
 
-                case 0x18:
-                    if (SystemInfor(0x18, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     return;
 
-                case 0x19:
-                    if (SystemInfor(0x19, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     return;
 
-                case 0x1a:
-                    if (SystemInfor(0x1a, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     return;
 
-                case 0x1b:
-                    if (SystemInfor(0x1b, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     return;
 
-                case 0x1c:
-                    if (SystemInfor(0x1c, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     return;
 
-                case 0x1d:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan thresholds are the strings "100 rpm" to "5000 rpm" in steps of 100, 50
                     // entries in all.
                     for (i = 1; i <= 50L; i++)
@@ -392,10 +392,10 @@ namespace CommandCenter.MB.B360
 
                 // Only the fan items 0x34 and 0x35 fall through to the duty steps below. Every
                 // other case returns first.
-                case 0x34:
+                case (int)SYSTEMINFOR.CPUFan:
                     break;
 
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan2:
                     break;
 
                 default:
@@ -610,27 +610,27 @@ namespace CommandCenter.MB.B360
             string info_o = "";
             switch (info)
             {
-                case 0x49:
+                case (int)SYSTEMINFOR.NBVender:
                     info_o = "Intel";
                     break;
 
-                case 0x4a:
+                case (int)SYSTEMINFOR.NBChip:
                     info_o = sMB;
                     break;
 
-                case 0x4b:
+                case (int)SYSTEMINFOR.SBVender:
                     info_o = "Intel";
                     break;
 
-                case 0x4c:
+                case (int)SYSTEMINFOR.SBChip:
                     info_o = sMB;
                     break;
 
-                case 0x4d:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     info_o = "Nuvoton";
                     break;
 
-                case 0x4e:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     info_o = "NCT6797D";
                     break;
 
@@ -650,11 +650,11 @@ namespace CommandCenter.MB.B360
                     info_o = sMB.Contains("Z3") ? "Base Clock (MHz)" : "";
                     break;
 
-                case 0x20:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     info_o = "1";
                     break;
 
-                case 0x23:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     info_o = "1";
                     break;
 
@@ -678,11 +678,11 @@ namespace CommandCenter.MB.B360
                     info_o = "DDR VREF";
                     break;
 
-                case 0x11:
+                case (int)SYSTEMINFOR.RefVol5:
                     info_o = sMB.Contains("Z3") ? "GT voltage" : "";
                     break;
 
-                case 0x27:
+                case (int)SYSTEMINFOR.HMVol2:
                     info_o = "DRAM voltage";
                     break;
 
@@ -690,27 +690,27 @@ namespace CommandCenter.MB.B360
                     info_o = "CPU IO voltage";
                     break;
 
-                case 0x29:
+                case (int)SYSTEMINFOR.HMVol4:
                     info_o = "CPU SA voltage";
                     break;
 
-                case 0x2a:
+                case (int)SYSTEMINFOR.HMVol5:
                     info_o = "PCH voltage";
                     break;
 
-                case 0x34:
+                case (int)SYSTEMINFOR.CPUFan:
                     info_o = "CPU fan 1";
                     break;
 
-                case 0x36:
+                case (int)SYSTEMINFOR.SysFan1:
                     info_o = "SYS fan 1";
                     break;
 
-                case 0x37:
+                case (int)SYSTEMINFOR.SysFan2:
                     info_o = "SYS fan 2";
                     break;
 
-                case 0x38:
+                case (int)SYSTEMINFOR.SysFan3:
                     info_o = "SYS fan 3";
                     break;
 
@@ -718,23 +718,23 @@ namespace CommandCenter.MB.B360
                     info_o = "1";
                     break;
 
-                case 0x3d:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     info_o = sMB.Contains("Z3") ? "1" : "";
                     break;
 
-                case 0x3f:
+                case (int)SYSTEMINFOR.LEDPage:
                     info_o = "";
                     break;
 
-                case 0x41:
+                case (int)SYSTEMINFOR.CPUTemp:
                     info_o = "CPU";
                     break;
 
-                case 0x42:
+                case (int)SYSTEMINFOR.SYSTemp:
                     info_o = "System";
                     break;
 
-                case 0x43:
+                case (int)SYSTEMINFOR.NBTemp:
                     info_o = "";
                     break;
 
@@ -742,18 +742,18 @@ namespace CommandCenter.MB.B360
                     info_o = "Intel";
                     break;
 
-                case 0x48:
+                case (int)SYSTEMINFOR.SoundID:
                     info_o = "Realtek";
                     break;
 
-                case 0x52:
+                case (int)SYSTEMINFOR.SensorPage:
                     info_o = "1";
                     break;
 
-                case 0x53:
+                case (int)SYSTEMINFOR.NewFlag:
                     return info_o;
 
-                case 0x54:
+                case (int)SYSTEMINFOR.NewBIOS:
                     return info_o;
             }
             return info_o;

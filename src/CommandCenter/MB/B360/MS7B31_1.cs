@@ -117,7 +117,7 @@ namespace CommandCenter.MB.B360
             {
                 this.buildVolTable6();
             }
-            if (SystemInfor(0x11) != "")
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
             {
                 this.buildRefVolTable5();
             }
@@ -369,29 +369,29 @@ namespace CommandCenter.MB.B360
                     }
                     return;
 
-                case 0x10:
-                    if (SystemInfor(0x10) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         this.buildRefVolTable4();
                     }
                     return;
 
-                case 0x11:
-                    if (SystemInfor(0x11) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         this.buildRefVolTable5();
                     }
                     return;
 
-                case 0x12:
-                    if (SystemInfor(0x12) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         this.buildRefVolTable6();
                     }
                     return;
 
-                case 0x13:
-                    if (SystemInfor(0x13) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         this.buildRefVolTable7();
                     }
@@ -404,63 +404,63 @@ namespace CommandCenter.MB.B360
                     }
                     return;
 
-                case 0x15:
-                    if (SystemInfor(0x15) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         this.buildRefVolTable9();
                     }
                     return;
 
-                case 0x16:
-                    if (SystemInfor(0x16) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         this.buildRefVolTable10();
                     }
                     return;
 
-                case 0x17:
-                    if (SystemInfor(0x17) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         this.buildVolOffsetTable1();
                     }
                     return;
 
-                case 0x18:
-                    if (SystemInfor(0x18) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         this.buildVolOffsetTable2();
                     }
                     return;
 
-                case 0x19:
-                    if (SystemInfor(0x19) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         this.buildVolOffsetTable3();
                     }
                     return;
 
-                case 0x1a:
-                    if (SystemInfor(0x1a) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         this.buildVolOffsetTable4();
                     }
                     return;
 
-                case 0x1b:
-                    if (SystemInfor(0x1b) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         this.buildVolOffsetTable5();
                     }
                     return;
 
-                case 0x1c:
-                    if (SystemInfor(0x1c) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         this.buildVolOffsetTable6();
                     }
                     return;
 
-                case 0x1d:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan-speed thresholds from 100 rpm to 5000 rpm in steps of 100.
                     for (int i = 1; i <= 50; i++)
                     {
@@ -469,8 +469,8 @@ namespace CommandCenter.MB.B360
                     }
                     return;
 
-                case 0x34:
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     base.csFanCtl.Add("100");
                     base.csFanCtl.Add("75");
                     base.csFanCtl.Add("50");
@@ -728,17 +728,17 @@ namespace CommandCenter.MB.B360
                 case 15:
                     return str;
 
-                case 0x10:
+                case (int)SYSTEMINFOR.RefVol4:
                     return str;
 
-                case 0x11:
+                case (int)SYSTEMINFOR.RefVol5:
                     str = sMB.Contains("Z3") ? "GT voltage" : "";
                     return str;
 
-                case 0x12:
+                case (int)SYSTEMINFOR.RefVol6:
                     return str;
 
-                case 0x13:
+                case (int)SYSTEMINFOR.RefVol7:
                     str = "PCH voltage";
                     return str;
 
@@ -746,225 +746,225 @@ namespace CommandCenter.MB.B360
                     str = "";
                     return str;
 
-                case 0x15:
+                case (int)SYSTEMINFOR.RefVol9:
                     str = "";
                     return str;
 
-                case 0x16:
+                case (int)SYSTEMINFOR.RefVol10:
                     str = "";
                     return str;
 
-                case 0x17:
+                case (int)SYSTEMINFOR.Offset1:
                     str = "";
                     return str;
 
-                case 0x18:
+                case (int)SYSTEMINFOR.Offset2:
                     str = "";
                     return str;
 
-                case 0x19:
+                case (int)SYSTEMINFOR.Offset3:
                     str = "";
                     return str;
 
-                case 0x1a:
+                case (int)SYSTEMINFOR.Offset4:
                     str = "";
                     return str;
 
-                case 0x1b:
+                case (int)SYSTEMINFOR.Offset5:
                     str = "";
                     return str;
 
-                case 0x1c:
+                case (int)SYSTEMINFOR.Offset6:
                     str = "";
                     return str;
 
-                case 0x1d:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     str = "";
                     return str;
 
                 case 30:
                     return str;
 
-                case 0x1f:
+                case (int)SYSTEMINFOR.NewShowVoltage:
                     return str;
 
-                case 0x20:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     str = "1";
                     return str;
 
-                case 0x21:
+                case (int)SYSTEMINFOR.ShowHWVol3:
                     return str;
 
-                case 0x22:
+                case (int)SYSTEMINFOR.ShowHWPlus:
                     return str;
 
-                case 0x23:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     str = "1";
                     return str;
 
-                case 0x24:
+                case (int)SYSTEMINFOR.ShowHWSA:
                     return str;
 
-                case 0x25:
+                case (int)SYSTEMINFOR.ShowHWNB:
                     return str;
 
-                case 0x26:
+                case (int)SYSTEMINFOR.HMVol1:
                     str = "";
                     return str;
 
-                case 0x27:
+                case (int)SYSTEMINFOR.HMVol2:
                     return str;
 
                 case 40:
                     return str;
 
-                case 0x29:
+                case (int)SYSTEMINFOR.HMVol4:
                     return str;
 
-                case 0x2a:
+                case (int)SYSTEMINFOR.HMVol5:
                     return str;
 
-                case 0x2b:
+                case (int)SYSTEMINFOR.HMVol6:
                     return str;
 
-                case 0x2c:
+                case (int)SYSTEMINFOR.HMVol7:
                     return str;
 
-                case 0x2d:
+                case (int)SYSTEMINFOR.BVCoreToVCCIN:
                     return str;
 
-                case 0x2e:
+                case (int)SYSTEMINFOR.DisableFanControl:
                     return str;
 
-                case 0x2f:
+                case (int)SYSTEMINFOR.DisableFanControl1:
                     return str;
 
-                case 0x30:
+                case (int)SYSTEMINFOR.DisableFanControl2:
                     return str;
 
-                case 0x31:
+                case (int)SYSTEMINFOR.DisableFanControl3:
                     return str;
 
                 case 50:
                     return str;
 
-                case 0x33:
+                case (int)SYSTEMINFOR.DisableFanControl5:
                     return str;
 
-                case 0x34:
+                case (int)SYSTEMINFOR.CPUFan:
                     str = "CPU fan 1";
                     return str;
 
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan2:
                     return str;
 
-                case 0x36:
+                case (int)SYSTEMINFOR.SysFan1:
                     str = "SYS fan 1";
                     return str;
 
-                case 0x37:
+                case (int)SYSTEMINFOR.SysFan2:
                     return str;
 
-                case 0x38:
+                case (int)SYSTEMINFOR.SysFan3:
                     return str;
 
-                case 0x39:
+                case (int)SYSTEMINFOR.SysFan4:
                     return str;
 
-                case 0x3a:
+                case (int)SYSTEMINFOR.SysFan5:
                     return str;
 
-                case 0x3b:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     return str;
 
                 case 60:
                     str = "1";
                     return str;
 
-                case 0x3d:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     str = sMB.Contains("Z3") ? "1" : "";
                     return str;
 
-                case 0x3e:
+                case (int)SYSTEMINFOR.UnlockCPUCorePage:
                     return str;
 
-                case 0x3f:
+                case (int)SYSTEMINFOR.LEDPage:
                     str = "";
                     return str;
 
-                case 0x40:
+                case (int)SYSTEMINFOR.MosFetTemp:
                     return str;
 
-                case 0x41:
+                case (int)SYSTEMINFOR.CPUTemp:
                     str = "CPU";
                     return str;
 
-                case 0x42:
+                case (int)SYSTEMINFOR.SYSTemp:
                     str = "System";
                     return str;
 
-                case 0x43:
+                case (int)SYSTEMINFOR.NBTemp:
                     str = "";
                     return str;
 
-                case 0x44:
+                case (int)SYSTEMINFOR.CPUCoreTemp:
                     return str;
 
-                case 0x45:
+                case (int)SYSTEMINFOR.CPUCoreTempTjmax:
                     return str;
 
                 case 70:
                     str = "Intel";
                     return str;
 
-                case 0x47:
+                case (int)SYSTEMINFOR.EtherNetID2:
                     return str;
 
-                case 0x48:
+                case (int)SYSTEMINFOR.SoundID:
                     str = "Realtek";
                     return str;
 
-                case 0x49:
+                case (int)SYSTEMINFOR.NBVender:
                     str = "Intel";
                     return str;
 
-                case 0x4a:
+                case (int)SYSTEMINFOR.NBChip:
                     str = sMB;
                     return str;
 
-                case 0x4b:
+                case (int)SYSTEMINFOR.SBVender:
                     str = "Intel";
                     return str;
 
-                case 0x4c:
+                case (int)SYSTEMINFOR.SBChip:
                     str = sMB;
                     return str;
 
-                case 0x4d:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     str = "Nuvoton";
                     return str;
 
-                case 0x4e:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     str = "NCT5567D";
                     return str;
 
-                case 0x4f:
+                case (int)SYSTEMINFOR.PWMSVID:
                     return str;
 
-                case 0x50:
+                case (int)SYSTEMINFOR.DIMMNum:
                     return str;
 
-                case 0x51:
+                case (int)SYSTEMINFOR.CPUVcoreOffset:
                     return str;
 
-                case 0x52:
+                case (int)SYSTEMINFOR.SensorPage:
                     str = "1";
                     return str;
 
-                case 0x53:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;
 
-                case 0x54:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;
 
                 default:

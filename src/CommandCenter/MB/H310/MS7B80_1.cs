@@ -299,66 +299,66 @@ namespace CommandCenter.MB.H310
         {
             switch (Vol)
             {
-                case 0x0006:
+                case (int)SYSTEMINFOR.Vol1:
                     if(SystemInfor(6) != "") buildVolTable1(); break;
-                case 0x0007:
+                case (int)SYSTEMINFOR.Vol2:
                     if(SystemInfor(7) != "") buildVolTable2(); break;
-                case 0x0008:
+                case (int)SYSTEMINFOR.Vol3:
                     if(SystemInfor(8) != "") buildVolTable3(); break;
-                case 0x0009:
+                case (int)SYSTEMINFOR.Vol4:
                     if(SystemInfor(9) != "") buildVolTable4(); break;
-                case 0x000A:
+                case (int)SYSTEMINFOR.Vol5:
                     if(SystemInfor(10) != "") buildVolTable5(); break;
-                case 0x000B:
+                case (int)SYSTEMINFOR.Vol6:
                     if(SystemInfor(11) != "") buildVolTable6(); break;
 
-                case 0x000D:
+                case (int)SYSTEMINFOR.RefVol1:
                     if(SystemInfor(13) != "") buildRefVolTable(); break;
-                case 0x000E:
+                case (int)SYSTEMINFOR.RefVol2:
                     if(SystemInfor(14) != "") buildRefVolTable2(); break;
-                case 0x000F:
+                case (int)SYSTEMINFOR.RefVol3:
                         if (SystemInfor(15) != "") buildRefVolTable3();
                     break;
-                case 0x0010:
+                case (int)SYSTEMINFOR.RefVol4:
                         if (SystemInfor(16) != "") buildRefVolTable4();
                     break;
-                case 0x0011:
+                case (int)SYSTEMINFOR.RefVol5:
                         if (SystemInfor(17) != "") buildRefVolTable5();
                     break;
-                case 0x0012:
+                case (int)SYSTEMINFOR.RefVol6:
                         if (SystemInfor(18) != "") buildRefVolTable6();
                     break;
-                case 0x0013:
+                case (int)SYSTEMINFOR.RefVol7:
                         if (SystemInfor(19) != "") buildRefVolTable7();
                     break;
-                case 0x0014:
+                case (int)SYSTEMINFOR.RefVol8:
                         if (SystemInfor(20) != "") buildRefVolTable8();
                     break;
-                case 0x0015:
+                case (int)SYSTEMINFOR.RefVol9:
                         if (SystemInfor(21) != "") buildRefVolTable9();
                     break;
-                case 0x0016:
+                case (int)SYSTEMINFOR.RefVol10:
                         if (SystemInfor(22) != "") buildRefVolTable10();
                     break;
-                case 0x0017:
+                case (int)SYSTEMINFOR.Offset1:
                         if (SystemInfor(23) != "") buildVolOffsetTable1();
                     break;
-                case 0x0018:
+                case (int)SYSTEMINFOR.Offset2:
                         if (SystemInfor(24) != "") buildVolOffsetTable2();
                     break;
-                case 0x0019:
+                case (int)SYSTEMINFOR.Offset3:
                         if (SystemInfor(25) != "") buildVolOffsetTable3();
                     break;
-                case 0x001A:
+                case (int)SYSTEMINFOR.Offset4:
                     if (SystemInfor(26) != "") buildVolOffsetTable4();
                     break;
-                case 0x001B:
+                case (int)SYSTEMINFOR.Offset5:
                     if (SystemInfor(27) != "") buildVolOffsetTable5(); 
                     break;
-                case 0x001C:
+                case (int)SYSTEMINFOR.Offset6:
                     if (SystemInfor(28) != "") buildVolOffsetTable6();
                     break;
-                case 0x001D:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // Fan thresholds run from 100 rpm to 5000 rpm in steps of 100, giving 50
                     // choices.
                     for (int x = 0x0001; x <= 0x0032; x++)
@@ -368,8 +368,8 @@ namespace CommandCenter.MB.H310
                     }
                     break;
                 // Both fan ids share one duty list, given in percent from highest to lowest.
-                case 0x0034:
-                case 0x0035:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -562,71 +562,71 @@ namespace CommandCenter.MB.H310
             string temp = "";
             switch (info)
             {
-                case 0x49:  // 晶片組 供應商
+                case (int)SYSTEMINFOR.NBVender:  // 晶片組 供應商
                     temp = "Intel"; break;
-                case 0x4A:  // 晶片組  
+                case (int)SYSTEMINFOR.NBChip:  // 晶片組  
                     temp = sMB; break;
-                case 0x4B:  // CPU modle                    
+                case (int)SYSTEMINFOR.SBVender:  // CPU modle                    
                     temp = "Intel"; ; break;
-                case 0x4C:  // CPU Name
+                case (int)SYSTEMINFOR.SBChip:  // CPU Name
                     temp = sMB; ; break;
-                case 0x4D:  // HW供應商                    
+                case (int)SYSTEMINFOR.SUPERIOVender:  // HW供應商                    
                     temp = "Nuvoton"; ; break;
-                case 0x4E:  // HW modle                    
+                case (int)SYSTEMINFOR.SUPERIOChip:  // HW modle                    
                     temp = "NCT6797D"; ; break;
-                case 0x04:  // 1.CPU Ratio           
+                case (int)SYSTEMINFOR.Ratio:  // 1.CPU Ratio           
                     temp = "CPU Ratio"; break; // 1.CPU Ratio                 
-                case 0x01:  // 2.CPU Core:       
+                case (int)SYSTEMINFOR.GPUFrequency:  // 2.CPU Core:       
                     temp = "1"; break; // 2.CPU Core:  1: Can Set /0: Fixed     
-                case 0x02:  // 3.有無GT
+                case (int)SYSTEMINFOR.GPUFrequencyMAX:  // 3.有無GT
                     temp = "1"; break; // 3.有無GT 0:No GT  1 = Exist      
-                case 0x05:  // 4.Base Clock
+                case (int)SYSTEMINFOR.BaseClock:  // 4.Base Clock
                     // Settings gated on "Z3" are reported only when the board name contains that
                     // text. Otherwise they read as absent.
                     temp = sMB.Contains("Z3") ? "Base Clock (MHz)" : ""; break; // 4.Base Clock 1: Can Set /0: Fixed            
-                case 0x20:  // 0.Instant GT On
+                case (int)SYSTEMINFOR.ShowHWVol1:  // 0.Instant GT On
                     temp = "1"; break; // 0.該CPU是否允許Instant GT on  bios 才有  1:True /0: False
-                case 0x23:  // 0.Turbo Max (有才有):
+                case (int)SYSTEMINFOR.ShowHWGPU:  // 0.Turbo Max (有才有):
                     temp = "1"; break; // 0.Turbo Max (有才有):  1: Exist /0: No 
-                case 0x06:  // 5.CPU Core voltage
+                case (int)SYSTEMINFOR.Vol1:  // 5.CPU Core voltage
                     temp = sMB.Contains("Z3") ? "CPU Core voltage" : ""; break; // 5.CPU Core voltage           
-                case 0x0B:  // 6.DRAM voltage
+                case (int)SYSTEMINFOR.Vol6:  // 6.DRAM voltage
                     temp = "DRAM voltage"; break; // 6.DRAM voltage            
-                case 0x0C:  // 7.DDR VREF
+                case (int)SYSTEMINFOR.DDRVREF:  // 7.DDR VREF
                     temp = "DDR VREF"; break; // 7.DDR VREF            
-                case 0x11:  // 8.GT voltage
+                case (int)SYSTEMINFOR.RefVol5:  // 8.GT voltage
                     temp = sMB.Contains("Z3") ? "GT voltage" : ""; break; // 8.GT voltage            
-                case 0x13:  // 9.PCH voltage
+                case (int)SYSTEMINFOR.RefVol7:  // 9.PCH voltage
                     temp = "PCH voltage"; break; // 9.PCH voltage             
-                case 0x27:  // 側移 DRAM
+                case (int)SYSTEMINFOR.HMVol2:  // 側移 DRAM
                     temp = "DRAM voltage"; break; // 側移 DRAM voltage           
-                case 0x2A:  // 側移 SA
+                case (int)SYSTEMINFOR.HMVol5:  // 側移 SA
                     temp = "PCH voltage"; break; // 側移 PCH voltage           
-                case 0x34:  // CPU fan 1
+                case (int)SYSTEMINFOR.CPUFan:  // CPU fan 1
                     temp = "CPU fan 1"; break; // CPU fan 1          
-                case 0x36:  // SYS fan 1
+                case (int)SYSTEMINFOR.SysFan1:  // SYS fan 1
                     temp = "SYS fan 1"; break; // SYS fan 1         
-                case 0x3C:  // SMBus support
+                case (int)SYSTEMINFOR.OverClockPage:  // SMBus support
                     temp = "1"; break; // SMBus support  1: Exist /0: No          
-                case 0x3D:  // DIMMx2 mode support
+                case (int)SYSTEMINFOR.OCGeniePage:  // DIMMx2 mode support
                     temp = sMB.Contains("Z3") ? "1" : ""; break; // DIMMx2 mode support  1: Exist /0: No  
-                case 0x3F:  // 主板VID:
+                case (int)SYSTEMINFOR.LEDPage:  // 主板VID:
                     temp = ""; break; // 主板VID: 
-                case 0x41:  // CPU頻率實時監控 ch1/3
+                case (int)SYSTEMINFOR.CPUTemp:  // CPU頻率實時監控 ch1/3
                     temp = "CPU"; break; // CPU頻率實時監控 ch1/3        
-                case 0x42:  // 系統頻率實時監控 ch2/4
+                case (int)SYSTEMINFOR.SYSTemp:  // 系統頻率實時監控 ch2/4
                     temp = "System"; break; // 系統頻率實時監控 ch2/4           
-                case 0x43:
+                case (int)SYSTEMINFOR.NBTemp:
                     temp = ""; break;
-                case 0x46:
+                case (int)SYSTEMINFOR.EtherNetID:
                     temp = "Intel"; break;
-                case 0x48:
+                case (int)SYSTEMINFOR.SoundID:
                     temp = "Realtek"; break;
-                case 0x52:
+                case (int)SYSTEMINFOR.SensorPage:
                     temp = "1"; break;
-                case 0x53:
+                case (int)SYSTEMINFOR.NewFlag:
                     break;  // CPU type S/U
-                case 0x54:
+                case (int)SYSTEMINFOR.NewBIOS:
                     break;  // GPU type S/U
                 default: break;
             }

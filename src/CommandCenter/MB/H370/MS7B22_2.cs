@@ -266,32 +266,32 @@ namespace CommandCenter.MB.H370
                     }
                     return;
 
-                case 0x10:
-                    if (SystemInfor(0x10, 0) != "")
+                case (int)SYSTEMINFOR.RefVol4:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4, 0) != "")
                     {
                         buildRefVolTable4();
                         return;
                     }
                     return;
 
-                case 0x11:
-                    if (SystemInfor(0x11, 0) != "")
+                case (int)SYSTEMINFOR.RefVol5:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5, 0) != "")
                     {
                         buildRefVolTable5();
                         return;
                     }
                     return;
 
-                case 0x12:
-                    if (SystemInfor(0x12, 0) != "")
+                case (int)SYSTEMINFOR.RefVol6:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6, 0) != "")
                     {
                         buildRefVolTable6();
                         return;
                     }
                     return;
 
-                case 0x13:
-                    if (SystemInfor(0x13, 0) != "")
+                case (int)SYSTEMINFOR.RefVol7:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7, 0) != "")
                     {
                         buildRefVolTable7();
                         return;
@@ -306,71 +306,71 @@ namespace CommandCenter.MB.H370
                     }
                     return;
 
-                case 0x15:
-                    if (SystemInfor(0x15, 0) != "")
+                case (int)SYSTEMINFOR.RefVol9:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9, 0) != "")
                     {
                         buildRefVolTable9();
                         return;
                     }
                     return;
 
-                case 0x16:
-                    if (SystemInfor(0x16, 0) != "")
+                case (int)SYSTEMINFOR.RefVol10:
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10, 0) != "")
                     {
                         buildRefVolTable10();
                         return;
                     }
                     return;
 
-                case 0x17:
-                    if (SystemInfor(0x17, 0) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1, 0) != "")
                     {
                         buildVolOffsetTable1();
                         return;
                     }
                     return;
 
-                case 0x18:
-                    if (SystemInfor(0x18, 0) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2, 0) != "")
                     {
                         buildVolOffsetTable2();
                         return;
                     }
                     return;
 
-                case 0x19:
-                    if (SystemInfor(0x19, 0) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3, 0) != "")
                     {
                         buildVolOffsetTable3();
                         return;
                     }
                     return;
 
-                case 0x1a:
-                    if (SystemInfor(0x1a, 0) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4, 0) != "")
                     {
                         buildVolOffsetTable4();
                         return;
                     }
                     return;
 
-                case 0x1b:
-                    if (SystemInfor(0x1b, 0) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5, 0) != "")
                     {
                         buildVolOffsetTable5();
                         return;
                     }
                     return;
 
-                case 0x1c:
-                    if (SystemInfor(0x1c, 0) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6, 0) != "")
                     {
                         buildVolOffsetTable6();
                         return;
                     }
                     return;
 
-                case 0x1d:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     // This gives 50 threshold entries, from "100 rpm" to "5000 rpm" in steps of
                     // 100.
                     for (int i = 1; i <= 50; i += 1)
@@ -382,8 +382,8 @@ namespace CommandCenter.MB.H370
 
                 // Both fan ids get the same four percentage presets, listed from highest to
                 // lowest.
-                case 0x34:
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     csFanCtl.Add("100");
                     csFanCtl.Add("75");
                     csFanCtl.Add("50");
@@ -575,22 +575,22 @@ namespace CommandCenter.MB.H370
             string str = "";
             switch (info)
             {
-                case 0x49:
+                case (int)SYSTEMINFOR.NBVender:
                     return "Intel";
 
-                case 0x4a:
+                case (int)SYSTEMINFOR.NBChip:
                     return sMB;
 
-                case 0x4b:
+                case (int)SYSTEMINFOR.SBVender:
                     return "Intel";
 
-                case 0x4c:
+                case (int)SYSTEMINFOR.SBChip:
                     return sMB;
 
-                case 0x4d:
+                case (int)SYSTEMINFOR.SUPERIOVender:
                     return "Nuvoton";
 
-                case 0x4e:
+                case (int)SYSTEMINFOR.SUPERIOChip:
                     return "NCT6797D";
 
                 case 4:
@@ -611,10 +611,10 @@ namespace CommandCenter.MB.H370
                     }
                     return "";
 
-                case 0x20:
+                case (int)SYSTEMINFOR.ShowHWVol1:
                     return "1";
 
-                case 0x23:
+                case (int)SYSTEMINFOR.ShowHWGPU:
                     return "1";
 
                 case 6:
@@ -639,90 +639,90 @@ namespace CommandCenter.MB.H370
                 case 12:
                     return "DDR VREF";
 
-                case 0x11:
+                case (int)SYSTEMINFOR.RefVol5:
                     if (sMB.Contains("Z3"))
                     {
                         return "GT voltage";
                     }
                     return "";
 
-                case 0x13:
+                case (int)SYSTEMINFOR.RefVol7:
                     return "PCH voltage";
 
                 case 20:
                     return "ST PLL voltage";
 
-                case 0x27:
+                case (int)SYSTEMINFOR.HMVol2:
                     return "DRAM voltage";
 
                 case 40:
                     return "CPU IO voltage";
 
-                case 0x29:
+                case (int)SYSTEMINFOR.HMVol4:
                     return "CPU SA voltage";
 
-                case 0x2a:
+                case (int)SYSTEMINFOR.HMVol5:
                     return "PCH voltage";
 
-                case 0x34:
+                case (int)SYSTEMINFOR.CPUFan:
                     return "CPU fan 1";
 
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan2:
                     return "PUMP fan 1";
 
-                case 0x36:
+                case (int)SYSTEMINFOR.SysFan1:
                     return "SYS fan 1";
 
-                case 0x37:
+                case (int)SYSTEMINFOR.SysFan2:
                     return "SYS fan 2";
 
-                case 0x38:
+                case (int)SYSTEMINFOR.SysFan3:
                     return "SYS fan 3";
 
-                case 0x39:
+                case (int)SYSTEMINFOR.SysFan4:
                     return "SYS fan 4";
 
-                case 0x3a:
+                case (int)SYSTEMINFOR.SysFan5:
                     return "SYS fan 5";
 
-                case 0x3b:
+                case (int)SYSTEMINFOR.Fan2_4Pin:
                     return "1";
 
                 case 60:
                     return "1";
 
-                case 0x3d:
+                case (int)SYSTEMINFOR.OCGeniePage:
                     if (sMB.Contains("Z3"))
                     {
                         return "1";
                     }
                     return "";
 
-                case 0x3f:
+                case (int)SYSTEMINFOR.LEDPage:
                     return "";
 
-                case 0x41:
+                case (int)SYSTEMINFOR.CPUTemp:
                     return "CPU";
 
-                case 0x42:
+                case (int)SYSTEMINFOR.SYSTemp:
                     return "System";
 
-                case 0x43:
+                case (int)SYSTEMINFOR.NBTemp:
                     return "";
 
                 case 70:
                     return "Intel";
 
-                case 0x48:
+                case (int)SYSTEMINFOR.SoundID:
                     return "Realtek";
 
-                case 0x52:
+                case (int)SYSTEMINFOR.SensorPage:
                     return "1";
 
-                case 0x53:
+                case (int)SYSTEMINFOR.NewFlag:
                     return str;
 
-                case 0x54:
+                case (int)SYSTEMINFOR.NewBIOS:
                     return str;
             }
             return str;

@@ -105,15 +105,15 @@ namespace CommandCenter.MB.H370
         public MS7B24_1()
         {
 
-            if (SystemInfor(0x06) != "") // Vol1
+            if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") // Vol1
             {
                 buildVolTable1();
             }
-            if (SystemInfor(0x0B) != "") // Vol6
+            if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") // Vol6
             {
                 buildVolTable6();
             }
-            if (SystemInfor(0x11) != "") // DDRRef5
+            if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "") // DDRRef5
             {
                 buildRefVolTable5();
             }
@@ -312,142 +312,142 @@ namespace CommandCenter.MB.H370
             string FanThreshold="";
             switch (Vol)
             {
-                case 0x06:
-                    if (SystemInfor(0x06) != "") // Vol1
+                case (int)SYSTEMINFOR.Vol1:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol1) != "") // Vol1
                     {
                         buildVolTable1();
                     }
                     break;
-                case 0x07:
-                    if (SystemInfor(0x07) != "") // Vol2
+                case (int)SYSTEMINFOR.Vol2:
+                    if (SystemInfor((int)SYSTEMINFOR.Vol2) != "") // Vol2
                     {
                         buildVolTable2();
                     }
                     break;
-                case 0x08: // Vol3
-                    if (SystemInfor(0x08) != "")
+                case (int)SYSTEMINFOR.Vol3: // Vol3
+                    if (SystemInfor((int)SYSTEMINFOR.Vol3) != "")
                     {
                         buildVolTable3();
                     }
                     break;
-                case 0x09: // Vol4
-                    if (SystemInfor(0x09) != "")
+                case (int)SYSTEMINFOR.Vol4: // Vol4
+                    if (SystemInfor((int)SYSTEMINFOR.Vol4) != "")
                     {
                         buildVolTable4();
                     }
                     break;
-                case 0x0A: // Vol5
-                    if (SystemInfor(0x0A) != "")
+                case (int)SYSTEMINFOR.Vol5: // Vol5
+                    if (SystemInfor((int)SYSTEMINFOR.Vol5) != "")
                     {
                         buildVolTable5();
                     }
                     break;
-                case 0x0B: // Vol6
-                    if (SystemInfor(0x0B) != "") 
+                case (int)SYSTEMINFOR.Vol6: // Vol6
+                    if (SystemInfor((int)SYSTEMINFOR.Vol6) != "") 
                     {
                         buildVolTable6();
                     }
                     break;
-                case 0x0D: // DDRRef
-                    if (SystemInfor(0x0D) != "")
+                case (int)SYSTEMINFOR.RefVol1: // DDRRef
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol1) != "")
                     {
                         buildRefVolTable();
                     }
                     break;
-                case 0x0E: // DDRRef2
-                    if (SystemInfor(0x0E) != "")
+                case (int)SYSTEMINFOR.RefVol2: // DDRRef2
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol2) != "")
                     {
                         buildRefVolTable2();
                     }
                     break;
-                case 0x0F: // DDRRef3
-                    if (SystemInfor(0x0F) != "")
+                case (int)SYSTEMINFOR.RefVol3: // DDRRef3
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol3) != "")
                     {
                         buildRefVolTable3();
                     }
                     break;
-                case 0x10: // DDRRef4
-                    if (SystemInfor(0x10) != "")
+                case (int)SYSTEMINFOR.RefVol4: // DDRRef4
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol4) != "")
                     {
                         buildRefVolTable4();
                     }
                     break;
-                case 0x11: // DDRRef5
-                    if (SystemInfor(0x11) != "")
+                case (int)SYSTEMINFOR.RefVol5: // DDRRef5
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol5) != "")
                     {
                         buildRefVolTable5();
                     }
                     break;
-                case 0x12: // DDRRef6
-                    if (SystemInfor(0x12) != "")
+                case (int)SYSTEMINFOR.RefVol6: // DDRRef6
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol6) != "")
                     {
                         buildRefVolTable6();
                     }
                     break;
-                case 0x13: // DDRRef7
-                    if (SystemInfor(0x13) != "")
+                case (int)SYSTEMINFOR.RefVol7: // DDRRef7
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol7) != "")
                     {
                         buildRefVolTable7();
                     }
                     break;
-                case 0x14: // DDRRef8
-                    if (SystemInfor(0x14) != "")
+                case (int)SYSTEMINFOR.RefVol8: // DDRRef8
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol8) != "")
                     {
                         buildRefVolTable8();
                     }
                     break;
-                case 0x15: // DDRRef9
-                    if (SystemInfor(0x15) != "")
+                case (int)SYSTEMINFOR.RefVol9: // DDRRef9
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol9) != "")
                     {
                         buildRefVolTable9();
                     }
                     break;
-                case 0x16: // DDRRef10
-                    if (SystemInfor(0x16) != "")
+                case (int)SYSTEMINFOR.RefVol10: // DDRRef10
+                    if (SystemInfor((int)SYSTEMINFOR.RefVol10) != "")
                     {
                         buildRefVolTable10();
                     }
                     break;
 
-                case 0x17:
-                    if (SystemInfor(0x17) != "")
+                case (int)SYSTEMINFOR.Offset1:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset1) != "")
                     {
                         buildVolOffsetTable1();
                     }
                     break;
 
-                case 0x18:
-                    if (SystemInfor(0x18) != "")
+                case (int)SYSTEMINFOR.Offset2:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset2) != "")
                     {
                         buildVolOffsetTable2();
                     }
                     break;
-                case 0x19:
-                    if (SystemInfor(0x19) != "")
+                case (int)SYSTEMINFOR.Offset3:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset3) != "")
                     {
                         buildVolOffsetTable3();
                     }
                     break;
-                case 0x1A:
-                    if (SystemInfor(0x1A) != "")
+                case (int)SYSTEMINFOR.Offset4:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset4) != "")
                     {
                         buildVolOffsetTable4();
                     }
                     break;
-                case 0x1B:
-                    if (SystemInfor(0x1B) != "")
+                case (int)SYSTEMINFOR.Offset5:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset5) != "")
                     {
                         buildVolOffsetTable5();
                     }
                     break;
-                case 0x1C:
-                    if (SystemInfor(0x1C) != "")
+                case (int)SYSTEMINFOR.Offset6:
+                    if (SystemInfor((int)SYSTEMINFOR.Offset6) != "")
                     {
                         buildVolOffsetTable6();
                     }
                     break;
                 // 50 fan threshold labels from "100 rpm" to "5000 rpm" in steps of 100.
-                case 0x1D:
+                case (int)SYSTEMINFOR.CPUFanThreshold:
                     {
                         for (int i = 1; i <= 50; i++)
                         {
@@ -458,8 +458,8 @@ namespace CommandCenter.MB.H370
                     break;
 
                 // Both fan codes share the same four duty steps, listed from highest to lowest.
-                case 0x34:
-                case 0x35:
+                case (int)SYSTEMINFOR.CPUFan:
+                case (int)SYSTEMINFOR.CPUFan2:
                     {
                         csFanCtl.Add("100");
                         csFanCtl.Add("75");
