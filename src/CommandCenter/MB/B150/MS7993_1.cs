@@ -4,8 +4,8 @@ using System.Linq;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// Profile for this board. The constructor builds no tables, so Vol1, Vol6 and DDRRef5 stay
-    /// empty until buildTable runs for them.
+    /// Profile for this board. The constructor builds the Vol1, Vol6 and DDRRef5 tables
+    /// through buildTable.
     /// </summary>
     class MS7993_1 : Mainboard
     {
@@ -13,6 +13,9 @@ namespace CommandCenter.MB.B150
         
         public MS7993_1()
         {
+            buildTable((int)SYSTEMINFOR.Vol1);
+            buildTable((int)SYSTEMINFOR.Vol6);
+            buildTable((int)SYSTEMINFOR.RefVol5);
         }
 
         //----------------------------------Private Method-----------------------------
@@ -65,8 +68,8 @@ namespace CommandCenter.MB.B150
         }
 
         /// <summary>
-        /// Each case appends without clearing. With an empty constructor, the first call fills a
-        /// table and any later call duplicates it.
+        /// Each case appends without clearing. The constructor fills each table once, and any
+        /// later call duplicates it.
         /// </summary>
         private void buildTable(int Vol)
         {
