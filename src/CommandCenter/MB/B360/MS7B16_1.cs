@@ -533,13 +533,12 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2.Add(iDownEnd2 + Math.Abs((i - nDown2) * (iDownBegin2 - iDownEnd2) / (1 - nDown2)));
             }
 
-            // With iVol11 = 30000: (123500 - 30000) / 500 + 128 = 315. Codes 128..315 give
-            // 30000..123500 in steps of 500.
+            // With iVol11 = 30000: (123500 - 30000) / 500 + 128 = 315. Codes 128..254 give
+            // 30000..93000 in steps of 500; the run stops at code 254.
             int nUp2 = (int)((123500 - iUpEnd2) / iUpStep2) + iUpBegin2;
-            for (int i = iUpBegin2; i <= nUp2; i++)
+            for (int i = iUpBegin2; i <= nUp2 && i <= 254; i++)
             {
-                // Codes above 254 are held at 254. With 30000 as the split, every entry from code
-                // 255 to 315 maps to register 254.
+                // Codes above 254 are not listed, so each value keeps its own register code.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(iUpEnd2 + Math.Abs((i - iUpBegin2) * (123500 - iUpEnd2) / (nUp2 - iUpBegin2)));
             }
