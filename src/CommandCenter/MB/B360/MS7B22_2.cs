@@ -494,12 +494,12 @@ namespace CommandCenter.MB.B360
 			}
 
 			// With Max at 30000, highEnd is (123500 - 30000) / 500 + 128 = 315. Values run from
-			// 30000 at code 128 up to 123500.
+			// 30000 at code 128 in steps of 500, and the loop stops at code 254 (93000).
 			int highEnd = (int)((tableEnd - Max) / Step) + 128;
-			for(int i = 128; i <= highEnd; i++)
+			for(int i = 128; i <= highEnd && i <= 254; i++)
 			{
-				// Codes above 254 are capped at 254. With highEnd at 315, the last 61 entries all
-				// share code 254.
+				// Codes above 254 are capped at 254. The loop stops at code 254, so each code
+				// appears only once.
 				vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
 				vt.DDRRef2.Add(Max + Math.Abs((i - (long)128) * (tableEnd - Max) / (highEnd - (long)128)));
 			}
