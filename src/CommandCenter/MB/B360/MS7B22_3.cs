@@ -366,7 +366,7 @@ namespace CommandCenter.MB.B360
             }
 
             // 128 - 254
-            for (int i = (int)((123500 - nMaxLimit) / 500) + (int)nZero, j = (int)nZero; j <= i; j++)
+            for (int i = (int)((123500 - nMaxLimit) / 500) + (int)nZero, j = (int)nZero; j <= i && j <= 254; j++)
             {
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(nMaxLimit + Math.Abs((j - nZero) * (123500 - nMaxLimit) / (i - nZero)));
