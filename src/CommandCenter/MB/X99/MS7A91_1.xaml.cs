@@ -322,10 +322,9 @@ namespace CommandCenter.MB.X99
             vt.Vol3ToSMBVal.Add(-1);
             for (int countb = 0; countb <= ValMin; countb++)
             {
-                // Casting to byte wraps any count above 255, so from 256 up the stored codes
-                // repeat (256 becomes 0, and so on), even though the voltage keeps rising. A code
-                // lookup can therefore match more than one index.
-                vt.Vol3ToSMBVal.Add((int)(byte)countb);
+                // Each count is stored as its own code, so codes keep rising with the voltage
+                // and a code lookup matches a single index.
+                vt.Vol3ToSMBVal.Add(countb);
                 vt.Vol3.Add(0x00013880 + (Math.Abs(countb * (ValMax - 0x00013880) / ValMin)));
             }
         }
