@@ -106,7 +106,7 @@ namespace CommandCenter.MB.X99
         {
             for (int i = 0x4CD; i <= 0xC28; i++)
             {
-                vt.Vol1ToSMBVal.Add(i);
+                VCCINToSMBVal.Add(i);
                 // The product is taken before the division so truncation happens only once. (i -
                 // 0x4CD) is never negative, so Math.Abs leaves the value unchanged.
                 VCCIN.Add(120000 + (long)Math.Abs((i - 0x4CD) * 184000L / 1883L));
