@@ -541,10 +541,10 @@ namespace CommandCenter.MB.Z370
 				vt.DDRRef2ToSMBVal.Add((num7 > 127) ? 127 : num7);
 				vt.DDRRef2.Add(12000L + Math.Abs((long)((num7 - num6) * (num3 - 12000) / (num2 - num6))));
 			}
-			// With num5 = 30000: num8 = (123500 - 30000) / 500 + 128 = 315, so registers 128..315
-			// map to 30000..123500; values above 254 are stored as 254.
+			// With num5 = 30000: num8 = (123500 - 30000) / 500 + 128 = 315; the loop stops at
+			// register 254, so registers 128..254 map to 30000..93000 in steps of 500.
 			int num8 = (int)((123500 - num5) / 500) + (int)num4;
-			for (int i = (int)num4; i <= num8; i++)
+			for (int i = (int)num4; i <= num8 && i <= 254; i++)
 			{
 				vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
 				vt.DDRRef2.Add(num5 + Math.Abs((long)((i - num4) * (123500 - num5) / (num8 - num4))));
