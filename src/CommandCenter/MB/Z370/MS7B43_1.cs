@@ -587,7 +587,7 @@ namespace CommandCenter.MB.Z370
 
             //Hex
             int hexTop = (int)((123500 - tempMax) / 500) + (int)tempBase;
-            for (int i = (int)tempBase; i <= hexTop; i++)
+            for (int i = (int)tempBase; i <= hexTop && i <= 254; i++)
             {
                 // Register values above 254 are clamped to 254.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
