@@ -426,13 +426,11 @@ namespace CommandCenter.MB.Z370
             }
 
             // k is the last code of the upper range. With z = 30000: (123500 - 30000) / 500 + 0x80
-            // = 187 + 128 = 315, so w runs from 0x80 to 315.
-            for (int k = (int)((123500 - z) / v) + (int)u , w = (int)(u); w <= k; w++)
+            // = 187 + 128 = 315, and w runs from 0x80 up to at most 0xFE, one code per value.
+            for (int k = (int)((123500 - z) / v) + (int)u , w = (int)(u); w <= k && w <= 0xFE; w++)
             {
-                // Every w above 0xFE is stored as 0xFE, so several entries at the top share one
-                // code even though their values differ.
                 vt.DDRRef2ToSMBVal.Add(w > 0xFE ? 0xFE : w);
-                // Steps 500 per code: w = 0x80 gives 30000 and w = 315 gives 123500. If z equaled
+                // Steps 500 per code: w = 0x80 gives 30000 and w = 0xFE gives 93000. If z equaled
                 // 123500, k - u would be zero here.
                 vt.DDRRef2.Add(z + Math.Abs((w - u) * (123500 - z) / (k - u)));
             }
