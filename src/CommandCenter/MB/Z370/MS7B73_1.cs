@@ -398,10 +398,10 @@ namespace CommandCenter.MB.Z370
                 vt.DDRRef2.Add(12000 + Math.Abs((i - HighMax) * (RefH1 - 12000) / (RefL1 - HighMax)));
             }
 
-            // The high half starts at code 128. Example: (123500 - 30000) / 500 + 128 = 315, so j
-            // runs from 128 to 315 in steps of 500 up to 123500. Every j above 254 is stored as
-            // 254, so the last 61 rows share one code.
-            for (int i = (int)((RefH2 - RefL2) / 500) + (int)SRefH1, j = (int)SRefH1; j <= i; j++)
+            // The high half starts at code 128. Example: (123500 - 30000) / 500 + 128 = 315, so
+            // each code steps 500 from 30000. Rows stop at code 254, so no two rows share a code
+            // and values beyond that code are not listed.
+            for (int i = (int)((RefH2 - RefL2) / 500) + (int)SRefH1, j = (int)SRefH1; j <= i && j <= 254; j++)
             {
                 vt.DDRRef2ToSMBVal.Add((j > 254 ? 254 : j));
                 vt.DDRRef2.Add(RefL2 + Math.Abs((j - SRefH1) * (RefH2 - RefL2) / (i - SRefH1)));
