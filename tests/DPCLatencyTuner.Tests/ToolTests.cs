@@ -30,11 +30,11 @@ namespace DPCLatencyTuner.Tests
         {
             string name = Guid.NewGuid() + ".txt";
             string path = AppDomain.CurrentDomain.BaseDirectory + "\\" + name;
-            File.WriteAllLines(path, new[] { "// Title = CPU", "Token=0x10" });
+            File.WriteAllLines(path, new[] { "// Title = CPU", "// Title", "Token=0x10" });
             var data = new BIOSData { caText = new List<string>() };
 
             Assert.Empty(data.Read_BIOSData(name));
-            Assert.Equal(new[] { "// Title = CPU", "Token=0x10" }, data.caText);
+            Assert.Equal(new[] { "// Title = CPU", "// Title", "Token=0x10" }, data.caText);
         }
 
         [Fact]

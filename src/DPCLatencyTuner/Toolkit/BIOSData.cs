@@ -25,9 +25,9 @@ namespace DPCLatencyTuner.Toolkit
       {
         ++num;
         this.caText.Add(str);
-        // The Substring result is discarded. It can throw when the line is shorter than its "="
-        // position plus 3, or when the line has no "=".
-        if (str.IndexOf("//") > -1 && str.IndexOf("Title") > -1)
+        // The Substring result is discarded. It is only taken when the line has an "=" at
+        // position 3 or later, so the range stays inside the line.
+        if (str.IndexOf("//") > -1 && str.IndexOf("Title") > -1 && str.IndexOf("=") >= 3)
           str.Substring(str.Length - str.IndexOf("="), 3);
       }
       return sSetupQuestionList;
