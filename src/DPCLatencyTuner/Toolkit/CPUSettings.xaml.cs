@@ -688,7 +688,7 @@ namespace DPCLatencyTuner.Toolkit
                 // Ordering is enforced only in Turbo Ratio mode, where the N-core limit must never
                 // be below the (N+1)-core limit. In the other modes each box keeps whatever the
                 // user picked. Boxes showing "Auto" are skipped in every comparison.
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_1RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_1RatioLimit.m_cmbItem.SelectedItem != null && m_1RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "1-CoreMax", "0"));
@@ -753,7 +753,7 @@ namespace DPCLatencyTuner.Toolkit
 
             m_2RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_2RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_2RatioLimit.m_cmbItem.SelectedItem != null && m_2RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "2-CoreMax", "0"));
@@ -816,7 +816,7 @@ namespace DPCLatencyTuner.Toolkit
 
             m_3RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_3RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_3RatioLimit.m_cmbItem.SelectedItem != null && m_3RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "3-CoreMax", "0"));
@@ -877,7 +877,7 @@ namespace DPCLatencyTuner.Toolkit
 
             m_4RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_4RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_4RatioLimit.m_cmbItem.SelectedItem != null && m_4RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "4-CoreMax", "0"));
@@ -939,7 +939,7 @@ namespace DPCLatencyTuner.Toolkit
             m_5RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
 
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_5RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_5RatioLimit.m_cmbItem.SelectedItem != null && m_5RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "4-CoreMax", "0"));
@@ -1000,7 +1000,7 @@ namespace DPCLatencyTuner.Toolkit
 
             m_6RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_6RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_6RatioLimit.m_cmbItem.SelectedItem != null && m_6RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "4-CoreMax", "0"));
@@ -1061,7 +1061,7 @@ namespace DPCLatencyTuner.Toolkit
             m_7RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
 
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_7RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_7RatioLimit.m_cmbItem.SelectedItem != null && m_7RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "4-CoreMax", "0"));
@@ -1122,7 +1122,7 @@ namespace DPCLatencyTuner.Toolkit
             m_8RatioLimit.CustomDataContextCallbackPerCore = () =>
             {
 
-                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_8RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
+                if (m_RatioApplyMode.m_cmbItem.Text == "Turbo Ratio" && m_8RatioLimit.m_cmbItem.SelectedItem != null && m_8RatioLimit.m_cmbItem.SelectedItem.ToString() != "Auto")
                 {
                     //Limit base by C-Ratio
                     int limit = Convert.ToInt32(m_inip.getKeyValue("CPU", "4-CoreMax", "0"));
@@ -1430,8 +1430,8 @@ namespace DPCLatencyTuner.Toolkit
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core 7        8st of " + coreNo.ToString() : "8-Core Ratio Limit";
             m_8RatioLimit = new LabelWithItem("combo", strTemp2, 12, comboList);
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ?  "Core0-PerCore" : "1-CoreRatio";
-            // A stored "0" means Auto. A missing key leaves the box empty.
-            strTemp = m_inip.getKeyValue("CPU",strTemp2, "");
+            // A stored "0" or a missing key means Auto, so no box is left empty.
+            strTemp = m_inip.getKeyValue("CPU",strTemp2, "0");
             if (strTemp == "0")
             {
                 m_1RatioLimit.m_cmbItem.Text = "Auto";
@@ -1441,7 +1441,7 @@ namespace DPCLatencyTuner.Toolkit
                 m_1RatioLimit.m_cmbItem.Text = strTemp;
             }
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core1-PerCore" : "2-CoreRatio";
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_2RatioLimit.m_cmbItem.Text = "Auto";
@@ -1451,7 +1451,7 @@ namespace DPCLatencyTuner.Toolkit
                 m_2RatioLimit.m_cmbItem.Text = strTemp;
             }
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core2-PerCore" : "3-CoreRatio" ;
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_3RatioLimit.m_cmbItem.Text = "Auto";
@@ -1462,7 +1462,7 @@ namespace DPCLatencyTuner.Toolkit
             }
 
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core3-PerCore" : "4-CoreRatio" ;
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_4RatioLimit.m_cmbItem.Text = "Auto";
@@ -1472,7 +1472,7 @@ namespace DPCLatencyTuner.Toolkit
                 m_4RatioLimit.m_cmbItem.Text = strTemp;
             }
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core4-PerCore" : "5-CoreRatio";
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_5RatioLimit.m_cmbItem.Text = "Auto";
@@ -1483,7 +1483,7 @@ namespace DPCLatencyTuner.Toolkit
             }
 
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core5-PerCore" : "6-CoreRatio";
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_6RatioLimit.m_cmbItem.Text = "Auto";
@@ -1493,7 +1493,7 @@ namespace DPCLatencyTuner.Toolkit
                 m_6RatioLimit.m_cmbItem.Text = strTemp;
             }
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core6-PerCore" : "7-CoreRatio";
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_7RatioLimit.m_cmbItem.Text = "Auto";
@@ -1503,7 +1503,7 @@ namespace DPCLatencyTuner.Toolkit
                 m_7RatioLimit.m_cmbItem.Text = strTemp;
             }
             strTemp2 = m_RatioApplyMode.m_cmbItem.Text.IndexOf("Per") >= 0 ? "Core7-PerCore" : "8-CoreRatio";
-            strTemp = m_inip.getKeyValue("CPU", strTemp2, "");
+            strTemp = m_inip.getKeyValue("CPU", strTemp2, "0");
             if (strTemp == "0")
             {
                 m_8RatioLimit.m_cmbItem.Text = "Auto";
