@@ -39,9 +39,8 @@ namespace DPCLatencyTuner.Toolkit
 
             list.Clear();
             strTemp = String.Empty;
-            // MaxRatio must be an integer string; an empty or missing value makes Convert.ToInt32
-            // throw here.
-            strTemp = m_inip.getKeyValue("iGPU", "MaxRatio", "");
+            // MaxRatio must be an integer string; a missing value counts as 0.
+            strTemp = m_inip.getKeyValue("iGPU", "MaxRatio", "0");
             list.Add("Auto");
             // Ratios start at 8, so a MaxRatio below 8 leaves only "Auto". Example: MaxRatio 10
             // gives Auto, 8, 9, 10.
