@@ -8,9 +8,6 @@ namespace DPCLatencyTuner.Tests
 {
     public class BoardTests
     {
-        // Their constructors are empty, so their lists stay empty whatever SystemInfor says.
-        static readonly string[] EmptyConstructors = { "B150.MS7972_2", "B150.MS7981_2", "B150.MS7982_3", "B150.MS7993_1", "B150.MS7996_1" };
-
         // Only the X299 boards build other tables for a KabyLake CPU.
         public static IEnumerable<object[]> Boards()
         {
@@ -47,7 +44,7 @@ namespace DPCLatencyTuner.Tests
                 // CPUSettings asks X299 boards for Vol2 whatever its label.
                 if (mb.SystemInfor((int)table.Key) == "" && table.Key != Mainboard.SYSTEMINFOR.Vol2)
                     Assert.Empty(list);
-                else if (!EmptyConstructors.Contains(board))
+                else
                     Assert.NotEmpty(list);
             }
         }

@@ -3,8 +3,8 @@ using System;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// Board description for MS7972_2. Its constructor builds no tables, so the voltage tables are
-    /// filled only when buildTable is called for a control.
+    /// Board description for MS7972_2. Its constructor builds the voltage tables
+    /// through buildTable.
     /// </summary>
     class MS7972_2 : Mainboard
     {
@@ -154,6 +154,9 @@ namespace CommandCenter.MB.B150
 
         public MS7972_2()
         {
+            buildTable((int)SYSTEMINFOR.Vol1);
+            buildTable((int)SYSTEMINFOR.Vol6);
+            buildTable((int)SYSTEMINFOR.RefVol5);
         }
 
         private void buildVolTable1()

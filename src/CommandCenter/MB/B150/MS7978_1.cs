@@ -3,8 +3,8 @@ using System;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// Board description for MS7978_1. Unlike boards with an empty constructor, this one builds the
-    /// core, DRAM and GT tables up front.
+    /// Board description for MS7978_1. Its constructor builds the core, DRAM and GT tables up
+    /// front.
     /// </summary>
     class MS7978_1 : Mainboard
     {

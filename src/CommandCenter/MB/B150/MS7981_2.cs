@@ -3,7 +3,7 @@ using System;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// Board description for MS7981_2. Its constructor builds nothing, so tables come only from
+    /// Board description for MS7981_2. Its constructor builds its voltage tables through
     /// buildTable.
     /// </summary>
     class MS7981_2 : Mainboard
@@ -153,6 +153,9 @@ namespace CommandCenter.MB.B150
 
         public MS7981_2()
         {
+            buildTable((int)SYSTEMINFOR.Vol1);
+            buildTable((int)SYSTEMINFOR.Vol6);
+            buildTable((int)SYSTEMINFOR.RefVol5);
         }
 
         private void buildVolTable1()

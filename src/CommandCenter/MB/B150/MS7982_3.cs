@@ -6,10 +6,13 @@ namespace CommandCenter.MB.B150
     class MS7982_3:Mainboard
     {
         /// <summary>
-        /// The constructor builds no tables, so Vol1, Vol6 and DDRRef5 start empty here.
+        /// The constructor builds the Vol1, Vol6 and DDRRef5 tables through buildTable.
         /// </summary>
         public MS7982_3()
         {
+            buildTable((int)SYSTEMINFOR.Vol1);
+            buildTable((int)SYSTEMINFOR.Vol6);
+            buildTable((int)SYSTEMINFOR.RefVol5);
         }
         /// <summary>
         /// Vol1 gets -1, then 60000 to 155000 in 500 steps, for 192 entries.

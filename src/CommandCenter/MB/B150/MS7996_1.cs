@@ -4,8 +4,8 @@ using System.Linq;
 namespace CommandCenter.MB.B150
 {
     /// <summary>
-    /// This class uses the same tables and labels as MS7995_1, but its constructor builds nothing.
-    /// Tables come only from buildTable.
+    /// This class uses the same tables and labels as MS7995_1, and its constructor builds them
+    /// through buildTable.
     /// </summary>
     internal class MS7996_1 : Mainboard // MS-7996+ v1.0 / MS-7996/MS-7997  
     {
@@ -102,11 +102,13 @@ namespace CommandCenter.MB.B150
         #endregion
 
         /// <summary>
-        /// Unlike the sibling boards, no voltage tables are built here. vt stays as the base class
-        /// leaves it until buildTable runs.
+        /// The constructor builds the voltage tables through buildTable.
         /// </summary>
         public MS7996_1() : base()         
         {            
+            buildTable((int)SYSTEMINFOR.Vol1);
+            buildTable((int)SYSTEMINFOR.Vol6);
+            buildTable((int)SYSTEMINFOR.RefVol5);
         }
 
         /// <summary>
