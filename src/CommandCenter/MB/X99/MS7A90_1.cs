@@ -225,13 +225,13 @@ namespace CommandCenter.MB.X99
         /// <summary>
         /// Mailbox codes 0x4CD to 0xC28 are 1884 codes. They are spread linearly over 120000 to
         /// 304000 with integer division. For example, 0x4CD gives 120000 and 0xC28 gives 304000.
-        /// VCCIN and vt.Vol1ToSMBVal grow together, so an index into one matches the other.
+        /// VCCIN and VCCINToSMBVal grow together, so an index into one matches the other.
         /// </summary>
         void buidSVIDMailboxTable()
         {
             for (int i = 0x4CD; i <= 0xC28; i++)
             {
-                vt.Vol1ToSMBVal.Add(i);
+                VCCINToSMBVal.Add(i);
                 // The 1883 here is 0xC28 - 0x4CD. It must change if either end of the code range
                 // changes, or the last entry will no longer land on 304000.
                 VCCIN.Add((120000 + Math.Abs(((long)i - 0x4CD) * (304000 - 120000) / 1883)));

@@ -234,10 +234,10 @@ namespace CommandCenter.MB.X99
             // Register values 1229 to 3112 map linearly onto VCCIN, 1884 entries, one per count.
             for (int count = 1229; count <= 3112; count++)
             {
-                vt.Vol1ToSMBVal.Add(count);
+                VCCINToSMBVal.Add(count);
                 // Integer arithmetic: 0x1D4C0 is 120000 and 0x2CEC0 is 184000, so count 1229 gives
                 // 120000 and count 3112 gives 120000 + 184000 = 304000. The product is at most
-                // 1883 * 184000, which fits in an int. VCCIN and Vol1ToSMBVal grow together and
+                // 1883 * 184000, which fits in an int. VCCIN and VCCINToSMBVal grow together and
                 // must stay the same length.
                 VCCIN.Add(0x0001D4C0 + (Math.Abs(count - 1229) * 0x0002CEC0) / 1883);
             }

@@ -79,7 +79,7 @@ namespace CommandCenter.MB.X99{
 			// 120000 + 941*184000/1883 = 211948 after integer division.
 			for (long code = 1229L; code <= 3112L; code += 1L)
 			{
-				vt.Vol1ToSMBVal.Add((int)code);
+				VCCINToSMBVal.Add((int)code);
 				// The product is at most 1883*184000, so it is computed in long before dividing.
 				// Math.Abs has no effect because code - 1229 is never negative.
 				this.VCCIN.Add(120000L + Math.Abs((code - 1229L) * 184000L / 1883L));

@@ -138,6 +138,7 @@ namespace CommandCenter.MB.X99
             VolOffset6_Lower = 0
 
         }
+        private List<int> VCCINToSMBVal = new List<int>();
         public List<long> VCCIN = new List<long>();
         /// <summary>
         /// The KabyLake test only decides which build method runs. buildVolTable2 also returns
@@ -224,8 +225,8 @@ namespace CommandCenter.MB.X99
         {
             for (int i = 0x04CD; i <= 0x0c28; i++)
             {
-                vt.Vol1ToSMBVal.Add(i);
-                // VCCIN and vt.Vol1ToSMBVal grow together, so index n in one matches index n in
+                VCCINToSMBVal.Add(i);
+                // VCCIN and VCCINToSMBVal grow together, so index n in one matches index n in
                 // the other.
                 VCCIN.Add(120000 + Math.Abs(((i - 0x04CD) * (304000-120000) / (0x0c28 - 0x04CD))));
             }

@@ -128,6 +128,7 @@ namespace CommandCenter.MB.X99
                 VolOffset6_Lower = 0
         }
 
+        private List<int> VCCINToSMBVal = new List<int>();
         public List<long> VCCIN = new List<long>();
 
         /// <summary>
@@ -209,10 +210,10 @@ namespace CommandCenter.MB.X99
 	/// </summary>
 	private void buidSVIDMailboxTable()
 	{
-		// Vol1ToSMBVal and VCCIN are filled in step, so the same index must address both lists.
+		// VCCINToSMBVal and VCCIN are filled in step, so the same index must address both lists.
 		for(int i=1229 ; i <= 3112 ; ++i)
 		{
-			vt.Vol1ToSMBVal.Add(i);
+			VCCINToSMBVal.Add(i);
 			VCCIN.Add(120000 + Math.Abs(((long)i - 1229) * (304000 - (long)120000))/(3112-1229));
 		}
 	}

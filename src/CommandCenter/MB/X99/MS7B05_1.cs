@@ -202,7 +202,7 @@ namespace CommandCenter.MB.X99
         {
             for (int cnt = 1229; cnt <= 3112; cnt++)
             {
-                vt.Vol1ToSMBVal.Add(cnt);
+                VCCINToSMBVal.Add(cnt);
                 // Linear map: code 1229 gives 120000 and code 3112 gives 304000. Integer division
                 // truncates, so code 1230 gives 120000 + 184000/1883 = 120097.
                 VCCIN.Add(120000 + Math.Abs((cnt - 1229) * 184000 / 1883));

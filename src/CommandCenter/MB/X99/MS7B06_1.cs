@@ -152,11 +152,11 @@ namespace CommandCenter.MB.X99
         }
         private void buidSVIDMailboxTable()
         {
-            // 0x04C5..0x0C40 inclusive adds one code per value to Vol1ToSMBVal, and VCCIN gets the
+            // 0x04C5..0x0C40 inclusive adds one code per value to VCCINToSMBVal, and VCCIN gets the
             // matching derived value.
             for (int i = 0x04C5; i <= 0x0C40; i++)
             {
-                vt.Vol1ToSMBVal.Add(i);
+                VCCINToSMBVal.Add(i);
                 // Maps each code linearly onto 120000..304000 with truncating integer division.
                 // Code 0x04C5 gives 120000 and 0x0C40 gives 304000, so code and value share an
                 // index across the two lists and the span is 1915 codes.

@@ -135,7 +135,7 @@ namespace CommandCenter.MB.X99
         }
 
         /// <summary>
-        /// VCCIN is filled alongside vt.Vol1ToSMBVal, one entry per register code, so the two lists
+        /// VCCIN is filled alongside VCCINToSMBVal, one entry per register code, so the two lists
         /// stay index-aligned.
         /// </summary>
         private List<int> VCCINToSMBVal = new List<int>();
@@ -227,7 +227,7 @@ namespace CommandCenter.MB.X99
         {
             for (int i = 1229; i <= 3112; i++)
             {
-                vt.Vol1ToSMBVal.Add(i);
+                VCCINToSMBVal.Add(i);
                 VCCIN.Add((long)(120000 + Math.Abs(((i - 1229) * 184000 / 1883))));
             }
         }
@@ -244,7 +244,7 @@ namespace CommandCenter.MB.X99
             else
             {
                 // The SVID table and the mailbox table fill different lists (vt.Vol1 and
-                // vt.Vol1ToSMBVal/VCCIN) and are not aligned index for index.
+                // VCCINToSMBVal/VCCIN) and are not aligned index for index.
                 buildSVIDTable();
                 buidSVIDMailboxTable();
             }
