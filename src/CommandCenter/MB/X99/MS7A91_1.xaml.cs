@@ -310,7 +310,7 @@ namespace CommandCenter.MB.X99
                     // The second segment, codes 0 to 100, gives 100000 up to 200000 in 1000 steps.
                     // The codes overlap nothing in the first segment, so a reverse lookup by code
                     // is unambiguous.
-                    vt.Vol3ToSMBVal.Add((int)(byte)countb);
+                    vt.Vol3ToSMBVal.Add(countb);
                     vt.Vol3.Add(0x000186A0 + (Math.Abs(countb * 0x000186A0 / 100)));
                 }
                 return;
@@ -645,12 +645,12 @@ namespace CommandCenter.MB.X99
 
             for (int count = 0x60; count >= 0x00; count--)
             {
-                vt.DDRRef3ToSMBVal.Add((int)(byte)count);
+                vt.DDRRef3ToSMBVal.Add(count);
                 vt.DDRRef3.Add(0x00002EE0 + (0x60 - count) * TickStep);
             }
             for (int count = 0x81; count <= 0xFF; count++)
             {
-                vt.DDRRef3ToSMBVal.Add((int)(byte)count);
+                vt.DDRRef3ToSMBVal.Add(count);
                 vt.DDRRef3.Add(0x0000EC54 + (count - 0x81) * TickStep);
             }
         }
