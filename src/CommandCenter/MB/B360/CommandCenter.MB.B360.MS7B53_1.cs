@@ -454,9 +454,9 @@ namespace CommandCenter.MB.B360
             // With SEnd at 30000, Step2 is (123500 - 30000) / 500 + 128 = 315.
             int REFVol2_Step2 = (int)((123500 - REFVol2_SEnd) / 500) + (int)(REFVol2_SStart);
 
-            // Codes 128 to 315 give 30000 + (i2 - 128) * 500, ending at 123500. Every code above
-            // 254 is stored as 254, so the last 61 values share one code.
-            for (int i2 = (int)(REFVol2_SStart); i2 <= REFVol2_Step2; i2++)
+            // Codes 128 to 254 give 30000 + (i2 - 128) * 500, ending at 93000. The run stops at
+            // code 254, so each value keeps its own code.
+            for (int i2 = (int)(REFVol2_SStart); i2 <= REFVol2_Step2 && i2 <= 254; i2++)
             {
                 vt.DDRRef2ToSMBVal.Add(((i2 > 254) ? 254 : i2));
                 vt.DDRRef2.Add(REFVol2_SEnd + Math.Abs(((i2 - REFVol2_SStart) * (123500 - REFVol2_SEnd)) / (REFVol2_Step2 - REFVol2_SStart)));

@@ -612,13 +612,12 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2.Add((long)((12000) + Math.Abs((((long)i - StartValueForDecrease2) * (EndValueForDecrease - 12000) / (StartValueForDecrease - StartValueForDecrease2)))));
             }
 
-            // With pivot 30000, this gives (123500 - 30000) / 500 + 128 = 315. Indices 128..315
-            // map to 30000..123500 in steps of 500.
+            // With pivot 30000, this gives (123500 - 30000) / 500 + 128 = 315. Indices 128..254
+            // map to 30000..93000 in steps of 500; the run stops at index 254.
             int EndValueForIncrease2 = (int)((123500 - EndValueForIncrease) / 500) + (int)StartValueForIncrease;
-            for (i = (int)StartValueForIncrease; i <= EndValueForIncrease2; i++)
+            for (i = (int)StartValueForIncrease; i <= EndValueForIncrease2 && i <= 254; i++)
             {
-                // Codes are capped at 254. From index 254 up to the end, every entry shares code
-                // 254 while the values keep rising.
+                // Indices above 254 are not listed, so each value keeps its own code.
                 vt.DDRRef2ToSMBVal.Add(((i > 254) ? 254 : i));
                 vt.DDRRef2.Add((long)((EndValueForIncrease) + Math.Abs((((long)i - (long)StartValueForIncrease) * (123500 - EndValueForIncrease) / ((long)EndValueForIncrease2 - (long)StartValueForIncrease)))));
             }

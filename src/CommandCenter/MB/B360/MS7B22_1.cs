@@ -674,13 +674,12 @@ namespace CommandCenter.MB.B360
 
             // With tsPoint = 30000: bottomVol = (123500 - 30000) / 500 + 128 = 187 + 128 = 315.
             int bottomVol = (int)((123500 - tsPoint) / 500) + (int)cpuVol_End;
-            for (int sweepRow = (int)cpuVol_End; sweepRow <= bottomVol; sweepRow++)
+            for (int sweepRow = (int)cpuVol_End; sweepRow <= bottomVol && sweepRow <= 254; sweepRow++)
             {
-                // Rows for sweepRow 255 to 315 are all stored as bus value 254. Several voltages
-                // therefore share that one bus value.
+                // The loop stops at sweepRow 254, so each voltage keeps its own bus value.
                 vt.DDRRef2ToSMBVal.Add((sweepRow) > 254 ? 254 : sweepRow);
                 // The values reduce to 30000 + (sweepRow - 128) * 500. Row 128 gives 30000 and row
-                // 315 gives 123500. The division uses (bottomVol - 128), so it needs tsPoint below
+                // 254 gives 93000. The division uses (bottomVol - 128), so it needs tsPoint below
                 // 123500.
                 vt.DDRRef2.Add((long)(tsPoint + Math.Abs((sweepRow - cpuVol_End) * (123500 - tsPoint) / (bottomVol - cpuVol_End))));
             }

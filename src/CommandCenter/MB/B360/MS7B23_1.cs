@@ -459,10 +459,8 @@ namespace CommandCenter.MB.B360
             long refHiVolEndVal = checked(unchecked(123500L - endVol) / 500L) + refHalfVolRefVolStartVal;
             loopStart = (int)refHalfVolRefVolStartVal;
             j = loopStart;
-            // Steps 128 to 315 give 30000 + (j - 128) * 500, ending at 123500. Register values are
-            // capped at 0xfe, so steps 254 to 315 all share register 0xfe while their voltages
-            // still differ.
-            while (j <= refHiVolEndVal)
+            // Steps 128 to 0xfe give 30000 + (j - 128) * 500, one register value per voltage.
+            while (j <= refHiVolEndVal && j <= 0xfe)
             {
                 vt.DDRRef2ToSMBVal.Add((j > 0xfe) ? ((int)0xfeL) : j);
                 vt.DDRRef2.Add(endVol + Math.Abs(checked(unchecked((j - refHalfVolRefVolStartVal) * (123500L - endVol)) / (refHiVolEndVal - refHalfVolRefVolStartVal))));

@@ -614,12 +614,11 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2.Add((long)(minV + Math.Abs((i - maxS_2) * (maxV - minV) / (minS - maxS_2))));
             }
 
-            // i is the last register of the high run. With mid 30000, i = (123500-30000)/500 + 128
-            // = 315. j from 128 to 315 then maps to 30000 to 123500, in steps of 500.
-            for (int i = (int)((1235 * 100 - maxV1) / 500) + (int)maxS, j = (int)maxS; j <= i; j++)
+            // i is where the high run's formula ends. With mid 30000, i = (123500-30000)/500 + 128
+            // = 315, but j stops at 0xfe, so 128 to 0xfe maps to 30000 to 93000, in steps of 500.
+            for (int i = (int)((1235 * 100 - maxV1) / 500) + (int)maxS, j = (int)maxS; j <= i && j <= 0xfe; j++)
             {
-                // Registers above 0xfe are capped. With the numbers above, every entry from 254 to
-                // 315 is stored as 0xfe while its voltage keeps rising.
+                // Registers above 0xfe are not listed, so each voltage keeps its own register.
                 vt.DDRRef2ToSMBVal.Add(j > 0xfe ? 0xfe : j);
                 vt.DDRRef2.Add((long)(maxV1 + Math.Abs((j - maxS) * (1235 * 100 - maxV1) / (i - maxS))));
             }

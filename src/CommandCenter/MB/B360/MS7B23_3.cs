@@ -559,14 +559,14 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2.Add(12000 + Math.Abs(((k - i) * (vol1Upper - 12000)) / (vol1 - i)));
             }
 
-            // Worked example: j = (123500 - 30000) / 500 + 128 = 315. Codes 128 to 315 give 30000
-            // + (k - 128) * 500, up to 123500. The divisor (j - vol2) is zero if j equals 128.
+            // Worked example: j = (123500 - 30000) / 500 + 128 = 315. Codes 128 to 254 give 30000
+            // + (k - 128) * 500, up to 93000; the run stops at code 254. The divisor (j - vol2) is
+            // zero if j equals 128.
             int j = (int)((123500 - vol2Upper) / 500) + (int)vol2;
              k = 0;
-            for (k = (int)vol2; k <= j; k++)
+            for (k = (int)vol2; k <= j && k <= 254; k++)
             {
-                // Every k from 255 to 315 is capped to code 254. Those 61 voltages all share one
-                // code, so looking up a voltage by its code finds only the first of them.
+                // Codes above 254 are not listed, so each voltage keeps its own code.
                 vt.DDRRef2ToSMBVal.Add((k > 254) ? 254 : k);
                 vt.DDRRef2.Add(vol2Upper + Math.Abs(((k - vol2) * (123500 - vol2Upper)) / (j - vol2)));
             }

@@ -530,10 +530,9 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2ToSMBVal.Add(k > 127 ? 127 : k);
                 vt.DDRRef2.Add(step_base + Math.Abs((k - Range1_TableCount) * (Range1_Max - step_base) / (Range1_TableOffset - Range1_TableCount)));
             }
-            // Upper range, registers 128 to 315, values 30000 + (i - 128) * 500, from 30000 to
-            // 123500. Every register past 254 is written as 254, so the last 61 values all map to
-            // the same register.
-            for (i = (int)Range2_TableOffset; i <= Range2_TableTotalCount; i++)
+            // Upper range, registers 128 to 254, values 30000 + (i - 128) * 500, from 30000 to
+            // 93000. The run stops at register 254, so each value keeps its own register.
+            for (i = (int)Range2_TableOffset; i <= Range2_TableTotalCount && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(Range2_Min + Math.Abs((i - Range2_TableOffset) * (123500 - Range2_Min) / (Range2_TableTotalCount - Range2_TableOffset)));

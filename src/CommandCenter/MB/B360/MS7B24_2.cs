@@ -424,13 +424,12 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2ToSMBVal.Add(i > 127 ? 127 : i);
                 vt.DDRRef2.Add(12000 + Math.Abs((i - offset)*(Vbase - 12000)/(FStep - offset)));
             }
-            // (123500 - 30000) / 500 = 187, so i runs from 128 to 315 and the values go from 30000
-            // to 123500 in steps of 500.
+            // (123500 - 30000) / 500 = 187, so the bound is 128 + 187 = 315, but i stops at 254.
+            // The values go from 30000 to 93000 in steps of 500.
             var offset2 = (int) (123500 - VLimit)/(int) Step;
-            for (var i = (int) Vbase2; i <= Vbase2 + offset2; i++)
+            for (var i = (int) Vbase2; i <= Vbase2 + offset2 && i <= 254; i++)
             {
-                // The clamp makes every i from 254 to 315 report code 254. Those voltages all
-                // share one register code.
+                // i above 254 is not listed, so each voltage keeps its own register code.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(VLimit + Math.Abs((i - Vbase2)*(123500 - VLimit)/(Vbase2 + offset2 - Vbase2)));
             }

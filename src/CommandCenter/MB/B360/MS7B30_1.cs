@@ -449,13 +449,12 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2ToSMBVal.Add(k > 127 ? 127 : k);
                 vt.DDRRef2.Add(st + Math.Abs((k - length1) * (max0Volt - st) / (CONST_INC - length1)));
             }
-            // (123500 - 30000) / 500 + 128 = 315. j runs from 128 to 315, giving 30000 to 123500
-            // in steps of 500.
+            // (123500 - 30000) / 500 + 128 = 315, but j stops at 254. j runs from 128 to 254,
+            // giving 30000 to 93000 in steps of 500.
             int length2 = (int)(((123500 - convertmin) / 500) + max0Val);
-            for (int j = (int)max0Val; j <= length2; j++)
+            for (int j = (int)max0Val; j <= length2 && j <= 254; j++)
             {
-                // Registers above 254 are stored as 254. Entries for j from 254 to 315 all share
-                // register 254, so a reverse lookup by register finds the first match.
+                // Registers above 254 are not listed, so each value keeps its own register.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(convertmin + Math.Abs((j - max0Val) * (123500 - convertmin) / (length2 - max0Val)));
             }

@@ -527,13 +527,13 @@ namespace CommandCenter.MB.B360
                 // is below 500.
                 base.vt.DDRRef2.Add(0x2ee0L + Math.Abs((long)((((i - lowStart) * (lowMax - 0x2ee0L)) / (lowEnd - ((long)lowStart))))));
             }
-            // High side starts at code 128 and runs to 123500 (0x1e26c) in 500 steps. Example with
-            // half = 30000: (123500 - 30000) / 500 + 128 = 315.
+            // High side starts at code 128 and steps by 500 toward 123500 (0x1e26c). Example with
+            // half = 30000: (123500 - 30000) / 500 + 128 = 315, but the run stops at code 0xfe
+            // (93000).
             int highEnd = (int)(((0x1e26cL - highMin) / 500L) + ((int)highStart));
-            for (int j = (int)highStart; j <= highEnd; j++)
+            for (int j = (int)highStart; j <= highEnd && j <= 0xfe; j++)
             {
-                // Codes above 0xfe are clamped to 0xfe. With highEnd = 315, every code from 0xfe
-                // to 315 maps to 0xfe while the voltages keep rising.
+                // Codes above 0xfe are not listed, so each voltage keeps its own code.
                 base.vt.DDRRef2ToSMBVal.Add((j > 0xfe) ? 0xfe : j);
                 // Divides by zero if highEnd equals 128, which happens when highMin is within 500
                 // of 123500.

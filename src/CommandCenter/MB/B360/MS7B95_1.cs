@@ -408,10 +408,10 @@ namespace CommandCenter.MB.B360 {
                 vt.DDRRef2ToSMBVal.Add((j > 0x7F) ? 0x7F : j);
                 vt.DDRRef2.Add(0x2EE0L + Math.Abs((long)((j - lowCount) * (lowMax - 0x2EE0L) / (lowMin - ((long)lowCount)))));
             }
-            // With baseVol 30000: highCount is 187 + 128 = 315. k from 128 to 315 gives 30000 to
-            // 123500 in steps of 500. Codes above 0xFE are all clamped to 0xFE.
+            // With baseVol 30000: highCount is 187 + 128 = 315. k from 128 to 0xFE gives 30000 to
+            // 93000 in steps of 500. The run stops at 0xFE, so each value keeps its own code.
             int highCount = ((int)((123500L - highMin) / 500L)) + ((int)highStart);
-            for (int k = (int)highStart; k <= highCount; k++) {
+            for (int k = (int)highStart; k <= highCount && k <= 0xFE; k++) {
                 vt.DDRRef2ToSMBVal.Add((k > 0xFE) ? 0xFE : k);
                 vt.DDRRef2.Add(highMin + Math.Abs((long)((k - highStart) * (123500L - highMin) / ((long)(highCount - highStart)))));
             }

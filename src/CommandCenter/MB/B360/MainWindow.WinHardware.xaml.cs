@@ -358,13 +358,12 @@ namespace CommandCenter.MB.B360
                 vt.DDRRef2ToSMBVal.Add(j > 127 ? 127 : j);
                 vt.DDRRef2.Add(12000L + Math.Abs((j - xmax) * (vx1 - 12000L) / (vmin - xmax)));
             }
-            // With vaux = 30000: xmin = (123500-30000)/500 + 128 = 315, and values step by 500
-            // from 30000 to 123500.
+            // With vaux = 30000: xmin = (123500-30000)/500 + 128 = 315, but j stops at 254, so
+            // values step by 500 from 30000 to 93000.
             int xmin = (int)((123500 - vx2) / 500) + (int)vmax1;
-            for (int j = (int)vmax1; j <= xmin; j++)
+            for (int j = (int)vmax1; j <= xmin && j <= 254; j++)
             {
-                // Registers above 254 are clamped. With xmin = 315, every entry from j = 254 to
-                // 315 records 254, so several voltages share that register value.
+                // Registers above 254 are not listed, so each voltage has its own register.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(vx2 + Math.Abs((j - vmax1) * (123500 - vx2) / (xmin - vmax1)));
             }

@@ -497,11 +497,10 @@ namespace CommandCenter.MB.H310
             }
 
             // With a midpoint of 30000, highCount is (123500 - 30000) / 500 + 128 = 315. Codes 128
-            // to 315 give 30000 to 123500 in steps of 500.
-            for (int highCount = (int)((123500 - upperStartVal) / 500) + (int)DDRMinToSMBVal, j = (int)DDRMinToSMBVal; j <= highCount; j++)
+            // to 254 give 30000 to 93000 in steps of 500; the run stops at code 254.
+            for (int highCount = (int)((123500 - upperStartVal) / 500) + (int)DDRMinToSMBVal, j = (int)DDRMinToSMBVal; j <= highCount && j <= 254; j++)
             {
-                // Codes above 254 are stored as 254. With the numbers above, every entry from
-                // 127000 upward therefore shares code 254.
+                // Codes above 254 are not listed, so each entry keeps its own code.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(upperStartVal + Math.Abs((j - DDRMinToSMBVal) * (123500 - upperStartVal) / (highCount - DDRMinToSMBVal)));
             }

@@ -612,9 +612,9 @@ namespace CommandCenter.MB.H310
             // With Value 30000: (123500 - 30000) / 500 + 128 = 315.
             int LevelOver = (int)((((123500 - LevelOver_mV) / 500) + LevelMID));
 
-            // Levels 128 to 315 give 30000 up to 123500 in steps of 500. The stored code is capped
-            // at 254, so every level above 254 stores code 254.
-            for (int i = (int)LevelMID; i <= LevelOver; i++)
+            // Levels 128 to 254 give 30000 up to 93000 in steps of 500. The run stops at level 254,
+            // so each level stores its own code.
+            for (int i = (int)LevelMID; i <= LevelOver && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add((i > 254 ? 254 : i));
                 vt.DDRRef2.Add(LevelOver_mV + Math.Abs((i - LevelMID) * (123500 - LevelOver_mV) / (LevelOver - LevelMID)));

@@ -463,12 +463,11 @@ namespace CommandCenter.MB.H310
             }
 
             // With temp = 30000: B = (123500 - 30000) / 500 + 128 = 315. The second half runs from
-            // code 128 to 315 and from 30000 to 123500, in steps of 500.
+            // code 128 to 0xFE (254) and from 30000 to 93000, in steps of 500; it stops at 0xFE.
             int B = (int)(((123500 - temp) / 500) + x0);
-            for (int SMBVal = (int)x0; SMBVal <= B; SMBVal++)
+            for (int SMBVal = (int)x0; SMBVal <= B && SMBVal <= 0xFE; SMBVal++)
             {
-                // Codes past 0xFE (254..315 here) are all stored as 0xFE, so those value entries
-                // share one register code.
+                // Codes past 0xFE are not listed, so each value entry keeps its own register code.
                 vt.DDRRef2ToSMBVal.Add((SMBVal > 0xFE) ? 0xFE : SMBVal);
                 vt.DDRRef2.Add(temp + Math.Abs((SMBVal - x0) * (123500 - temp) / (B - x0)));
             }

@@ -431,14 +431,13 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2ToSMBVal.Add((i > 127) ? 127 : i);
                 vt.DDRRef2.Add((120 * 100) + Math.Abs((long)(i - upstart) * (cstop - (120 * 100)) / (cstart - upstart)));
             }
-            // With xstop 30000: fc = (123500 - 30000) / 500 + 128 = 315. Codes 128..315 give 30000
-            // + (i - 128) * 500, ending at 123500. If fc equals xstart, the division below is by
-            // zero.
+            // With xstop 30000: fc = (123500 - 30000) / 500 + 128 = 315. Codes 128..254 give 30000
+            // + (i - 128) * 500, ending at 93000; the run stops at code 254. If fc equals xstart,
+            // the division below is by zero.
             int fc = (int)((1235 * 100 - xstop) / 500) + (int)xstart;
-            for (int i = (int)xstart; i <= fc; ++i)
+            for (int i = (int)xstart; i <= fc && i <= 254; ++i)
             {
-                // The written code is capped at 254, so every step above code 254 shares the same
-                // register value.
+                // Codes above 254 are not listed, so every step keeps its own register value.
                 vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
                 vt.DDRRef2.Add((xstop) + (Math.Abs((long)(i - xstart) * ((1235 * 100) - xstop)) / (fc - xstart)));
             }

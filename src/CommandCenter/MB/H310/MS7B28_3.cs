@@ -420,10 +420,9 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000 + Math.Abs((i - ((int)((midV - 12000)/Step) + 1)) * (midV - 12000) / (minV - ((int)((midV - 12000)/Step) + 1))));
             }
 
-            // Runs i from 128 to 128 + (123500-30000)/500 = 315, so the value is 30000 +
-            // 500*(i-128), ending at 123500. Every i above 254 gets register value 254, so the
-            // tail entries share one register value.
-            for(int i = (int)maxV; i <= (int)((123500 - v)/Step) + (int)maxV; i++)
+            // The bound is 128 + (123500-30000)/500 = 315, but i runs only from 128 to 254, so the
+            // value is 30000 + 500*(i-128), ending at 93000, one register value each.
+            for(int i = (int)maxV; i <= (int)((123500 - v)/Step) + (int)maxV && i <= 254; i++)
             {
                 int iS = (i > 254) ? 254 : i;
                 vt.DDRRef2ToSMBVal.Add(iS);

@@ -503,15 +503,14 @@ namespace CommandCenter.MB.H310
 				vt.DDRRef2.Add(12000 + Math.Abs((i - i_min) * (refVol_max - 12000) / (refVol_min - i_min)));
 			}
 
-			// With midpoint 30000, i_max = (123500-30000)/500 + 128 = 315.
+			// With midpoint 30000, i_max = (123500-30000)/500 + 128 = 315; the loop stops at 254.
 			int i_max = (int) (123500 - refVol_mid) / 500 + (int) break_point; 
 
-			for (int i = (int)break_point; i <= i_max; i++) {
-				// Indices above 254 are all written as 254. This means several top values share
-				// one byte and cannot be told apart on readback.
+			for (int i = (int)break_point; i <= i_max && i <= 254; i++) {
+				// Indices above 254 are not listed, so each value keeps its own byte.
 				vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
-				// Each step is 93500/187 = 500, so index 128 gives 30000 and index 315 gives
-				// 123500.
+				// Each step is 93500/187 = 500, so index 128 gives 30000 and index 254 gives
+				// 93000.
 				vt.DDRRef2.Add(refVol_mid + Math.Abs((i - break_point) * (123500 - refVol_mid) / (i_max - break_point)));
 			}
 		}

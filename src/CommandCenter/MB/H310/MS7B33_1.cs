@@ -334,13 +334,12 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2ToSMBVal.Add(i > 127 ? 127 : i);
                 vt.DDRRef2.Add(DDRRef2mindecr + Math.Abs((i - maxNum) * (DDRRef2valMin - DDRRef2mindecr) / (DDRRefSampleTotal - maxNum)));
             }
-            // maxNum = (123500 - 30000) / 500 + 128 = 315. Codes 128..315 give 30000 + (i - 128) *
-            // 500, up to 123500.
+            // maxNum = (123500 - 30000) / 500 + 128 = 315. Codes 128..254 give 30000 + (i - 128) *
+            // 500, up to 93000; the run stops at code 254.
             maxNum = (int)((123500 - DDRRef2Plus128Max) / DDRRef2valStep) + (int)DDRRef2Plus128;
-            for (i = (int)DDRRef2Plus128; i <= maxNum; i++)
+            for (i = (int)DDRRef2Plus128; i <= maxNum && i <= 254; i++)
             {
-                // Codes above 254 are capped at 254, so with maxNum = 315 the last 61 entries all
-                // send 254.
+                // Codes above 254 are not listed, so each entry sends its own code.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 // The division is integer division. The step is exactly 500 only when (123500 -
                 // mid) is a multiple of 500.
@@ -549,7 +548,7 @@ namespace CommandCenter.MB.H310
             RefVol_Lower = 0,
 
             /// <summary>
-            /// RefVol2_Upper 81000 lies inside the 30000..123500 range that buildRefVolTable2
+            /// RefVol2_Upper 81000 lies inside the 30000..93000 range that buildRefVolTable2
             /// produces, so the table holds choices above this limit.
             /// </summary>
             RefVol2_Upper = 81000,

@@ -522,14 +522,15 @@ namespace CommandCenter.MB.H310
                 // DDRx_Ref2CH1_0 is below 12500.
                 vt.DDRRef2.Add(12000 + (Math.Abs((i1 - i) * (DDRx_Ref2CH1_0 - 12000) / (DDRx_Ref2CH1_1 - i)))); //12000 = MIN mV
             }
-            // The CH2 range runs from register 128 up to startval so that steps of 500 cover
-            // Vol6Half through 123500; with Vol6Half = 61000, startval = 125 + 128 = 253.
+            // The CH2 range runs from register 128 up to startval, or to 254 if that is lower, in
+            // steps of 500 from Vol6Half toward 123500; with Vol6Half = 61000, startval = 125 +
+            // 128 = 253.
             int startval = (int)((123500 - DDRx_Ref2CH2_0) / 500) + (int)DDRx_Ref2CH2_1;
-            for (int i1 = (int)DDRx_Ref2CH2_1; i1 <= startval; i1++)
+            for (int i1 = (int)DDRx_Ref2CH2_1; i1 <= startval && i1 <= 254; i1++)
             {
                 vt.DDRRef2ToSMBVal.Add((i1 > 254) ? 254 : i1);
                 // The divisor (startval - 128) is zero when Vol6Half is above 123000, and register
-                // values are clamped at 254.
+                // values above 254 are not listed.
                 vt.DDRRef2.Add(DDRx_Ref2CH2_0 + (Math.Abs((i1 - DDRx_Ref2CH2_1) * (123500 - DDRx_Ref2CH2_0) / (startval - DDRx_Ref2CH2_1))));
             }
             #endregion "Support Auto/Manual"

@@ -426,13 +426,12 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2ToSMBVal.Add(x > 127 ? 127 : x);
                 vt.DDRRef2.Add(12000 + Math.Abs(((x - loopA) * (A - 12000) / (mid - loopA))));
             }
-            // loopB is (123500 - 30000) / 500 + 128, which is 315. Codes 128 to 315 map to 30000 +
-            // (x - 128) * 500, giving 30000 to 123500.
+            // loopB is (123500 - 30000) / 500 + 128, which is 315. Codes 128 to 254 map to 30000 +
+            // (x - 128) * 500, giving 30000 to 93000; the run stops at code 254.
             int loopB = (int)((123500 - C) / 500) + (int)B;
-            for (int x = (int)B; x <= loopB; x++)
+            for (int x = (int)B; x <= loopB && x <= 254; x++)
             {
-                // Codes above 254 are capped at 254, so entries for x from 255 to 315 all carry
-                // code 254.
+                // Codes above 254 are not listed, so each entry carries its own code.
                 vt.DDRRef2ToSMBVal.Add(x > 254 ? 254 : x);
                 vt.DDRRef2.Add(C + Math.Abs(((x - B) * (123500 - C) / (loopB - B))));
             }

@@ -407,11 +407,11 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000 + Math.Abs((i - u) * (tVal_mV1 - 12000) / (tVal_mV - u)));
             }
 
-            // u = (123500 - 30000) / 500 + 128 = 315. Codes 128 to 315 step 500 each, from 30000
-            // to 123500. Codes above 0xFE are stored as 0xFE, so several voltages share that
-            // stored value.
+            // u = (123500 - 30000) / 500 + 128 = 315. Codes 128 to 0xFE step 500 each, from 30000
+            // to 93000. Codes above 0xFE are not listed, so each voltage keeps its own stored
+            // value.
             u = (int)((123500 - eVal_mV) / 500) + (int)sIndex_Val;
-            for (int i = (int)sIndex_Val; i <= u; ++i)
+            for (int i = (int)sIndex_Val; i <= u && i <= 0xFE; ++i)
             {
                 vt.DDRRef2ToSMBVal.Add((i) > 0xFE ? 0xFE : i);
                 vt.DDRRef2.Add(eVal_mV + Math.Abs((i - sIndex_Val) * (123500 - eVal_mV) / (u - sIndex_Val)));

@@ -591,11 +591,11 @@ namespace CommandCenter.MB.H310
             }
 
             // Count of upper-range steps from ddrcenter up to 123500 in 500 increments, starting
-            // at 128. With ddrcenter 60000 this is 127 + 128 = 255, so the last code stays within
-            // 0xFE after the clamp below.
+            // at 128. With ddrcenter 60000 this is 127 + 128 = 255; the loop stops at code 0xFE, so
+            // codes above 0xFE are not listed.
             DDRREF2_TVAL = (int)(((123500 - ddrcenter) / 500) + DDRREF2_INITIAL_VAL);
 
-            for (i = (int)DDRREF2_INITIAL_VAL; i <= DDRREF2_TVAL; i++)
+            for (i = (int)DDRREF2_INITIAL_VAL; i <= DDRREF2_TVAL && i <= 0xFE; i++)
             {
                 if (i > 0xFE)
                 {
@@ -606,8 +606,9 @@ namespace CommandCenter.MB.H310
                     vt.DDRRef2ToSMBVal.Add(i);
                 }
 
-                // Upper range runs from ddrcenter at code 128 to 123500 at DDRREF2_TVAL. If
-                // DDRREF2_TVAL equals 128 the divisor is zero and this throws.
+                // Upper range runs from ddrcenter at code 128 toward 123500 at DDRREF2_TVAL, but
+                // stops at code 0xFE (93000 with ddrcenter 30000). If DDRREF2_TVAL equals 128 the
+                // divisor is zero and this throws.
                 vt.DDRRef2.Add(ddrcenter + (Math.Abs((i - DDRREF2_INITIAL_VAL) * (123500 - ddrcenter) /
                     (DDRREF2_TVAL - DDRREF2_INITIAL_VAL))));
             }

@@ -451,14 +451,13 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(vLevel_lower + Math.Abs((i - val) * (vLevel_end_pt - vLevel_lower) / (vLevel_start_pt - val)));
             }
 
-            // val2 = (123500 - 30000) / 500 + 128 = 315, so codes run from 128 to 315.
+            // val2 = (123500 - 30000) / 500 + 128 = 315, but codes run only from 128 to 254.
             int val2 = (int)(((vLevel_upper - vLevel_start_pt2) / 500) + vVolt_center);
-            for (int i = (int)vVolt_center; i <= val2; i++)
+            for (int i = (int)vVolt_center; i <= val2 && i <= 254; i++)
             {
-                // Codes above 254 are held at 254, so every value from code 254 upward shares that
-                // one SMB value.
+                // Codes above 254 are not listed, so every value has its own SMB value.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
-                // This gives 30000 + (i - 128) * 93500 / 187, which is 30000 to 123500 in steps of
+                // This gives 30000 + (i - 128) * 93500 / 187, which is 30000 to 93000 in steps of
                 // 500.
                 vt.DDRRef2.Add(vLevel_start_pt2 + Math.Abs((i - vVolt_center) * (vLevel_upper - vLevel_start_pt2) / (val2 - vVolt_center)));
             }

@@ -492,13 +492,12 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(nStartVal_DRAMNegDiv2 + (Math.Abs((i - nIdx_FirstCell) * (nEndVal_DRAMNegDiv2m500 - nStartVal_DRAMNegDiv2) / (nIdx_LastCell - nIdx_FirstCell))));
             }
 
-            // Worked example: (123500 - 30000) / 500 + 128 = 315. Codes 128 to 315 give 30000 to
-            // 123500 in steps of 500.
+            // Worked example: (123500 - 30000) / 500 + 128 = 315. Codes 128 to 254 give 30000 to
+            // 93000 in steps of 500; the run stops at code 254.
             Int32 nIdx_PosLastCell = (Int32)((123500 - nStartVal_DRAMPosDiv2) / 500) + nIdx_PosFirstCell;
-            for (i = nIdx_PosFirstCell; i <= nIdx_PosLastCell; i++)
+            for (i = nIdx_PosFirstCell; i <= nIdx_PosLastCell && i <= 254; i++)
             {
-                // Codes above 254 are clamped to 254. Here that applies to i = 255 to 315, so the
-                // last 61 values all map to code 254.
+                // Codes above 254 are not listed, so each value maps to its own code.
                 vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
                 vt.DDRRef2.Add(nStartVal_DRAMPosDiv2 + (Math.Abs((i - nIdx_PosFirstCell) * (123500 - nStartVal_DRAMPosDiv2) / (nIdx_PosLastCell - nIdx_PosFirstCell))));
             }

@@ -494,10 +494,9 @@ namespace CommandCenter.MB.H310
 
             // For higher part of the table
             int max_idx = (int)((vdd18a_max - vdd18a_min) / 500) + (int)mid;
-            // max_idx = (123500 - 30000) / 500 + 128 = 315, so the upper half has 188 entries from
-            // 30000 to 123500 uV in 500 uV steps. Codes 0xFF..315 are all clamped to 0xFE, so
-            // several voltages share the code 0xFE.
-            for (int k = (int)mid; k <= max_idx; k++)
+            // max_idx = (123500 - 30000) / 500 + 128 = 315, but the run stops at 0xFE, so the upper
+            // half has 127 entries from 30000 to 93000 uV in 500 uV steps, each with its own code.
+            for (int k = (int)mid; k <= max_idx && k <= 0xFE; k++)
             {
                 vt.DDRRef2ToSMBVal.Add(k > 0xFE ? (int)0xFE : (int)k);       // limiter: clamp index to 254 (0xFE), the maximum index value in BIOS
 

@@ -367,7 +367,7 @@ namespace CommandCenter.MB.H310
         }
         private void buildRefVolTable2()
         {
-            //From 12.0mV~123.5mV, step 0.5mV.
+            //From 12.0mV~93.0mV, step 0.5mV.
             int index = 0;
             // With index fixed at 0, this reads the first Vol6 entry, so Vol6 must already be
             // built or the indexer throws. With Vol6 as built here, Vol6[0] is 60000, which gives
@@ -400,13 +400,11 @@ namespace CommandCenter.MB.H310
             // split and the division on the next loop line would divide by zero.
             int j2 = (int)((123500 - end_f) / 500) + (int)split;
 
-            for (int i = (int)split; i <= j2; i++)
+            for (int i = (int)split; i <= j2 && i <= 254; i++)
             {
-                // Codes above 254 are clamped, so with j2 = 315 the codes 255 to 315 all map to
-                // 254, which produces duplicate register values at different voltages.
                 ref_val = i > 254 ? 254 : i;
                 vt.DDRRef2ToSMBVal.Add(ref_val);
-                // This goes from end_f (30000) up to 123500 across codes 128 to 315.
+                // This goes from end_f (30000) in steps of 500, up to code 254.
                 vt.DDRRef2.Add(end_f + Math.Abs((i - split) * (123500 - end_f) / (j2 - split)));
             }
         }

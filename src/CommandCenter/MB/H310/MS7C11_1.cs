@@ -537,19 +537,18 @@ namespace CommandCenter.MB.H310{
                 vt.DDRRef2.Add(12000 + Math.Abs((i - m1) * (Max1 - 12000) / (Kn - m1))); // from 12000 to Max1
             }
 
-            // With Max2 30000, m2 = (123500 - 30000) / 500 + 128 = 315, so this loop runs past
+            // With Max2 30000, m2 = (123500 - 30000) / 500 + 128 = 315, but this loop stops at
             // 254.
             int m2 = (int)((123500 - Max2) / 500) + (int)Zero;
             // from 128 to 254 
-            for (int i = (int)Zero; i <= m2; i++)
+            for (int i = (int)Zero; i <= m2 && i <= 254; i++)
             {
-                // Any register value above 254 is stored as 254, so the entries from 254 to the
-                // end of this segment all share that register value while their voltages keep
-                // rising.
+                // Register values above 254 are not listed, so each entry keeps its own register
+                // value.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);  // store 128 ~254 SMB value
-                // The first entry of this segment is Max2 and the last is 123500. The step is
-                // (123500 - Max2) / (m2 - 128), using integer division.
-                vt.DDRRef2.Add(Max2 + Math.Abs((i - Zero) * (123500 - Max2) / (m2 - Zero))); // from Max2 to 123500
+                // The first entry of this segment is Max2; with Max2 30000 the last, at 254, is
+                // 93000. The step is (123500 - Max2) / (m2 - 128), using integer division.
+                vt.DDRRef2.Add(Max2 + Math.Abs((i - Zero) * (123500 - Max2) / (m2 - Zero))); // from Max2 in steps of 500
             }
         }
 

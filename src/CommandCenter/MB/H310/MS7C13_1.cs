@@ -406,13 +406,12 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000 + Math.Abs((i - diff) * (refVolMax - 12000) / (refVol - diff)));
             }
 
-            // With BTN = 30000, diff = 187 + 128 = 315. Codes 128 to 315 map to 30000 to 123500 in
-            // steps of 500.
+            // With BTN = 30000, diff = 187 + 128 = 315. Codes 128 to 254 map to 30000 to 93000 in
+            // steps of 500; the run stops at code 254.
             diff = (int)((123500 - refVolMax2) / 500) + (int)refVol2;
-            for (int i = (int)refVol2; i <= diff; i++)
+            for (int i = (int)refVol2; i <= diff && i <= 254; i++)
             {
-                // Codes are clamped to 254, so every entry from code 254 up to 315 sends 254 while
-                // still listing a distinct value.
+                // Codes above 254 are not listed, so each entry sends its own code.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(refVolMax2 + Math.Abs((i - refVol2) * (123500 - refVolMax2) / (diff - refVol2)));
             }

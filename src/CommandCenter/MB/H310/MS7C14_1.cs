@@ -791,14 +791,14 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(((12000 + (Math.Abs((Int64)(i - half) * (iDownEndRef - 12000) / (iDownEndVal - half))))));
             }
 
-            // (123500 - 30000) / 500 + 128 = 315, so codes 128 to 315 are walked.
+            // (123500 - 30000) / 500 + 128 = 315, but only codes 128 to 254 are walked.
             int upEnd = (int)((123500 - iUpEndRef) / 500) + (int)iStepVal;
 
-            for (int i = (int)iStepVal; i <= upEnd; i++)
+            for (int i = (int)iStepVal; i <= upEnd && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
-                // The values run from 30000 to 123500 in steps of 500. Codes are clamped at 254,
-                // so every entry from i = 254 to 315 carries code 254.
+                // The values run from 30000 to 93000 in steps of 500. Codes above 254 are not
+                // listed, so each entry carries its own code.
                 vt.DDRRef2.Add((iUpEndRef + (Math.Abs((Int64)((Int64)i - iStepVal) * (123500 - iUpEndRef) / ((Int64)upEnd - iStepVal)))));
             }
         }

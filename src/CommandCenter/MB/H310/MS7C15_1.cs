@@ -488,11 +488,11 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add((long)(12000) + Math.Abs((i_val - total_steps1) * (max_threshold_vol1 - 12000) / (vol_val1 - total_steps1)));
             }
 
-            // Worked example: (123500 - 30000) / 500 + 128 = 315. Codes 128 to 315 map to 30000 +
-            // (i - 128) * 500, ending at 123500. Codes above 254 are clamped to 254 on the
-            // following line.
+            // Worked example: (123500 - 30000) / 500 + 128 = 315. Codes 128 to 254 map to 30000 +
+            // (i - 128) * 500, ending at 93000. The loop stops at code 254, so codes above 254 are
+            // not listed.
             int total_steps2 = ((int)(123500 - max_threshold_vol2) / 500) + (int)vol_val2;
-            for (i_val = (int)(vol_val2); i_val <= total_steps2; i_val++)
+            for (i_val = (int)(vol_val2); i_val <= total_steps2 && i_val <= 254; i_val++)
             {
                 vt.DDRRef2ToSMBVal.Add((i_val > 254) ? 254 : (int)i_val);
                 vt.DDRRef2.Add((long)(max_threshold_vol2) + Math.Abs((i_val - vol_val2) * (123500 - max_threshold_vol2) / (total_steps2 - vol_val2)));

@@ -547,13 +547,12 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000 + (Math.Abs((SMBval - Blok) * (ValD - 12000) / (ValU - Blok))));
             }
 
-            // Block2 = (123500 - 30000) / 500 + 128 = 315. That gives 188 steps from 30000 to
-            // 123500.
+            // Block2 = (123500 - 30000) / 500 + 128 = 315, but the run stops at 0xFE. That gives
+            // 127 entries from 30000 to 93000.
             int Block2 = (int)(((123500 - SMBD) / 500) + SMBU);
-            for (int SMBval = (int)SMBU; SMBval <= Block2; SMBval++)
+            for (int SMBval = (int)SMBU; SMBval <= Block2 && SMBval <= 0xFE; SMBval++)
             {
-                // Codes past 0xFE are capped, so with the numbers above the last entries all map
-                // to 0xFE while their values keep rising.
+                // Codes past 0xFE are not listed, so each entry keeps its own register value.
                 vt.DDRRef2ToSMBVal.Add(SMBval > 0xFE ? 0xFE : SMBval);
                 vt.DDRRef2.Add(SMBD + (Math.Abs(((SMBval - SMBU)) * (123500 - SMBD) / (Block2 - SMBU))));
             }

@@ -422,7 +422,7 @@ namespace CommandCenter.MB.H310
 
         /// <summary>
         /// Derived from Vol6[0], which throws if Vol6 is still empty. With Vol6[0] = 60000, maxvol
-        /// is 30000 and the table covers 12000..29500, then 30000..123500, all in steps of 500.
+        /// is 30000 and the table covers 12000..29500, then 30000..93000, all in steps of 500.
         /// </summary>
         private void buildRefVolTable2()
         {
@@ -446,11 +446,11 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000L + Math.Abs((i - item) * (start2 - 12000L) / (start1 - item)));
             }
 
-            // With maxvol 30000, num2 is 187 + 128 = 315. i = 128..315 steps by 500 up to 123500,
-            // but every i above 254 is stored as register 254. If maxvol were 123500, num2 - val2
-            // would be zero and the division would throw.
+            // With maxvol 30000, num2 is 187 + 128 = 315. i = 128..254 steps by 500 up to 93000;
+            // the loop stops at 254, so no i above 254 is listed. If maxvol were 123500, num2 -
+            // val2 would be zero and the division would throw.
             int num2 = (int)((123500L - val3) / 500L) + (int)val2;
-            for (int i = (int)val2; i <= num2; i++)
+            for (int i = (int)val2; i <= num2 && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(val3 + Math.Abs((i - val2) * (123500L - val3) / (num2 - val2)));

@@ -546,9 +546,9 @@ namespace CommandCenter.MB.H310 {
             // With BTTM_LIMIT 30000: ddr_150 is (123500-30000)/500 + 128 = 315.
             ddr_150 = (int)((123500 - Vol_150) / 500) + (int)Vol_100;
 
-            // Values run 30000 + (i-128)*500, up to 123500 at i=315. Every i above 254 is clamped
-            // to register 254, so several voltages share that register.
-            for (int i = (int)Vol_100; i <= ddr_150; i++)
+            // Values run 30000 + (i-128)*500, up to 93000 at i=254. The loop stops at 254, so each
+            // voltage has its own register.
+            for (int i = (int)Vol_100; i <= ddr_150 && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(       ((i > 254) ? 254 : i) );
                 vt.DDRRef2.Add(Vol_150 + System.Math.Abs(((i - Vol_100) * (123500 - Vol_150)) / (ddr_150- Vol_100))   );

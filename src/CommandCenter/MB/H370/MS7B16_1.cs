@@ -506,10 +506,10 @@ namespace CommandCenter.MB.H370
                 vt.DDRRef2.Add(12000 + (Math.Abs(((i - iStartPt)) * (lDecreaseMax - 12000) / (lDecreaseMin - iStartPt))));
             }
 
-            // (123500 - 30000) / 500 + 128 = 315. Values run from 30000 to 123500 in steps of 500.
-            // Codes above 254 are capped, so the last 61 values all map to code 254.
+            // (123500 - 30000) / 500 + 128 = 315. The run stops at code 254, so values run from
+            // 30000 to 93000 in steps of 500, each with its own code.
             iStartPt = (int)(((123500 - lIncreaseMin) / 500) + lBoundary);
-            for (int i = (int)lBoundary; i <= iStartPt; i++)
+            for (int i = (int)lBoundary; i <= iStartPt && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(lIncreaseMin + (Math.Abs(((i - lBoundary)) * (123500 - lIncreaseMin) / (iStartPt - lBoundary))));

@@ -488,13 +488,12 @@ namespace CommandCenter.MB.H370
                 vt.DDRRef2.Add((12000) + (Math.Abs(((iVol - vMaxAdj) * (vMin2 - 12000)) / (vMin - vMaxAdj))));
             }
 
-            // (123500 - 30000) / 500 + 128 = 315. iVol 128..315 maps to 30000..123500 in 500
-            // steps.
+            // (123500 - 30000) / 500 + 128 = 315. The run stops at 254, so iVol 128..254 maps to
+            // 30000..93000 in 500 steps.
             int vMaxAdj2 = (int)((123000 + 500 - vMax2) / 500) + (int)vMax;
-            for (long iVol = vMax; iVol <= vMaxAdj2; iVol++)
+            for (long iVol = vMax; iVol <= vMaxAdj2 && iVol <= 254; iVol++)
             {
-                // Every iVol from 254 to 315 is written as register 254, so those voltages all
-                // share a single register value.
+                // iVol never passes 254, so each voltage keeps its own register value.
                 vt.DDRRef2ToSMBVal.Add(iVol > 254 ? 254 : (int)iVol);
                 vt.DDRRef2.Add((vMax2) + (Math.Abs(((iVol - vMax) * (123000 + 500 - vMax2)) / (vMaxAdj2 - vMax))));
             }

@@ -433,14 +433,15 @@ namespace CommandCenter.MB.H370
                 // Steps 500 upward from 12000: code 36 gives 12000 and code 1 gives 29500.
                 vt.DDRRef2.Add(0x2ee0L + Math.Abs((long)(((i - num7) * (num3 - 0x2ee0L)) / (num2 - ((long)num7)))));
             }
-            // The high part covers base to 123500 in steps of 500: (123500 - 30000) / 500 + 128 =
-            // 315. If the base reaches 123500, the divisor below is zero.
+            // The high part steps by 500: (123500 - 30000) / 500 + 128 = 315, but the run stops at
+            // code 0xfe, so it covers base to 93000. If the base reaches 123500, the divisor below
+            // is zero.
             int num8 = (int)((123500L - num5) / 500L) + ((int)num4);
-            for (int j = (int)num4; j <= num8; j++)
+            for (int j = (int)num4; j <= num8 && j <= 0xfe; j++)
             {
-                // Codes above 0xfe are stored as 0xfe, so codes 255 to 315 all map to 0xfe.
+                // Codes above 0xfe are not listed, so each value keeps its own code.
                 vt.DDRRef2ToSMBVal.Add((j > 0xfe) ? 0xfe : j);
-                // Code 128 gives the base value of 30000 and code 315 gives 123500.
+                // Code 128 gives the base value of 30000 and code 0xfe gives 93000.
                 vt.DDRRef2.Add(num5 + Math.Abs((long)(((j - num4) * (123500L - num5)) / ((long)(num8 - num4)))));
             }
         }

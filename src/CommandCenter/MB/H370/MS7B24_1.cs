@@ -522,13 +522,12 @@ namespace CommandCenter.MB.H370
                 vt.DDRRef2.Add(12000 + Math.Abs((iSmb - iIteration) * (volEnd1 - 12000) / (smcStart1 - iIteration)));
             }
 
-            // Example: (123500 - 30000) / 500 + 128 = 315. The loop runs 128 to 315, and voltage
-            // goes from 30000 to 123500 in steps of 500.
+            // Example: (123500 - 30000) / 500 + 128 = 315. The loop stops at 254, so it runs 128
+            // to 254, and voltage goes from 30000 to 93000 in steps of 500.
             int iIteration2 = ((int)((123500 - volStart2) / 500) + (int)smcStart2);
-            for (int iSmb = (int)smcStart2; iSmb <= iIteration2; iSmb++)
+            for (int iSmb = (int)smcStart2; iSmb <= iIteration2 && iSmb <= 254; iSmb++)
             {
-                // Register values above 254 are capped at 254. With the example numbers, every
-                // entry from 254 to 315 maps to register 254 while the voltage keeps rising.
+                // The loop never passes 254, so each voltage keeps its own register value.
                 vt.DDRRef2ToSMBVal.Add((iSmb > 254 ? 254 : iSmb));
                 vt.DDRRef2.Add(volStart2 + Math.Abs((iSmb - smcStart2) * (123500 - volStart2) / (iIteration2 - smcStart2)));
             }

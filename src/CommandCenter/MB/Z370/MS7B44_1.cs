@@ -362,12 +362,11 @@ namespace CommandCenter.MB.Z370
             // With tmpDDRVol = 30000: iMid = (123500 - 30000) / 500 + 128 = 187 + 128 = 315.
             iMid = ((int)((DDRMax - tmpDDRVol) / 500)) + ((int)iStart);
 
-            // Upper half steps 500 per code from tmpDDRVol up to DDRMax. j = 128 gives 30000, and
-            // j = 315 gives 123500.
-            for (j = (int)iStart; j <= ((int)iMid); j++)
+            // Upper half steps 500 per code from tmpDDRVol and stops at j = 254. j = 128 gives
+            // 30000, and j = 254 gives 93000.
+            for (j = (int)iStart; j <= ((int)iMid) && j <= 254; j++)
             {
-                // Codes above 254 are written as 254, so every entry from j = 254 to iMid shares
-                // code 254.
+                // j never passes 254, so each entry keeps its own code.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 // The product is formed before the division, so with integer arithmetic the step
                 // is exact when the span divides evenly. Here 93500 / 187 = 500.

@@ -418,7 +418,7 @@ namespace CommandCenter.MB.Z370
         /// <summary>
         /// Builds DDRRef2 from the first Vol6 entry, so Vol6 must already hold at least one value
         /// or the indexer throws. With Vol6[0] = 60000, start = 30000 and the table runs from 12000
-        /// to 123500 in steps of 500.
+        /// to 93000 in steps of 500.
         /// </summary>
         private void buildRefVolTable2()
         {
@@ -446,13 +446,12 @@ namespace CommandCenter.MB.Z370
                     Math.Abs(((i - ip) * (long)(end2 - 12000) / (end1 - ip))));
             }
 
-            // With end3 = 30000: i = (123500 - 30000) / 500 + 128 = 315. j runs from 128 to 315
-            // and gives 30000 up to 123500 in steps of 500. If end3 reached 123500, i - start2
-            // would be zero and the division would throw.
-            for (int i = (int)((123500 - end3) / 500) + (int)start2, j = (int)start2; j <= i; j++)
+            // With end3 = 30000: i = (123500 - 30000) / 500 + 128 = 315. j stops at 254, so it
+            // runs from 128 to 254 and gives 30000 up to 93000 in steps of 500. If end3 reached
+            // 123500, i - start2 would be zero and the division would throw.
+            for (int i = (int)((123500 - end3) / 500) + (int)start2, j = (int)start2; j <= i && j <= 254; j++)
             {
-                // Codes above 254 are capped at 254, so every j from 254 to 315 writes the same
-                // code against a different voltage.
+                // j never passes 254, so each voltage gets its own code.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(end3 +
                     Math.Abs(((j - start2) * (long)(123500 -

@@ -477,14 +477,13 @@ namespace CommandCenter.MB.Z370
                 vt.DDRRef2.Add(12000 + Math.Abs(((long)n - cValLow) * (veryLowVal - 12000) / (minVal - cValLow)));
             }
 
-            // With maxVal = 30000: cValHigh = (123500 - 30000) / 500 + 128 = 315. Registers
-            // 128..315 map to 30000..123500 in steps of 500. maxVal must stay below 123500, or
-            // cValHigh - midVal is 0 and the division on the next use fails.
+            // With maxVal = 30000: cValHigh = (123500 - 30000) / 500 + 128 = 315. The run stops at
+            // 254, so registers 128..254 map to 30000..93000 in steps of 500. maxVal must stay
+            // below 123500, or cValHigh - midVal is 0 and the division on the next use fails.
             cValHigh = (int)((123500 - maxVal) / 500) + (int)midVal;
-            for (int n = (int)midVal; n <= cValHigh; n++)
+            for (int n = (int)midVal; n <= cValHigh && n <= 254; n++)
             {
-                // Codes above 254 are capped, so every entry from n = 254 upward shares register
-                // 254 while its value keeps rising.
+                // n never passes 254, so each value keeps its own register.
                 vt.DDRRef2ToSMBVal.Add(n > 254 ? 254 : n);
                 vt.DDRRef2.Add(maxVal + Math.Abs(((long)n - midVal) * (123500 - maxVal) / (cValHigh - midVal)));
             }

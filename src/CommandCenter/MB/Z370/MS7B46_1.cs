@@ -410,10 +410,9 @@ namespace CommandCenter.MB.Z370
 
             // High Voltage Table
             int index_e = (int)((123500 - vhigh) / 500) + (int)b;
-            for (int i = (int)b; i <= index_e; i++)
+            for (int i = (int)b; i <= index_e && i <= 0xFE; i++)
             {
-                // Codes above 0xFE are capped at 0xFE, so with index_e at 315 the last 61 entries
-                // share that code.
+                // The loop stops at 0xFE, so each entry keeps its own code.
                 vt.DDRRef2ToSMBVal.Add(i > 0xFE ? 0xFE : i);
                 vt.DDRRef2.Add(vhigh + System.Math.Abs(((i - b) * (123500 - vhigh)) / (index_e - b)));
             }

@@ -477,11 +477,10 @@ namespace CommandCenter.MB.Z370 {
                     (double)(BoundForRefVol2_bend - 12000) / (BoundForRefVol2_begin - BoundForRefVol2_64)))));
             }
             // With QSystemVol 30000, this gives (123500 - 30000) / 500 + 128 = 315. Codes 128 to
-            // 315 map to 30000 up to 123500 in steps of 500.
+            // 254 map to 30000 up to 93000 in steps of 500; the run stops at code 254.
             int BoundForRefVol2_127 = (int)((123500 - BoundForRefVol2_rbegin) / 500 + BoundForRefVol2_mid);
-            for (int MiBVol = (int)BoundForRefVol2_mid; MiBVol <= BoundForRefVol2_127; MiBVol++) {
-                // Codes above 254 are stored as 254. With the numbers above, indices for codes 254
-                // to 315 all carry code 254 while their values keep rising.
+            for (int MiBVol = (int)BoundForRefVol2_mid; MiBVol <= BoundForRefVol2_127 && MiBVol <= 254; MiBVol++) {
+                // Codes above 254 are not listed, so each value keeps its own code.
                 vt.DDRRef2ToSMBVal.Add(MiBVol > 254 ? 254 : MiBVol);
                 vt.DDRRef2.Add((long)(BoundForRefVol2_rbegin + (System.Math.Abs((MiBVol - BoundForRefVol2_mid) *
                     (double)(123500 - BoundForRefVol2_rbegin) / (BoundForRefVol2_127 - BoundForRefVol2_mid)))));

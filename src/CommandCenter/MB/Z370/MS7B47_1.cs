@@ -449,17 +449,17 @@ namespace CommandCenter.MB.Z370
                 vt.DDRRef2.Add(12000 + Math.Abs(((t - max25) * (x2 - 12000) / (x1 - max25))));
             }
 
-            // Last code of the high segment: one code per 500 step from x up to 123500, starting
-            // at x3 = 128. With x = 30000: 93500 / 500 + 128 = 315.
+            // max28 counts one code per 500 step from x up to 123500, starting at x3 = 128. With
+            // x = 30000: 93500 / 500 + 128 = 315, but the high segment stops at code 254.
             int max28 = (int)((123500 - x4) / 500) + (int)x3;
             x1 = x3;
-            for (int t = (int)x1; t <= max28; t++)
+            for (int t = (int)x1; t <= max28 && t <= 254; t++)
             {
-                // Codes above 254 are clamped, so with x = 30000, codes 255 to 315 all map to 254
-                // while the listed voltage keeps rising to 123500.
+                // The loop stops at 254, so each code keeps its own voltage, up to 93000 with
+                // x = 30000.
                 vt.DDRRef2ToSMBVal.Add(t > 254 ? 254 : t);
-                // (t - x1) / (max28 - x1) scales to 0..1, so the first entry is x and the last is
-                // 123500.
+                // (t - x1) / (max28 - x1) scales from 0 toward 1, so the first entry is x; with
+                // x = 30000 the last, at code 254, is 93000.
                 vt.DDRRef2.Add(x4 + Math.Abs(((t - x1) * (123500 - x4) / (max28 - x1))));
             }
         }

@@ -563,11 +563,11 @@ namespace CommandCenter.MB.Z370
             }
             // DRAM Ref Voltage Step Start
             int n = (int)stepUpper;
-            // With Dstart at 30000, ii is 128 + 187 = 315, so steps past 254 are all written as
-            // 254 while the voltages keep rising.
+            // With Dstart at 30000, ii is 128 + 187 = 315, but the loop stops at 254, so the
+            // voltages run from 30000 to 93000, each with its own code.
             int ii = (int)(((123500 - Dstart) / 500) + n);
 
-            for (int i = n; i <= ii; i++)
+            for (int i = n; i <= ii && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
                 // ii equals n only when Dstart is 123500, and that case divides by zero.

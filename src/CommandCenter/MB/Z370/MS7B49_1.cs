@@ -502,13 +502,12 @@ namespace CommandCenter.MB.Z370
                 vt.DDRRef2.Add(12000 + Math.Abs((i - index2) * (target_max2 - 12000) / (target_min2 - index2)));
             }
 
-            // With target_max = 30000: index3 = (123500-30000)/500 + 128 = 315. Values run from
-            // 30000 at i=128 to 123500 at i=315, stepping by 500.
+            // With target_max = 30000: index3 = (123500-30000)/500 + 128 = 315. The run stops at
+            // i=254, so values run from 30000 at i=128 to 93000 at i=254, stepping by 500.
             int index3 = (int)((123500 - target_max) / 500) + (int)target_min;
-            for (int i = (int)target_min; i <= index3; ++i)
+            for (int i = (int)target_min; i <= index3 && i <= 254; ++i)
             {
-                // SMB values 255..315 are all capped at 254, so the last entries share one SMB
-                // value while their voltages keep rising.
+                // i never passes 254, so each voltage keeps its own SMB value.
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add(target_max + Math.Abs((i - target_min) * (123500 - target_max) / (index3 - target_min)));
             }

@@ -540,13 +540,12 @@ namespace CommandCenter.MB.Z370
 
             // P
             int offset2 = (int)((123500L - k4) / 500) + (int)k3;
-            for (i = (int)k3; i <= offset2; i++)
+            for (i = (int)k3; i <= offset2 && i <= 254; i++)
             {
-                // Codes above 254 are clamped to 254, so every index past code 254 maps to that
-                // one code while its value keeps rising.
+                // The loop stops at code 254, so each value keeps its own code.
                 vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
                 // Each step is (123500 - k4) / (offset2 - k3). With k4 = 30000 that is 93500 / 187
-                // = 500. Code 128 gives 30000 and index offset2 gives 123500.
+                // = 500. Code 128 gives 30000 and code 254 gives 93000.
                 vt.DDRRef2.Add(k4 + Math.Abs((i - k3) * (123500L - k4) / (offset2 - k3)));
             }
         }

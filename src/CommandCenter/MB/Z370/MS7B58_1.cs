@@ -563,9 +563,9 @@ namespace CommandCenter.MB.Z370
             }
 
             // The second run starts at code 128 with value ref2_Max and rises in steps of 500
-            // until it reaches 123500 at code j1. Codes above 254 are clamped to 254 when stored.
+            // toward 123500 at code j1, but stops at code 254 (93000 when ref2_Max is 30000).
             int j1 = (int)((123500 - ref2_Max) / 500) + (int)ref2ToSMBVal_Max;
-            for (int i = (int)ref2ToSMBVal_Max; i <= j1; i++)
+            for (int i = (int)ref2ToSMBVal_Max; i <= j1 && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
                 vt.DDRRef2.Add((long)(ref2_Max + Math.Abs((i - ref2ToSMBVal_Max) * (123500 - ref2_Max) / (j1 - ref2ToSMBVal_Max))));

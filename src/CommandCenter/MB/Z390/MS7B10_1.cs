@@ -602,13 +602,11 @@ namespace CommandCenter.MB.Z390
             }
 
             int smbTop;
-            // (123500 - 30000) / 500 + 128 gives 315. Codes 128 to 315 then map to 30000 up to
-            // 123500 in steps of 500.
+            // (123500 - 30000) / 500 + 128 gives 315. Codes 128 to 254 then map to 30000 up to
+            // 93000 in steps of 500.
             smbTop = (int)((123500L - volMed) / 500L) + (int)smbMed;
-            for (int j = (int)smbMed; j <= smbTop; j++)
+            for (int j = (int)smbMed; j <= smbTop && j <= 254; j++)
             {
-                // Upper-run codes above 254 are all stored as 254. Several voltages can therefore
-                // share a code.
                 vt.DDRRef2ToSMBVal.Add(j > 254 ? 254 : j);
                 vt.DDRRef2.Add(volMed + Math.Abs((j - smbMed) * (123500L - volMed) / (smbTop - smbMed)));
             }
