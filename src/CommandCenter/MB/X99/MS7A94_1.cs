@@ -587,18 +587,14 @@ namespace CommandCenter.MB.X99
 
             do
             {
-                // The byte cast leaves every code here unchanged, since all lie within 0x00 to
-                // 0xFF.
-                int j = (int)(byte)i;
-                vt.DDRRef3ToSMBVal.Add(j);
+                vt.DDRRef3ToSMBVal.Add(i);
                 vt.DDRRef3.Add(min + (0x60 - i) * step_size);
                 i--;
             } while (i >= 0);
 
             for (int j = 0x81; j <= 0xFF; j++)
             {
-                int k = (int)(byte)j;
-                vt.DDRRef3ToSMBVal.Add(k);
+                vt.DDRRef3ToSMBVal.Add(j);
                 vt.DDRRef3.Add(60500 + ((j - 0x81) * step_size));
             }
         }
@@ -614,16 +610,14 @@ namespace CommandCenter.MB.X99
 
             do
             {
-                int j = (int)(byte)i;
-                vt.DDRRef4ToSMBVal.Add(j);
+                vt.DDRRef4ToSMBVal.Add(i);
                 vt.DDRRef4.Add(min + (0x60 - i) * step_size);
                 i--;
             } while (i >= 0);
 
             for (int j = 0x81; j <= 0xFF; j++)
             {
-                int k = (int)(byte)j;
-                vt.DDRRef4ToSMBVal.Add(k);
+                vt.DDRRef4ToSMBVal.Add(j);
                 vt.DDRRef4.Add(60500 + ((j - 0x81) * step_size));
             }
         }
@@ -661,16 +655,14 @@ namespace CommandCenter.MB.X99
 
                 do
                 {
-                    int j = (int)(byte)i;
-                    vt.DDRRef6ToSMBVal.Add(j);
+                    vt.DDRRef6ToSMBVal.Add(i);
                     vt.DDRRef6.Add(min + (0x60 - i) * step_size);
                     i--;
                 } while (i >= 0);
 
                 for (int j = 0x81; j <= 0xFF; j++)
                 {
-                    int k = (int)(byte)j;
-                    vt.DDRRef6ToSMBVal.Add(k);
+                    vt.DDRRef6ToSMBVal.Add(j);
                     vt.DDRRef6.Add(60500 + ((j - 0x81) * step_size));
                 }
             }
@@ -709,16 +701,14 @@ namespace CommandCenter.MB.X99
 
                 do
                 {
-                    int j = (int)(byte)i;
-                    vt.DDRRef7ToSMBVal.Add(j);
+                    vt.DDRRef7ToSMBVal.Add(i);
                     vt.DDRRef7.Add(min + (0x60 - i) * step_size);
                     i--;
                 } while (i >= 0);
 
                 for (int j = 0x81; j <= 0xFF; j++)
                 {
-                    int k = (int)(byte)j;
-                    vt.DDRRef7ToSMBVal.Add(k);
+                    vt.DDRRef7ToSMBVal.Add(j);
                     vt.DDRRef7.Add(60500 + ((j - 0x81) * step_size));
                 }
             }
