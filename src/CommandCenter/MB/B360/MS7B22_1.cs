@@ -4,8 +4,6 @@ namespace CommandCenter.MB.B360
 {
     internal class MS7B22_1 : Mainboard
     {
-        //#5.2 Build table object
-
         #region Device Addresses
         private enum DEVICE_SLAVE_ADDRESS
         {
