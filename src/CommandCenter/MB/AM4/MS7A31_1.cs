@@ -42,13 +42,13 @@ namespace CommandCenter.MB.AM4
 		{
 			csItem.Clear();
 			// Stays 0 for indexes 1, 2, 3, 12 and any index without a case.
-			int num = 0;
+			int count = 0;
 			switch (Vol)
 			{
 				case 0:
 					{
-						num = this.vt.GPURatio.Count<int>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.GPURatio.Count<int>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0}", this.vt.GPURatio[i]);
 							// Inserting at i on a list that grows from empty is the same as
@@ -71,8 +71,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 4:
 					{
-						num = this.vt.Multiplier.Count<float>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Multiplier.Count<float>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0}", this.vt.Multiplier[i]);
 							csItem.Insert(i, item);
@@ -81,8 +81,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 5:
 					{
-						num = this.vt.FSB.Count<float>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.FSB.Count<float>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0}", this.vt.FSB[i]);
 							csItem.Insert(i, item);
@@ -91,8 +91,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 6:
 					{
-						num = this.vt.Vol1.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol1.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item;
 							// The -1 entry is the "Auto" choice. The format string has no
@@ -112,8 +112,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 7:
 					{
-						num = this.vt.Vol2.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol2.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item;
 							if (this.vt.Vol2[i] == -1L)
@@ -130,8 +130,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 8:
 					{
-						num = this.vt.Vol3.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol3.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0000}", (double)this.vt.Vol3[i] / 100000.0);
 							csItem.Insert(i, item);
@@ -140,8 +140,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 9:
 					{
-						num = this.vt.Vol4.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol4.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item;
 							if (this.vt.Vol4[i] == -1L)
@@ -158,8 +158,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 10:
 					{
-						num = this.vt.Vol5.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol5.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0000}", (double)this.vt.Vol5[i] / 100000.0);
 							csItem.Insert(i, item);
@@ -168,8 +168,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 11:
 					{
-						num = this.vt.Vol6.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.Vol6.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0000}", (double)this.vt.Vol6[i] / 100000.0);
 							csItem.Insert(i, item);
@@ -184,8 +184,8 @@ namespace CommandCenter.MB.AM4
 				case 14:
 				case 15:
 				case 16:
-					num = this.vt.DDRRef.Count<long>();
-					for (int i = 0; i < num; i++)
+					count = this.vt.DDRRef.Count<long>();
+					for (int i = 0; i < count; i++)
 					{
 						string item = string.Format("{0:0.0000}", (double)this.vt.DDRRef[i] / 100000.0);
 						csItem.Insert(i, item);
@@ -193,8 +193,8 @@ namespace CommandCenter.MB.AM4
 					break;
 				case 17:
 					{
-						num = this.vt.DDRRef5.Count<long>();
-						for (int i = 0; i < num; i++)
+						count = this.vt.DDRRef5.Count<long>();
+						for (int i = 0; i < count; i++)
 						{
 							string item;
 							if (this.vt.DDRRef5[i] == -1L)
@@ -211,8 +211,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 18:
 					{
-						num = this.vt.DDRRef6.Count;
-						for (int i = 0; i < num; i++)
+						count = this.vt.DDRRef6.Count;
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0000}", (double)this.vt.DDRRef6[i] / 100000.0);
 							csItem.Insert(i, item);
@@ -221,8 +221,8 @@ namespace CommandCenter.MB.AM4
 					}
 				case 19:
 					{
-						num = this.vt.DDRRef7.Count;
-						for (int i = 0; i < num; i++)
+						count = this.vt.DDRRef7.Count;
+						for (int i = 0; i < count; i++)
 						{
 							string item = string.Format("{0:0.0000}", (double)this.vt.DDRRef7[i] / 100000.0);
 							csItem.Insert(i, item);
@@ -235,7 +235,7 @@ namespace CommandCenter.MB.AM4
 				case 55:
 				case 56:
 				case 57:
-					// The fan cases fill csItem from csFanCtl but leave num at 0, so callers get 0
+					// The fan cases fill csItem from csFanCtl but leave count at 0, so callers get 0
 					// back even when csItem has items.
 					for (int i = 0; i < this.csFanCtl.Count; i++)
 					{
@@ -243,7 +243,7 @@ namespace CommandCenter.MB.AM4
 					}
 					break;
 			}
-			return num;
+			return count;
 		}
 
 		/// <summary>
@@ -252,20 +252,20 @@ namespace CommandCenter.MB.AM4
 		/// </summary>
 		private void buildVolTable1()
 		{
-			long num = 90000L;
-			long num2 = 155000L;
-			long num3 = 0L;
-			int num4 = 0;
+			long startVoltage = 90000L;
+			long endVoltage = 155000L;
+			long voltage = 0L;
+			int stepIndex = 0;
 			this.vt.Vol1.Add(-1L);
-			// The loop ends only when num3 equals num2 exactly. The span from num to num2 must
+			// The loop ends only when voltage equals endVoltage exactly. The span from startVoltage to endVoltage must
 			// stay a whole multiple of the step, or the loop never stops.
 			do
 			{
-				num3 = num + (625L * (long)num4);
-				this.vt.Vol1.Add(num3);
-				num4++;
+				voltage = startVoltage + (625L * (long)stepIndex);
+				this.vt.Vol1.Add(voltage);
+				stepIndex++;
 			}
-			while (num3 != num2);
+			while (voltage != endVoltage);
 		}
 
 		/// <summary>

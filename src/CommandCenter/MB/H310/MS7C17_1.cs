@@ -446,14 +446,14 @@ namespace CommandCenter.MB.H310
                 vt.DDRRef2.Add(12000L + Math.Abs((i - item) * (start2 - 12000L) / (start1 - item)));
             }
 
-            // With maxvol 30000, num2 is 187 + 128 = 315. i = 128..254 steps by 500 up to 93000;
-            // the loop stops at 254, so no i above 254 is listed. If maxvol were 123500, num2 -
+            // With maxvol 30000, run2LastCode is 187 + 128 = 315. i = 128..254 steps by 500 up to 93000;
+            // the loop stops at 254, so no i above 254 is listed. If maxvol were 123500, run2LastCode -
             // val2 would be zero and the division would throw.
-            int num2 = (int)((123500L - val3) / 500L) + (int)val2;
-            for (int i = (int)val2; i <= num2 && i <= 254; i++)
+            int run2LastCode = (int)((123500L - val3) / 500L) + (int)val2;
+            for (int i = (int)val2; i <= run2LastCode && i <= 254; i++)
             {
                 vt.DDRRef2ToSMBVal.Add(i > 254 ? 254 : i);
-                vt.DDRRef2.Add(val3 + Math.Abs((i - val2) * (123500L - val3) / (num2 - val2)));
+                vt.DDRRef2.Add(val3 + Math.Abs((i - val2) * (123500L - val3) / (run2LastCode - val2)));
             }
         }
 

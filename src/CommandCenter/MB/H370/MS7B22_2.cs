@@ -33,20 +33,20 @@ namespace CommandCenter.MB.H370
         {
             // The loop ends only on exact equality, so the end must be the start plus a whole
             // multiple of the 500 step. Here that is 184 steps, giving 185 values.
-            long num2 = 60000L;
-            long num4 = 152000L;
-            long num = 0L;
-            int num3 = 0;
+            long startVoltage = 60000L;
+            long endVoltage = 152000L;
+            long voltage = 0L;
+            int stepIndex = 0;
             // The leading -1 sits at index 0, so real values start at index 1. This table has no
             // code list alongside it.
             vt.Vol1.Add(-1L);
             do
             {
-                num = num2 + (500L * num3);
-                vt.Vol1.Add(num);
-                num3++;
+                voltage = startVoltage + (500L * stepIndex);
+                vt.Vol1.Add(voltage);
+                stepIndex++;
             }
-            while (num != num4);
+            while (voltage != endVoltage);
         }
 
         private void buildVolTable2()
@@ -413,36 +413,36 @@ namespace CommandCenter.MB.H370
             int index = 0;
             // Index 0 is fixed, so the base is half of the first Vol6 entry; Vol6 must already
             // hold its 60000 entry, as the constructor builds it, giving a base of 30000.
-            long num = (index >= 0) ? (vt.Vol6[index] / 2L) : 0xea60L;
-            long num2 = 1L;
-            long num3 = num - 500L;
-            long num4 = 0x80L;
-            long num5 = num;
+            long midpoint = (index >= 0) ? (vt.Vol6[index] / 2L) : 0xea60L;
+            long run1LastCode = 1L;
+            long run1EndVoltage = midpoint - 500L;
+            long run2FirstCode = 0x80L;
+            long run2StartVoltage = midpoint;
             // Both lists are cleared first, so calling this again rebuilds the table rather than
             // appending a second copy.
             vt.DDRRef2ToSMBVal.Clear();
             vt.DDRRef2.Clear();
             // With a base of 30000: (29500 - 12000) / 500 + 1 = 36 codes for the low part. If this
             // count is 1, the divisor on the next lines is zero and the division throws.
-            int num7 = ((int)((num3 - 0x2ee0L) / 500L)) + 1;
-            for (int i = num7; i >= num2; i--)
+            int run1FirstCode = ((int)((run1EndVoltage - 0x2ee0L) / 500L)) + 1;
+            for (int i = run1FirstCode; i >= run1LastCode; i--)
             {
                 // Codes above 0x7f are stored as 0x7f, so several entries can share one code while
                 // their values differ.
                 vt.DDRRef2ToSMBVal.Add((i > 0x7f) ? 0x7f : i);
                 // Steps 500 upward from 12000: code 36 gives 12000 and code 1 gives 29500.
-                vt.DDRRef2.Add(0x2ee0L + Math.Abs((long)(((i - num7) * (num3 - 0x2ee0L)) / (num2 - ((long)num7)))));
+                vt.DDRRef2.Add(0x2ee0L + Math.Abs((long)(((i - run1FirstCode) * (run1EndVoltage - 0x2ee0L)) / (run1LastCode - ((long)run1FirstCode)))));
             }
             // The high part steps by 500: (123500 - 30000) / 500 + 128 = 315, but the run stops at
             // code 0xfe, so it covers base to 93000. If the base reaches 123500, the divisor below
             // is zero.
-            int num8 = (int)((123500L - num5) / 500L) + ((int)num4);
-            for (int j = (int)num4; j <= num8 && j <= 0xfe; j++)
+            int run2LastCode = (int)((123500L - run2StartVoltage) / 500L) + ((int)run2FirstCode);
+            for (int j = (int)run2FirstCode; j <= run2LastCode && j <= 0xfe; j++)
             {
                 // Codes above 0xfe are not listed, so each value keeps its own code.
                 vt.DDRRef2ToSMBVal.Add((j > 0xfe) ? 0xfe : j);
                 // Code 128 gives the base value of 30000 and code 0xfe gives 93000.
-                vt.DDRRef2.Add(num5 + Math.Abs((long)(((j - num4) * (123500L - num5)) / ((long)(num8 - num4)))));
+                vt.DDRRef2.Add(run2StartVoltage + Math.Abs((long)(((j - run2FirstCode) * (123500L - run2StartVoltage)) / ((long)(run2LastCode - run2FirstCode)))));
             }
         }
 
@@ -482,18 +482,18 @@ namespace CommandCenter.MB.H370
         /// </summary>
         private void buildRefVolTable5()
         {
-            long num2 = 60000L;
-            long num4 = 152000L;
-            long num = 0L;
-            int num3 = 0;
+            long startVoltage = 60000L;
+            long endVoltage = 152000L;
+            long voltage = 0L;
+            int stepIndex = 0;
             vt.DDRRef5.Add(-1L);
             do
             {
-                num = num2 + (500L * num3);
-                vt.DDRRef5.Add(num);
-                num3++;
+                voltage = startVoltage + (500L * stepIndex);
+                vt.DDRRef5.Add(voltage);
+                stepIndex++;
             }
-            while (num != num4);
+            while (voltage != endVoltage);
         }
 
         private void buildRefVolTable6()

@@ -118,28 +118,28 @@ namespace CommandCenter.MB.Z270
 
 		private void buildVolTable1()
 		{
-			long num = 60000L;
-			long num2 = 152000L;
+			long startVoltage = 60000L;
+			long endVoltage = 152000L;
 			long item = 0L;
 			int i = 0;
 			// Index 0 holds -1, so list positions are shifted by one against the step count.
 			vt.Vol1.Add(-1L);
 			do
 			{
-				item = num + 500L * i;
+				item = startVoltage + 500L * i;
 				vt.Vol1.Add(item);
 				i++;
 			}
-			while (item != num2);
+			while (item != endVoltage);
 		}
 
 		private void buildVolTable6()
 		{
-			for (int num = 60; num >= 1; num--)
+			for (int code = 60; code >= 1; code--)
 			{
-				vt.Vol6ToSMBVal.Add(num);
-				// For num = 1: |(1 - 60) * 59000 / -59| = 59000, so 60000 + 59000 = 119000.
-				vt.Vol6.Add(60000L + Math.Abs(((long)num - 60L) * 59000 / -59));
+				vt.Vol6ToSMBVal.Add(code);
+				// For code = 1: |(1 - 60) * 59000 / -59| = 59000, so 60000 + 59000 = 119000.
+				vt.Vol6.Add(60000L + Math.Abs(((long)code - 60L) * 59000 / -59));
 			}
 			for (int i = 128; (long)i <= 228L; i++)
 			{
@@ -191,18 +191,18 @@ namespace CommandCenter.MB.Z270
 
 		private void buildRefVolTable5()
 		{
-			long num = 60000L;
-			long num2 = 215500L;
+			long startVoltage = 60000L;
+			long endVoltage = 215500L;
 			long item = 0L;
 			int i = 0;
 			vt.DDRRef5.Add(-1L);
 			do
 			{
-				item = num + 500L * i;
+				item = startVoltage + 500L * i;
 				vt.DDRRef5.Add(item);
 				i++;
 			}
-			while (item != num2);
+			while (item != endVoltage);
 		}
 
 		public override string SystemInfor(int info, int index = 0)

@@ -124,134 +124,134 @@ namespace CommandCenter.MB.Z370
 
 		private void buildVolTable1()
 		{
-			long num = 60000L;
-			long num2 = 215500L;
+			long startVoltage = 60000L;
+			long endVoltage = 215500L;
 			long item = 0L;
 			int i = 0;
 			vt.Vol1.Add(-1L);
 			do
 			{
-				item = num + 500L * i;
+				item = startVoltage + 500L * i;
 				vt.Vol1.Add(item);
 				i++;
 			}
-			while (item != num2);
+			while (item != endVoltage);
 		}
 
 		private void buildVolTable2()
 		{
-			long num = 60000L;
-			long num2 = 200000L;
+			long startVoltage = 60000L;
+			long endVoltage = 200000L;
 			long item = 0L;
 			int i = 0;
 			do
 			{
-				item = num + 1000L * i;
+				item = startVoltage + 1000L * i;
 				vt.Vol2.Add(item);
 				i++;
 			}
-			while (item != num2);
+			while (item != endVoltage);
 		}
 
 		private void buildVolTable3()
 		{
-			long num = 163L;
-			long num2 = 129L;
-			long num3 = 60000L;
-			long num4 = 94000L;
-			long num5 = 0L;
-			long num6 = 105L;
-			long num7 = 95000L;
-			long num8 = 200000L;
+			long run1FirstCode = 163L;
+			long run1LastCode = 129L;
+			long run1StartVoltage = 60000L;
+			long run1EndVoltage = 94000L;
+			long run2FirstCode = 0L;
+			long run2LastCode = 105L;
+			long run2StartVoltage = 95000L;
+			long run2EndVoltage = 200000L;
 			if (bGP80)
 			{
-				num = 193L;
-				num2 = 129L;
-				num3 = 60000L;
-				num4 = 124000L;
-				num5 = 0L;
-				num6 = 75L;
-				num7 = 125000L;
-				num8 = 200000L;
+				run1FirstCode = 193L;
+				run1LastCode = 129L;
+				run1StartVoltage = 60000L;
+				run1EndVoltage = 124000L;
+				run2FirstCode = 0L;
+				run2LastCode = 75L;
+				run2StartVoltage = 125000L;
+				run2EndVoltage = 200000L;
 			}
-			for (int num9 = (int)num; (long)num9 >= num2; num9--)
+			for (int code = (int)run1FirstCode; (long)code >= run1LastCode; code--)
 			{
-				vt.Vol3ToSMBVal.Add(num9);
-				// Default, num9 = 129: |(129 - 163) * 34000 / (129 - 163)| = 34000, giving 94000.
-				vt.Vol3.Add(num3 + Math.Abs(((long)num9 - num) * (num4 - num3) / (num2 - num)));
+				vt.Vol3ToSMBVal.Add(code);
+				// Default, code = 129: |(129 - 163) * 34000 / (129 - 163)| = 34000, giving 94000.
+				vt.Vol3.Add(run1StartVoltage + Math.Abs(((long)code - run1FirstCode) * (run1EndVoltage - run1StartVoltage) / (run1LastCode - run1FirstCode)));
 			}
-			for (int i = (int)num5; (long)i <= num6; i++)
+			for (int i = (int)run2FirstCode; (long)i <= run2LastCode; i++)
 			{
 				vt.Vol3ToSMBVal.Add(i);
 				// Default, i = 105: 105 * 105000 / 105 = 105000, giving 200000; intermediate
 				// values round down.
-				vt.Vol3.Add(num7 + Math.Abs(((long)i - num5) * (num8 - num7) / (num6 - num5)));
+				vt.Vol3.Add(run2StartVoltage + Math.Abs(((long)i - run2FirstCode) * (run2EndVoltage - run2StartVoltage) / (run2LastCode - run2FirstCode)));
 			}
 		}
 
 		private void buildVolTable4()
 		{
-			long num = 168L;
-			long num2 = 129L;
-			long num3 = 60000L;
-			long num4 = 99000L;
-			long num5 = 0L;
-			long num6 = 100L;
-			long num7 = 100000L;
-			long num8 = 200000L;
+			long run1FirstCode = 168L;
+			long run1LastCode = 129L;
+			long run1StartVoltage = 60000L;
+			long run1EndVoltage = 99000L;
+			long run2FirstCode = 0L;
+			long run2LastCode = 100L;
+			long run2StartVoltage = 100000L;
+			long run2EndVoltage = 200000L;
 			if (bGP80)
 			{
-				num = 208L;
-				num2 = 129L;
-				num3 = 60000L;
-				num4 = 139000L;
-				num5 = 0L;
-				num6 = 60L;
-				num7 = 140000L;
-				num8 = 200000L;
+				run1FirstCode = 208L;
+				run1LastCode = 129L;
+				run1StartVoltage = 60000L;
+				run1EndVoltage = 139000L;
+				run2FirstCode = 0L;
+				run2LastCode = 60L;
+				run2StartVoltage = 140000L;
+				run2EndVoltage = 200000L;
 			}
-			for (int num9 = (int)num; (long)num9 >= num2; num9--)
+			for (int code = (int)run1FirstCode; (long)code >= run1LastCode; code--)
 			{
-				vt.Vol4ToSMBVal.Add(num9);
-				vt.Vol4.Add(num3 + Math.Abs(((long)num9 - num) * (num4 - num3) / (num2 - num)));
+				vt.Vol4ToSMBVal.Add(code);
+				vt.Vol4.Add(run1StartVoltage + Math.Abs(((long)code - run1FirstCode) * (run1EndVoltage - run1StartVoltage) / (run1LastCode - run1FirstCode)));
 			}
-			for (int i = (int)num5; (long)i <= num6; i++)
+			for (int i = (int)run2FirstCode; (long)i <= run2LastCode; i++)
 			{
 				vt.Vol4ToSMBVal.Add(i);
-				vt.Vol4.Add(num7 + Math.Abs(((long)i - num5) * (num8 - num7) / (num6 - num5)));
+				vt.Vol4.Add(run2StartVoltage + Math.Abs(((long)i - run2FirstCode) * (run2EndVoltage - run2StartVoltage) / (run2LastCode - run2FirstCode)));
 			}
 		}
 
 		private void buildVolTable5()
 		{
-			long num = 168L;
-			long num2 = 129L;
-			long num3 = 60000L;
-			long num4 = 99000L;
-			long num5 = 0L;
-			long num6 = 100L;
-			long num7 = 100000L;
-			long num8 = 200000L;
+			long run1FirstCode = 168L;
+			long run1LastCode = 129L;
+			long run1StartVoltage = 60000L;
+			long run1EndVoltage = 99000L;
+			long run2FirstCode = 0L;
+			long run2LastCode = 100L;
+			long run2StartVoltage = 100000L;
+			long run2EndVoltage = 200000L;
 			if (bGP80)
 			{
-				num = 208L;
-				num2 = 129L;
-				num3 = 60000L;
-				num4 = 139000L;
-				num5 = 0L;
-				num6 = 60L;
-				num7 = 140000L;
-				num8 = 200000L;
+				run1FirstCode = 208L;
+				run1LastCode = 129L;
+				run1StartVoltage = 60000L;
+				run1EndVoltage = 139000L;
+				run2FirstCode = 0L;
+				run2LastCode = 60L;
+				run2StartVoltage = 140000L;
+				run2EndVoltage = 200000L;
 			}
-			for (int num9 = (int)num; (long)num9 >= num2; num9--)
+			for (int code = (int)run1FirstCode; (long)code >= run1LastCode; code--)
 			{
-				vt.Vol5ToSMBVal.Add(num9);
-				vt.Vol5.Add(num3 + Math.Abs(((long)num9 - num) * (num4 - num3) / (num2 - num)));
+				vt.Vol5ToSMBVal.Add(code);
+				vt.Vol5.Add(run1StartVoltage + Math.Abs(((long)code - run1FirstCode) * (run1EndVoltage - run1StartVoltage) / (run1LastCode - run1FirstCode)));
 			}
-			for (int i = (int)num5; (long)i <= num6; i++)
+			for (int i = (int)run2FirstCode; (long)i <= run2LastCode; i++)
 			{
 				vt.Vol5ToSMBVal.Add(i);
-				vt.Vol5.Add(num7 + Math.Abs(((long)i - num5) * (num8 - num7) / (num6 - num5)));
+				vt.Vol5.Add(run2StartVoltage + Math.Abs(((long)i - run2FirstCode) * (run2EndVoltage - run2StartVoltage) / (run2LastCode - run2FirstCode)));
 			}
 		}
 
@@ -267,17 +267,17 @@ namespace CommandCenter.MB.Z370
 					bBuildVol6 = true;
 					// Entries run from 60000 to 180000 in steps of 1000, 121 values with no
 					// placeholder.
-					long num = 60000L;
-					long num2 = 180000L;
+					long startVoltage = 60000L;
+					long endVoltage = 180000L;
 					long item = 0L;
 					int i = 0;
 					do
 					{
-						item = num + 1000L * i;
+						item = startVoltage + 1000L * i;
 						vt.Vol6.Add(item);
 						i++;
 					}
-					while (item != num2);
+					while (item != endVoltage);
 				}
 			}
 			finally
@@ -500,10 +500,10 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable()
 		{
-			for (int num = 254; num >= 129L; num--)
+			for (int code = 254; code >= 129L; code--)
 			{
-				vt.DDRRefToSMBVal.Add(num);
-				vt.DDRRef.Add(124000L + Math.Abs(((long)num - 254L) * 125000 / -125));
+				vt.DDRRefToSMBVal.Add(code);
+				vt.DDRRef.Add(124000L + Math.Abs(((long)code - 254L) * 125000 / -125));
 			}
 			for (int i = 0; (long)i <= 127L; i++)
 			{
@@ -522,41 +522,41 @@ namespace CommandCenter.MB.Z370
 			{
 				buildVolTable6();
 			}
-			long num = (index >= 0) ? (vt.Vol6[index] / 2) : 60000;
-			long num2 = 1L;
-			long num3 = num - 500;
-			long num4 = 128L;
-			long num5 = num;
+			long midpoint = (index >= 0) ? (vt.Vol6[index] / 2) : 60000;
+			long run1LastCode = 1L;
+			long run1EndVoltage = midpoint - 500;
+			long run2FirstCode = 128L;
+			long run2StartVoltage = midpoint;
 			// Cleared first, because this table is derived from Vol6 and a rebuild would otherwise
 			// append a second copy.
 			vt.DDRRef2ToSMBVal.Clear();
 			vt.DDRRef2.Clear();
-			// With num = 30000: num3 = 29500, num6 = (29500 - 12000) / 500 + 1 = 36, so registers
-			// 36..1 map to 12000..29500 in steps of 500.
-			int num6 = (int)((num3 - 12000) / 500) + 1;
-			for (int num7 = num6; (long)num7 >= num2; num7--)
+			// With midpoint = 30000: run1EndVoltage = 29500, run1FirstCode = (29500 - 12000) / 500
+			// + 1 = 36, so registers 36..1 map to 12000..29500 in steps of 500.
+			int run1FirstCode = (int)((run1EndVoltage - 12000) / 500) + 1;
+			for (int code = run1FirstCode; (long)code >= run1LastCode; code--)
 			{
 				// Register values are capped at 127 for the low segment and at 254 for the high
 				// segment.
-				vt.DDRRef2ToSMBVal.Add((num7 > 127) ? 127 : num7);
-				vt.DDRRef2.Add(12000L + Math.Abs((long)((num7 - num6) * (num3 - 12000) / (num2 - num6))));
+				vt.DDRRef2ToSMBVal.Add((code > 127) ? 127 : code);
+				vt.DDRRef2.Add(12000L + Math.Abs((long)((code - run1FirstCode) * (run1EndVoltage - 12000) / (run1LastCode - run1FirstCode))));
 			}
-			// With num5 = 30000: num8 = (123500 - 30000) / 500 + 128 = 315; the loop stops at
-			// register 254, so registers 128..254 map to 30000..93000 in steps of 500.
-			int num8 = (int)((123500 - num5) / 500) + (int)num4;
-			for (int i = (int)num4; i <= num8 && i <= 254; i++)
+			// With run2StartVoltage = 30000: run2LastCode = (123500 - 30000) / 500 + 128 = 315; the
+			// loop stops at register 254, so registers 128..254 map to 30000..93000 in steps of 500.
+			int run2LastCode = (int)((123500 - run2StartVoltage) / 500) + (int)run2FirstCode;
+			for (int i = (int)run2FirstCode; i <= run2LastCode && i <= 254; i++)
 			{
 				vt.DDRRef2ToSMBVal.Add((i > 254) ? 254 : i);
-				vt.DDRRef2.Add(num5 + Math.Abs((long)((i - num4) * (123500 - num5) / (num8 - num4))));
+				vt.DDRRef2.Add(run2StartVoltage + Math.Abs((long)((i - run2FirstCode) * (123500 - run2StartVoltage) / (run2LastCode - run2FirstCode))));
 			}
 		}
 
 		private void buildRefVolTable3()
 		{
-			for (int num = 96; num >= 1; num--)
+			for (int code = 96; code >= 1; code--)
 			{
-				vt.DDRRef3ToSMBVal.Add(num);
-				vt.DDRRef3.Add(12000L + Math.Abs(((long)num - 96L) * 47500 / -95));
+				vt.DDRRef3ToSMBVal.Add(code);
+				vt.DDRRef3.Add(12000L + Math.Abs(((long)code - 96L) * 47500 / -95));
 			}
 			for (int i = 128; (long)i <= 255L; i++)
 			{
@@ -567,10 +567,10 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable4()
 		{
-			for (int num = 173; num >= 129L; num--)
+			for (int code = 173; code >= 129L; code--)
 			{
-				vt.DDRRef4ToSMBVal.Add(num);
-				vt.DDRRef4.Add(60000L + Math.Abs(((long)num - 173L) * 44000 / -44));
+				vt.DDRRef4ToSMBVal.Add(code);
+				vt.DDRRef4.Add(60000L + Math.Abs(((long)code - 173L) * 44000 / -44));
 			}
 			for (int i = 0; (long)i <= 95L; i++)
 			{
@@ -581,26 +581,26 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable5()
 		{
-			long num = 60000L;
-			long num2 = 215500L;
+			long startVoltage = 60000L;
+			long endVoltage = 215500L;
 			long item = 0L;
 			int i = 0;
 			vt.DDRRef5.Add(-1L);
 			do
 			{
-				item = num + 500L * i;
+				item = startVoltage + 500L * i;
 				vt.DDRRef5.Add(item);
 				i++;
 			}
-			while (item != num2);
+			while (item != endVoltage);
 		}
 
 		private void buildRefVolTable6()
 		{
-			for (int num = 173; num >= 129L; num--)
+			for (int code = 173; code >= 129L; code--)
 			{
-				vt.DDRRef6ToSMBVal.Add(num);
-				vt.DDRRef6.Add(60000L + Math.Abs(((long)num - 173L) * 44000 / -44));
+				vt.DDRRef6ToSMBVal.Add(code);
+				vt.DDRRef6.Add(60000L + Math.Abs(((long)code - 173L) * 44000 / -44));
 			}
 			for (int i = 0; (long)i <= 95L; i++)
 			{
@@ -611,10 +611,10 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable7()
 		{
-			for (int num = 168; num >= 129L; num--)
+			for (int code = 168; code >= 129L; code--)
 			{
-				vt.DDRRef7ToSMBVal.Add(num);
-				vt.DDRRef7.Add(60000L + Math.Abs(((long)num - 168L) * 39000 / -39));
+				vt.DDRRef7ToSMBVal.Add(code);
+				vt.DDRRef7.Add(60000L + Math.Abs(((long)code - 168L) * 39000 / -39));
 			}
 			for (int i = 0; (long)i <= 100L; i++)
 			{
@@ -625,10 +625,10 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable8()
 		{
-			for (int num = 168; num >= 129L; num--)
+			for (int code = 168; code >= 129L; code--)
 			{
-				vt.DDRRef8ToSMBVal.Add(num);
-				vt.DDRRef8.Add(60000L + Math.Abs(((long)num - 168L) * 39000 / -39));
+				vt.DDRRef8ToSMBVal.Add(code);
+				vt.DDRRef8.Add(60000L + Math.Abs(((long)code - 168L) * 39000 / -39));
 			}
 			for (int i = 0; (long)i <= 100L; i++)
 			{
@@ -639,43 +639,43 @@ namespace CommandCenter.MB.Z370
 
 		private void buildRefVolTable9()
 		{
-			long num = 163L;
-			long num2 = 129L;
-			long num3 = 60000L;
-			long num4 = 94000L;
-			long num5 = 0L;
-			long num6 = 105L;
-			long num7 = 95000L;
-			long num8 = 200000L;
+			long run1FirstCode = 163L;
+			long run1LastCode = 129L;
+			long run1StartVoltage = 60000L;
+			long run1EndVoltage = 94000L;
+			long run2FirstCode = 0L;
+			long run2LastCode = 105L;
+			long run2StartVoltage = 95000L;
+			long run2EndVoltage = 200000L;
 			if (bGP80)
 			{
-				num = 208L;
-				num2 = 129L;
-				num3 = 60000L;
-				num4 = 139000L;
-				num5 = 0L;
-				num6 = 60L;
-				num7 = 140000L;
-				num8 = 200000L;
+				run1FirstCode = 208L;
+				run1LastCode = 129L;
+				run1StartVoltage = 60000L;
+				run1EndVoltage = 139000L;
+				run2FirstCode = 0L;
+				run2LastCode = 60L;
+				run2StartVoltage = 140000L;
+				run2EndVoltage = 200000L;
 			}
-			for (int num9 = (int)num; (long)num9 >= num2; num9--)
+			for (int code = (int)run1FirstCode; (long)code >= run1LastCode; code--)
 			{
-				vt.DDRRef9ToSMBVal.Add(num9);
-				vt.DDRRef9.Add(num3 + Math.Abs(((long)num9 - num) * (num4 - num3) / (num2 - num)));
+				vt.DDRRef9ToSMBVal.Add(code);
+				vt.DDRRef9.Add(run1StartVoltage + Math.Abs(((long)code - run1FirstCode) * (run1EndVoltage - run1StartVoltage) / (run1LastCode - run1FirstCode)));
 			}
-			for (int i = (int)num5; (long)i <= num6; i++)
+			for (int i = (int)run2FirstCode; (long)i <= run2LastCode; i++)
 			{
 				vt.DDRRef9ToSMBVal.Add(i);
-				vt.DDRRef9.Add(num7 + Math.Abs(((long)i - num5) * (num8 - num7) / (num6 - num5)));
+				vt.DDRRef9.Add(run2StartVoltage + Math.Abs(((long)i - run2FirstCode) * (run2EndVoltage - run2StartVoltage) / (run2LastCode - run2FirstCode)));
 			}
 		}
 
 		private void buildRefVolTable10()
 		{
-			for (int num = 138; num >= 129L; num--)
+			for (int code = 138; code >= 129L; code--)
 			{
-				vt.DDRRef10ToSMBVal.Add(num);
-				vt.DDRRef10.Add(320000L + Math.Abs(((long)num - 138L) * 9000 / -9));
+				vt.DDRRef10ToSMBVal.Add(code);
+				vt.DDRRef10.Add(320000L + Math.Abs(((long)code - 138L) * 9000 / -9));
 			}
 			for (int i = 0; (long)i <= 80L; i++)
 			{
